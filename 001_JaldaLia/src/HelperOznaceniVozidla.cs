@@ -1,0 +1,115 @@
+using System;
+using System.Text;
+
+using JaldaLia.Common;
+using JaldaLia.Common.Bonuses;
+
+namespace JaldaLia
+{
+    internal class HelperOznaceniVozidla : AbstractKoeficientSolver, IPOVBonusKoeficient
+    {
+        private readonly RozhodnaDobaCollection _rozhodneDobyPov;
+        private readonly EnumPojistovna _pojistovna;
+
+        public HelperOznaceniVozidla(RozhodnaDobaCollection rozhodneDobyPov, EnumPojistovna pojistovna)
+        {
+            _rozhodneDobyPov = rozhodneDobyPov;
+            _pojistovna = pojistovna;
+        }
+
+        public override bool CheckPrecondition()
+        {
+            var result = _rozhodneDobyPov.Contains(_pojistovna) &&
+                         Input.ContainsKey(Constants.ParamLimitKodPOV) &&
+                         Input.ContainsKey(Constants.ParamDruhVozidlaKod);
+
+            if (!result)
+                return false;
+
+            var druhVozidlaKod = Input.AsString(Constants.ParamDruhVozidlaKod);
+            switch (druhVozidlaKod)
+            {
+                case Constants.DruhVozNAK:
+                case Constants.DruhVozTRA:
+                case Constants.DruhVozPRA:
+                case Constants.DruhVozBUS:
+                case Constants.DruhVozPRI:
+                    result = Input.ContainsKey(Constants.ParamVozidlovaPodskupinaKodPOV);
+                    break;
+            }
+
+            if (!result)
+                return false;
+
+            if (druhVozidlaKod == Constants.DruhVozMOT)
+                result = Input.ContainsKey(Constants.ParamObjemMotoru);
+
+            if (!result)
+                return false;
+
+            return true;
+        }
+
+        public override string GetSelectFieldsClause()
+        {
+            return "OZNACENI_VOZIDLA";
+        }
+
+        public override string GetFromTableClause()
+        {
+            return
+                string.Format("CASTKA_POV_{0}_{1}",
+                              _pojistovna,
+                              Input.ParamLimitKodPOV == EnumPojistnyLimitPOV.MIN
+                                  ? "MIN"
+                                  : "MAX");
+        }
+
+
+        public override string GetWhereClause()
+        {
+            var whereClause = new StringBuilder();
+            var druhVozidlaKod = Input.AsString(Constants.ParamDruhVozidlaKod);
+
+            whereClause.Append(string.Format(Constants.SQLFormatEqualsString,
+                                             Constants.PolickoVozidlovaSkupina,
+                                             druhVozidlaKod));
+
+            if (Input.ContainsKey(Constants.ParamVozidlovaPodskupinaKodPOV))
+            {
+                var podskupinaVozidla = Input.AsString(Constants.ParamVozidlovaPodskupinaKodPOV);
+                whereClause.Append(Constants.SQLAndSpace);
+                whereClause.Append(string.Format(Constants.SQLFormatEqualsString,
+                                                 Constants.PolickoVozidlovaPodskupina,
+                                                 podskupinaVozidla));
+            }
+
+            switch (druhVozidlaKod)
+            {
+                case Constants.DruhVozMOT:
+                case Constants.DruhVozOSO:
+                    whereClause.Append(Constants.SQLAndSpace);
+                    whereClause.Append(string.Format(Constants.SQLRozmeziKubatura,
+                                                     Input.AsString(Constants.ParamObjemMotoru)));
+                    break;
+                case Constants.DruhVozNAK:
+                case Constants.DruhVozTRA:
+                case Constants.DruhVozPRA:
+                case Constants.DruhVozBUS:
+                case Constants.DruhVozPRI:
+                    whereClause.Append(Constants.SQLAndSpace);
+                    whereClause.Append(string.Format(Constants.SQLFormatEqualsString,
+                                                     Constants.PolickoVozidlovaPodskupina,
+                                                     Input.AsString(Constants.ParamVozidlovaPodskupinaKodPOV)));
+                    break;
+            }
+
+            return whereClause.ToString();
+        }
+
+        protected override bool GetSuccessStatus()
+        {
+            return true;
+        }
+    }
+}

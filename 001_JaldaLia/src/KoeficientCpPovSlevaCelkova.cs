@@ -1,0 +1,32 @@
+using JaldaLia.Common;
+
+namespace JaldaLia
+{
+    internal class KoeficientCpPovSlevaCelkova : AbstractKoeficientSolver
+    {
+        public override bool CheckPrecondition()
+        {
+            return true;
+        }
+
+        public override string GetSelectFieldsClause()
+        {
+            return string.Format("KOEF_{0}", EnumPojistovna.CP);
+        }
+
+        public override string GetFromTableClause()
+        {
+            return Constants.TabulkaSlevy;
+        }
+
+        public override string GetWhereClause()
+        {
+            return string.Format(Constants.SQLFormatEqualsString, Constants.PolickoKod, Constants.HodnotaSlevaCelkova);
+        }
+
+        protected override bool GetSuccessStatus()
+        {
+            return IsPositiveNumber();
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Net;
+
+namespace Cysarex.CarInsuranceApi.Client.Models.VNP.Results
+{
+    /// <summary>
+    /// Uri has a public setter and may be changed after construction.
+    /// </summary>
+    public class ApiVnpSubContractSyncResult
+    {
+        private readonly object _result;
+
+        public ApiVnpSubContractSyncResultState ResultState { get; private set; }
+        public HttpStatusCode StatusCode { get; private set; }
+        public Uri Uri { get; set; }
+
+        public ApiVnpSubContractSyncResult(object result, ApiVnpSubContractSyncResultState resultState, HttpStatusCode statusCode, Uri uri)
+        {
+            _result = result;
+            ResultState = resultState;
+            StatusCode = statusCode;
+            Uri = uri;
+        }
+
+        /// <summary>
+        /// A direct cast: the wrong TResult throws InvalidCastException.
+        /// </summary>
+        public TResult GetResult<TResult>()
+        {
+            return (TResult)_result;
+        }
+    }
+}
