@@ -32,19 +32,19 @@ namespace JaldaLia.CarInsuranceApi.Infrastructure.Capabilities
         {
             switch (pojistovna)
             {
-                case EnumPojistovna.Allianz:
+                case EnumPojistovna.ALLIANZ:
                     return AllianzCapabilities;
-                case EnumPojistovna.Axa:
+                case EnumPojistovna.AXA:
                     return AxaCapabilities;
-                case EnumPojistovna.Kooperativa:
+                case EnumPojistovna.KOOPERATIVA:
                     return KooperativaCapabilities;
-                case EnumPojistovna.Direct:
+                case EnumPojistovna.DIRECT:
                     return DirectCapabilities;
-                case EnumPojistovna.Generali:
+                case EnumPojistovna.GENERALI:
                     return GeneraliCapabilities;
-                case EnumPojistovna.Uniqa:
+                case EnumPojistovna.UNIQA:
                     return UniqaCapabilities;
-                case EnumPojistovna.Csob:
+                case EnumPojistovna.CSOB:
                     return CsobCapabilities;
                 case EnumPojistovna.CP:
                     return CpCapabilities;

@@ -17,6 +17,21 @@ namespace JaldaLia.Common.Bonuses
 
     private static readonly RozhodnaDoba Default = new RozhodnaDoba(0, null, false, 0, 0, 0, null, null);
 
+    public RozhodnaDoba(int value)
+      : this(value, null, false)
+    {
+    }
+
+    public RozhodnaDoba(int value, string errorMessage, bool manualne)
+      : this(value, errorMessage, manualne, 0, 0, 0, null, null)
+    {
+    }
+
+    public RozhodnaDoba(int value, int monthsInsured, int insuranceClaimsNo, int totalClaimsLastThreeYears, DateTime? lastInsuranceClaimDate, string rawOutput)
+      : this(value, null, false, monthsInsured, insuranceClaimsNo, totalClaimsLastThreeYears, lastInsuranceClaimDate, rawOutput)
+    {
+    }
+
     public RozhodnaDoba(int value, string errorMessage, bool manualne, int mesicuPojisteni, int pocetSkod, int pocetSkodPosledni3Roky, DateTime? datumPosledniSkody, string rawOutput)
     {
       Value = value;

@@ -1,4 +1,3 @@
-using JaldaLia.CarInsuranceApi.Infrastructure.Validation;
 
 namespace Cysarex.CarInsuranceApi.Client.Models.VNP
 {

@@ -3,14 +3,12 @@ using System.Linq;
 using System.Net;
 using Cysarex.CarInsuranceApi.Client.Environment;
 using Cysarex.CarInsuranceApi.Client.Models.Contracts.Results;
-using Cysarex.CarInsuranceApi.Client.Services.Interfaces;
 using RestSharp;
 using Cysarex.CarInsuranceApi.Client.Utils;
 using JaldaLia.CarInsuranceApi.Infrastructure.ErrorModels;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using BitFactory.Logging;
-using Cysarex.CarInsuranceApi.Contracts.Client.Services.Interfaces;
 using Newtonsoft.Json;
 using Cysarex.CarInsuranceApi.Client.Infrastructure;
 
@@ -425,9 +423,9 @@ namespace Cysarex.CarInsuranceApi.Client.Services.Contracts
 
     private RestClient GetRestClient()
     {
-      // The base URI depends on the environment and API configuration. This path never uses the
-      // testing SSL certificate.
-      Uri baseUri = ApiUriUtil.GetApiBaseUri(_environmentConfiguration, _apiConfiguration, useSslCertForTesting: false);
+      // The base URI depends on the environment and API configuration. This path never counts as
+      // a test birth number.
+      Uri baseUri = ApiUriUtil.GetApiBaseUri(_environmentConfiguration, _apiConfiguration, isTestBirthNumber: false);
 
       return new RestClient(baseUri)
       {

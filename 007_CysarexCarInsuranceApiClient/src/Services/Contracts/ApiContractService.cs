@@ -138,13 +138,13 @@ namespace Cysarex.CarInsuranceApi.Client.Services.Contracts {
 
         private ApiContractSaveResult GetSuccessfulCalculationResult(Guid requestId, IRestResponse response, Uri requestUri) {
             // A 200 does not by itself mean the contract was saved: the service reports the
-            // outcome in State, and anything other than OK becomes SavingFailed with the returned
+            // outcome in State, and anything other than OK becomes Failure with the returned
             // package kept for the caller.
             var outcomingPackage = JsonConvert.DeserializeObject<ContractSaveResult>(response.Content);
 
             var result = outcomingPackage.State == ContractSaveState.OK
                 ? new ApiContractSaveResult(outcomingPackage, ApiContractSaveResultState.Success, response.StatusCode)
-                : new ApiContractSaveResult(outcomingPackage, ApiContractSaveResultState.SavingFailed, response.StatusCode);
+                : new ApiContractSaveResult(outcomingPackage, ApiContractSaveResultState.Failure, response.StatusCode);
 
             return result;
         }

@@ -127,11 +127,11 @@ namespace Cysarex.CarInsuranceApi.Client.Services.VNP
         private ApiVnpSubcontractSaveResult GetSuccessfulSaveResult(Guid requestId, IRestResponse response, Uri requestUri)
         {
             // A 200 reply can still report a failure in its own State field; only State OK counts
-            // as Successful, anything else becomes VnpApiError.
+            // as Success, anything else becomes Failure.
             var result = JsonConvert.DeserializeObject<VnpSubcontractSaveResult>(response.Content);
             return new ApiVnpSubcontractSaveResult(result, result.State == VnpSubcontractSaveState.OK
-                        ? ApiVnpSubcontractSaveResultState.Successful
-                        : ApiVnpSubcontractSaveResultState.VnpApiError,
+                        ? ApiVnpSubcontractSaveResultState.Success
+                        : ApiVnpSubcontractSaveResultState.Failure,
                     response.StatusCode);
         }
 

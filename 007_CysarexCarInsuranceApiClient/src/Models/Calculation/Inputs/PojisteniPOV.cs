@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Cysarex.CarInsuranceApi.Client.Validations;
 
 namespace Cysarex.CarInsuranceApi.Client.Models.Calculation.Inputs
 {
