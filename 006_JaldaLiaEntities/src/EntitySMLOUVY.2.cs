@@ -14,10 +14,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<long> AS_ROCNI_CASTKA {
             get {
-                return this.OpenAccessEnhancedGet_aS_ROCNI_CASTKA(this);
+                return OpenAccessEnhancedGet_aS_ROCNI_CASTKA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aS_ROCNI_CASTKA(this, value);
+                OpenAccessEnhancedSet_aS_ROCNI_CASTKA(this, value);
             }
         }
         
@@ -27,10 +27,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<long> AS_SPLATKA {
             get {
-                return this.OpenAccessEnhancedGet_aS_SPLATKA(this);
+                return OpenAccessEnhancedGet_aS_SPLATKA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aS_SPLATKA(this, value);
+                OpenAccessEnhancedSet_aS_SPLATKA(this, value);
             }
         }
         
@@ -40,10 +40,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string AS_TYP {
             get {
-                return this.OpenAccessEnhancedGet_aS_TYP(this);
+                return OpenAccessEnhancedGet_aS_TYP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aS_TYP(this, value);
+                OpenAccessEnhancedSet_aS_TYP(this, value);
             }
         }
         
@@ -53,10 +53,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<long> PU_ROCNI_CASTKA {
             get {
-                return this.OpenAccessEnhancedGet_pU_ROCNI_CASTKA(this);
+                return OpenAccessEnhancedGet_pU_ROCNI_CASTKA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pU_ROCNI_CASTKA(this, value);
+                OpenAccessEnhancedSet_pU_ROCNI_CASTKA(this, value);
             }
         }
         
@@ -66,10 +66,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<long> PU_SPLATKA {
             get {
-                return this.OpenAccessEnhancedGet_pU_SPLATKA(this);
+                return OpenAccessEnhancedGet_pU_SPLATKA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pU_SPLATKA(this, value);
+                OpenAccessEnhancedSet_pU_SPLATKA(this, value);
             }
         }
         
@@ -79,10 +79,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<long> ZP_ROCNI_CASTKA {
             get {
-                return this.OpenAccessEnhancedGet_zP_ROCNI_CASTKA(this);
+                return OpenAccessEnhancedGet_zP_ROCNI_CASTKA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_zP_ROCNI_CASTKA(this, value);
+                OpenAccessEnhancedSet_zP_ROCNI_CASTKA(this, value);
             }
         }
         
@@ -92,19 +92,19 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<long> ZP_SPLATKA {
             get {
-                return this.OpenAccessEnhancedGet_zP_SPLATKA(this);
+                return OpenAccessEnhancedGet_zP_SPLATKA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_zP_SPLATKA(this, value);
+                OpenAccessEnhancedSet_zP_SPLATKA(this, value);
             }
         }
         
         public virtual string POJISTNIK_CISLO_OP {
             get {
-                return this.OpenAccessEnhancedGet_pOJISTNIK_CISLO_OP(this);
+                return OpenAccessEnhancedGet_pOJISTNIK_CISLO_OP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pOJISTNIK_CISLO_OP(this, value);
+                OpenAccessEnhancedSet_pOJISTNIK_CISLO_OP(this, value);
             }
         }
         
@@ -114,28 +114,28 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string POJISTNIK_BANKA_1 {
             get {
-                return this.OpenAccessEnhancedGet_pOJISTNIK_BANKA_1(this);
+                return OpenAccessEnhancedGet_pOJISTNIK_BANKA_1(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pOJISTNIK_BANKA_1(this, value);
+                OpenAccessEnhancedSet_pOJISTNIK_BANKA_1(this, value);
             }
         }
         
         public virtual string POJISTNIK_BANKA_2 {
             get {
-                return this.OpenAccessEnhancedGet_pOJISTNIK_BANKA_2(this);
+                return OpenAccessEnhancedGet_pOJISTNIK_BANKA_2(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pOJISTNIK_BANKA_2(this, value);
+                OpenAccessEnhancedSet_pOJISTNIK_BANKA_2(this, value);
             }
         }
         
         public virtual string POJISTNIK_BANKA_3 {
             get {
-                return this.OpenAccessEnhancedGet_pOJISTNIK_BANKA_3(this);
+                return OpenAccessEnhancedGet_pOJISTNIK_BANKA_3(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pOJISTNIK_BANKA_3(this, value);
+                OpenAccessEnhancedSet_pOJISTNIK_BANKA_3(this, value);
             }
         }
         
@@ -145,28 +145,28 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string POJISTNIK_MOBIL_CC {
             get {
-                return this.OpenAccessEnhancedGet_pOJISTNIK_MOBIL_CC(this);
+                return OpenAccessEnhancedGet_pOJISTNIK_MOBIL_CC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pOJISTNIK_MOBIL_CC(this, value);
+                OpenAccessEnhancedSet_pOJISTNIK_MOBIL_CC(this, value);
             }
         }
         
         public virtual string POJISTNIK_MOBIL {
             get {
-                return this.OpenAccessEnhancedGet_pOJISTNIK_MOBIL(this);
+                return OpenAccessEnhancedGet_pOJISTNIK_MOBIL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pOJISTNIK_MOBIL(this, value);
+                OpenAccessEnhancedSet_pOJISTNIK_MOBIL(this, value);
             }
         }
         
         public virtual string POJISTNIK_EMAIL {
             get {
-                return this.OpenAccessEnhancedGet_pOJISTNIK_EMAIL(this);
+                return OpenAccessEnhancedGet_pOJISTNIK_EMAIL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pOJISTNIK_EMAIL(this, value);
+                OpenAccessEnhancedSet_pOJISTNIK_EMAIL(this, value);
             }
         }
         
@@ -176,37 +176,37 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string KORESP_ADRESA_TITUL {
             get {
-                return this.OpenAccessEnhancedGet_kORESP_ADRESA_TITUL(this);
+                return OpenAccessEnhancedGet_kORESP_ADRESA_TITUL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_kORESP_ADRESA_TITUL(this, value);
+                OpenAccessEnhancedSet_kORESP_ADRESA_TITUL(this, value);
             }
         }
         
         public virtual string KORESP_ADRESA_JMENO {
             get {
-                return this.OpenAccessEnhancedGet_kORESP_ADRESA_JMENO(this);
+                return OpenAccessEnhancedGet_kORESP_ADRESA_JMENO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_kORESP_ADRESA_JMENO(this, value);
+                OpenAccessEnhancedSet_kORESP_ADRESA_JMENO(this, value);
             }
         }
         
         public virtual string KORESP_ADRESA_PRIJMENI {
             get {
-                return this.OpenAccessEnhancedGet_kORESP_ADRESA_PRIJMENI(this);
+                return OpenAccessEnhancedGet_kORESP_ADRESA_PRIJMENI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_kORESP_ADRESA_PRIJMENI(this, value);
+                OpenAccessEnhancedSet_kORESP_ADRESA_PRIJMENI(this, value);
             }
         }
         
         public virtual string KORESP_ADRESA_ULICE {
             get {
-                return this.OpenAccessEnhancedGet_kORESP_ADRESA_ULICE(this);
+                return OpenAccessEnhancedGet_kORESP_ADRESA_ULICE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_kORESP_ADRESA_ULICE(this, value);
+                OpenAccessEnhancedSet_kORESP_ADRESA_ULICE(this, value);
             }
         }
         
@@ -216,19 +216,19 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string KORESP_ADRESA_ULICE_CP {
             get {
-                return this.OpenAccessEnhancedGet_kORESP_ADRESA_ULICE_CP(this);
+                return OpenAccessEnhancedGet_kORESP_ADRESA_ULICE_CP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_kORESP_ADRESA_ULICE_CP(this, value);
+                OpenAccessEnhancedSet_kORESP_ADRESA_ULICE_CP(this, value);
             }
         }
         
         public virtual string KORESP_ADRESA_MESTO {
             get {
-                return this.OpenAccessEnhancedGet_kORESP_ADRESA_MESTO(this);
+                return OpenAccessEnhancedGet_kORESP_ADRESA_MESTO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_kORESP_ADRESA_MESTO(this, value);
+                OpenAccessEnhancedSet_kORESP_ADRESA_MESTO(this, value);
             }
         }
         
@@ -238,10 +238,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string KORESP_ADRESA_PSC {
             get {
-                return this.OpenAccessEnhancedGet_kORESP_ADRESA_PSC(this);
+                return OpenAccessEnhancedGet_kORESP_ADRESA_PSC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_kORESP_ADRESA_PSC(this, value);
+                OpenAccessEnhancedSet_kORESP_ADRESA_PSC(this, value);
             }
         }
         
@@ -251,19 +251,19 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string KORESP_ADRESA_TELEFON_CC {
             get {
-                return this.OpenAccessEnhancedGet_kORESP_ADRESA_TELEFON_CC(this);
+                return OpenAccessEnhancedGet_kORESP_ADRESA_TELEFON_CC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_kORESP_ADRESA_TELEFON_CC(this, value);
+                OpenAccessEnhancedSet_kORESP_ADRESA_TELEFON_CC(this, value);
             }
         }
         
         public virtual string KORESP_ADRESA_TELEFON {
             get {
-                return this.OpenAccessEnhancedGet_kORESP_ADRESA_TELEFON(this);
+                return OpenAccessEnhancedGet_kORESP_ADRESA_TELEFON(this);
             }
             set {
-                this.OpenAccessEnhancedSet_kORESP_ADRESA_TELEFON(this, value);
+                OpenAccessEnhancedSet_kORESP_ADRESA_TELEFON(this, value);
             }
         }
         
@@ -274,28 +274,28 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string VLASTNIK_TITUL {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_TITUL(this);
+                return OpenAccessEnhancedGet_vLASTNIK_TITUL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_TITUL(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_TITUL(this, value);
             }
         }
         
         public virtual string VLASTNIK_JMENO {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_JMENO(this);
+                return OpenAccessEnhancedGet_vLASTNIK_JMENO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_JMENO(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_JMENO(this, value);
             }
         }
         
         public virtual string VLASTNIK_PRIJMENI {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_PRIJMENI(this);
+                return OpenAccessEnhancedGet_vLASTNIK_PRIJMENI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_PRIJMENI(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_PRIJMENI(this, value);
             }
         }
         
@@ -305,82 +305,82 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string VLASTNIK_RODNE_CISLO {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_RODNE_CISLO(this);
+                return OpenAccessEnhancedGet_vLASTNIK_RODNE_CISLO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_RODNE_CISLO(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_RODNE_CISLO(this, value);
             }
         }
         
         public virtual string VLASTNIK_STATNI_PRISLUSNOST {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_STATNI_PRISLUSNOST(this);
+                return OpenAccessEnhancedGet_vLASTNIK_STATNI_PRISLUSNOST(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_STATNI_PRISLUSNOST(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_STATNI_PRISLUSNOST(this, value);
             }
         }
         
         public virtual string VLASTNIK_NAZEV_FIRMY {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_NAZEV_FIRMY(this);
+                return OpenAccessEnhancedGet_vLASTNIK_NAZEV_FIRMY(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_NAZEV_FIRMY(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_NAZEV_FIRMY(this, value);
             }
         }
         
         public virtual string VLASTNIK_IC {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_IC(this);
+                return OpenAccessEnhancedGet_vLASTNIK_IC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_IC(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_IC(this, value);
             }
         }
         
         public virtual string VLASTNIK_DIC {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_DIC(this);
+                return OpenAccessEnhancedGet_vLASTNIK_DIC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_DIC(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_DIC(this, value);
             }
         }
         
         public virtual string VLASTNIK_ADRESA_ULICE {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_ADRESA_ULICE(this);
+                return OpenAccessEnhancedGet_vLASTNIK_ADRESA_ULICE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_ADRESA_ULICE(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_ADRESA_ULICE(this, value);
             }
         }
         
         public virtual string VLASTNIK_ADRESA_ULICE_CP {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_ADRESA_ULICE_CP(this);
+                return OpenAccessEnhancedGet_vLASTNIK_ADRESA_ULICE_CP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_ADRESA_ULICE_CP(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_ADRESA_ULICE_CP(this, value);
             }
         }
         
         public virtual string VLASTNIK_ADRESA_MESTO {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_ADRESA_MESTO(this);
+                return OpenAccessEnhancedGet_vLASTNIK_ADRESA_MESTO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_ADRESA_MESTO(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_ADRESA_MESTO(this, value);
             }
         }
         
         public virtual string VLASTNIK_ADRESA_PSC {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_ADRESA_PSC(this);
+                return OpenAccessEnhancedGet_vLASTNIK_ADRESA_PSC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_ADRESA_PSC(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_ADRESA_PSC(this, value);
             }
         }
         
@@ -389,10 +389,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<bool> VLASTNIK_PLATCE_DPH {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_PLATCE_DPH(this);
+                return OpenAccessEnhancedGet_vLASTNIK_PLATCE_DPH(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_PLATCE_DPH(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_PLATCE_DPH(this, value);
             }
         }
         
@@ -401,19 +401,19 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string VLASTNIK_MOBIL_CC {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_MOBIL_CC(this);
+                return OpenAccessEnhancedGet_vLASTNIK_MOBIL_CC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_MOBIL_CC(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_MOBIL_CC(this, value);
             }
         }
         
         public virtual string VLASTNIK_MOBIL {
             get {
-                return this.OpenAccessEnhancedGet_vLASTNIK_MOBIL(this);
+                return OpenAccessEnhancedGet_vLASTNIK_MOBIL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vLASTNIK_MOBIL(this, value);
+                OpenAccessEnhancedSet_vLASTNIK_MOBIL(this, value);
             }
         }
         
@@ -423,91 +423,91 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string DRZITEL_TITUL {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_TITUL(this);
+                return OpenAccessEnhancedGet_dRZITEL_TITUL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_TITUL(this, value);
+                OpenAccessEnhancedSet_dRZITEL_TITUL(this, value);
             }
         }
         
         public virtual string DRZITEL_JMENO {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_JMENO(this);
+                return OpenAccessEnhancedGet_dRZITEL_JMENO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_JMENO(this, value);
+                OpenAccessEnhancedSet_dRZITEL_JMENO(this, value);
             }
         }
         
         public virtual string DRZITEL_PRIJMENI {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_PRIJMENI(this);
+                return OpenAccessEnhancedGet_dRZITEL_PRIJMENI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_PRIJMENI(this, value);
+                OpenAccessEnhancedSet_dRZITEL_PRIJMENI(this, value);
             }
         }
         
         public virtual string DRZITEL_RODNE_CISLO {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_RODNE_CISLO(this);
+                return OpenAccessEnhancedGet_dRZITEL_RODNE_CISLO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_RODNE_CISLO(this, value);
+                OpenAccessEnhancedSet_dRZITEL_RODNE_CISLO(this, value);
             }
         }
         
         public virtual string DRZITEL_STATNI_PRISLUSNOST {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_STATNI_PRISLUSNOST(this);
+                return OpenAccessEnhancedGet_dRZITEL_STATNI_PRISLUSNOST(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_STATNI_PRISLUSNOST(this, value);
+                OpenAccessEnhancedSet_dRZITEL_STATNI_PRISLUSNOST(this, value);
             }
         }
         
         public virtual string DRZITEL_NAZEV_FIRMY {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_NAZEV_FIRMY(this);
+                return OpenAccessEnhancedGet_dRZITEL_NAZEV_FIRMY(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_NAZEV_FIRMY(this, value);
+                OpenAccessEnhancedSet_dRZITEL_NAZEV_FIRMY(this, value);
             }
         }
         
         public virtual string DRZITEL_IC {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_IC(this);
+                return OpenAccessEnhancedGet_dRZITEL_IC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_IC(this, value);
+                OpenAccessEnhancedSet_dRZITEL_IC(this, value);
             }
         }
         
         public virtual string DRZITEL_DIC {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_DIC(this);
+                return OpenAccessEnhancedGet_dRZITEL_DIC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_DIC(this, value);
+                OpenAccessEnhancedSet_dRZITEL_DIC(this, value);
             }
         }
         
         public virtual string DRZITEL_ADRESA_ULICE {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_ADRESA_ULICE(this);
+                return OpenAccessEnhancedGet_dRZITEL_ADRESA_ULICE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_ADRESA_ULICE(this, value);
+                OpenAccessEnhancedSet_dRZITEL_ADRESA_ULICE(this, value);
             }
         }
         
         public virtual string DRZITEL_ADRESA_ULICE_CP {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_ADRESA_ULICE_CP(this);
+                return OpenAccessEnhancedGet_dRZITEL_ADRESA_ULICE_CP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_ADRESA_ULICE_CP(this, value);
+                OpenAccessEnhancedSet_dRZITEL_ADRESA_ULICE_CP(this, value);
             }
         }
         
@@ -516,10 +516,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string DRZITEL_ADRESA_PSC {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_ADRESA_PSC(this);
+                return OpenAccessEnhancedGet_dRZITEL_ADRESA_PSC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_ADRESA_PSC(this, value);
+                OpenAccessEnhancedSet_dRZITEL_ADRESA_PSC(this, value);
             }
         }
         
@@ -528,10 +528,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<bool> DRZITEL_PLATCE_DPH {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_PLATCE_DPH(this);
+                return OpenAccessEnhancedGet_dRZITEL_PLATCE_DPH(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_PLATCE_DPH(this, value);
+                OpenAccessEnhancedSet_dRZITEL_PLATCE_DPH(this, value);
             }
         }
         
@@ -540,55 +540,55 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string DRZITEL_MOBIL_CC {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_MOBIL_CC(this);
+                return OpenAccessEnhancedGet_dRZITEL_MOBIL_CC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_MOBIL_CC(this, value);
+                OpenAccessEnhancedSet_dRZITEL_MOBIL_CC(this, value);
             }
         }
         
         public virtual string DRZITEL_MOBIL {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_MOBIL(this);
+                return OpenAccessEnhancedGet_dRZITEL_MOBIL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_MOBIL(this, value);
+                OpenAccessEnhancedSet_dRZITEL_MOBIL(this, value);
             }
         }
         
         public virtual string DRZITEL_EMAIL {
             get {
-                return this.OpenAccessEnhancedGet_dRZITEL_EMAIL(this);
+                return OpenAccessEnhancedGet_dRZITEL_EMAIL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dRZITEL_EMAIL(this, value);
+                OpenAccessEnhancedSet_dRZITEL_EMAIL(this, value);
             }
         }
         
         public virtual string VOZIDLO_TOVARNI_ZNACKA {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_TOVARNI_ZNACKA(this);
+                return OpenAccessEnhancedGet_vOZIDLO_TOVARNI_ZNACKA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_TOVARNI_ZNACKA(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_TOVARNI_ZNACKA(this, value);
             }
         }
         
         public virtual string VOZIDLO_TYP_MODEL {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_TYP_MODEL(this);
+                return OpenAccessEnhancedGet_vOZIDLO_TYP_MODEL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_TYP_MODEL(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_TYP_MODEL(this, value);
             }
         }
         
         public virtual string VOZIDLO_SPZ {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_SPZ(this);
+                return OpenAccessEnhancedGet_vOZIDLO_SPZ(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_SPZ(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_SPZ(this, value);
             }
         }
         
@@ -598,10 +598,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<long> VOZIDLO_ROK_DO_PROVOZU {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_ROK_DO_PROVOZU(this);
+                return OpenAccessEnhancedGet_vOZIDLO_ROK_DO_PROVOZU(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_ROK_DO_PROVOZU(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_ROK_DO_PROVOZU(this, value);
             }
         }
         
@@ -611,19 +611,19 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string VOZIDLO_DRUH_PALIVA_KOD {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_DRUH_PALIVA_KOD(this);
+                return OpenAccessEnhancedGet_vOZIDLO_DRUH_PALIVA_KOD(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_DRUH_PALIVA_KOD(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_DRUH_PALIVA_KOD(this, value);
             }
         }
         
         public virtual string VOZIDLO_DRUH_PALIVA_POPIS {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_DRUH_PALIVA_POPIS(this);
+                return OpenAccessEnhancedGet_vOZIDLO_DRUH_PALIVA_POPIS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_DRUH_PALIVA_POPIS(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_DRUH_PALIVA_POPIS(this, value);
             }
         }
         
@@ -632,28 +632,28 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string VOZIDLO_TP_SERIE {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_TP_SERIE(this);
+                return OpenAccessEnhancedGet_vOZIDLO_TP_SERIE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_TP_SERIE(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_TP_SERIE(this, value);
             }
         }
         
         public virtual string VOZIDLO_TP_CISLO {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_TP_CISLO(this);
+                return OpenAccessEnhancedGet_vOZIDLO_TP_CISLO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_TP_CISLO(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_TP_CISLO(this, value);
             }
         }
         
         public virtual string VOZIDLO_VIN {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_VIN(this);
+                return OpenAccessEnhancedGet_vOZIDLO_VIN(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_VIN(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_VIN(this, value);
             }
         }
         
@@ -662,10 +662,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<long> VOZIDLO_HMOTNOST_KG {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_HMOTNOST_KG(this);
+                return OpenAccessEnhancedGet_vOZIDLO_HMOTNOST_KG(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_HMOTNOST_KG(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_HMOTNOST_KG(this, value);
             }
         }
         
@@ -674,10 +674,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<long> VOZIDLO_POCET_MIST {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_POCET_MIST(this);
+                return OpenAccessEnhancedGet_vOZIDLO_POCET_MIST(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_POCET_MIST(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_POCET_MIST(this, value);
             }
         }
         
@@ -687,10 +687,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<System.DateTime> VOZIDLO_DATUM_DO_PROVOZU {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_DATUM_DO_PROVOZU(this);
+                return OpenAccessEnhancedGet_vOZIDLO_DATUM_DO_PROVOZU(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_DATUM_DO_PROVOZU(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_DATUM_DO_PROVOZU(this, value);
             }
         }
         
@@ -700,10 +700,10 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<long> VOZIDLO_UJETO_KM {
             get {
-                return this.OpenAccessEnhancedGet_vOZIDLO_UJETO_KM(this);
+                return OpenAccessEnhancedGet_vOZIDLO_UJETO_KM(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vOZIDLO_UJETO_KM(this, value);
+                OpenAccessEnhancedSet_vOZIDLO_UJETO_KM(this, value);
             }
         }
         
@@ -713,46 +713,46 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string VYBAVA_AIRBAG {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_AIRBAG(this);
+                return OpenAccessEnhancedGet_vYBAVA_AIRBAG(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_AIRBAG(this, value);
+                OpenAccessEnhancedSet_vYBAVA_AIRBAG(this, value);
             }
         }
         
         public virtual string VYBAVA_CD_MENIC {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_CD_MENIC(this);
+                return OpenAccessEnhancedGet_vYBAVA_CD_MENIC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_CD_MENIC(this, value);
+                OpenAccessEnhancedSet_vYBAVA_CD_MENIC(this, value);
             }
         }
         
         public virtual string VYBAVA_PNEU_ATYPICKE {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_PNEU_ATYPICKE(this);
+                return OpenAccessEnhancedGet_vYBAVA_PNEU_ATYPICKE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_PNEU_ATYPICKE(this, value);
+                OpenAccessEnhancedSet_vYBAVA_PNEU_ATYPICKE(this, value);
             }
         }
         
         public virtual string VYBAVA_RADIO {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_RADIO(this);
+                return OpenAccessEnhancedGet_vYBAVA_RADIO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_RADIO(this, value);
+                OpenAccessEnhancedSet_vYBAVA_RADIO(this, value);
             }
         }
         
         public virtual string VYBAVA_RADIO_CD {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_RADIO_CD(this);
+                return OpenAccessEnhancedGet_vYBAVA_RADIO_CD(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_RADIO_CD(this, value);
+                OpenAccessEnhancedSet_vYBAVA_RADIO_CD(this, value);
             }
         }
         
@@ -762,118 +762,118 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<bool> VYBAVA_ABS {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_ABS(this);
+                return OpenAccessEnhancedGet_vYBAVA_ABS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_ABS(this, value);
+                OpenAccessEnhancedSet_vYBAVA_ABS(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_ALARM {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_ALARM(this);
+                return OpenAccessEnhancedGet_vYBAVA_ALARM(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_ALARM(this, value);
+                OpenAccessEnhancedSet_vYBAVA_ALARM(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_CENTRAL_ZAMEK {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_CENTRAL_ZAMEK(this);
+                return OpenAccessEnhancedGet_vYBAVA_CENTRAL_ZAMEK(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_CENTRAL_ZAMEK(this, value);
+                OpenAccessEnhancedSet_vYBAVA_CENTRAL_ZAMEK(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_CS_VYHRIVANE {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_CS_VYHRIVANE(this);
+                return OpenAccessEnhancedGet_vYBAVA_CS_VYHRIVANE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_CS_VYHRIVANE(this, value);
+                OpenAccessEnhancedSet_vYBAVA_CS_VYHRIVANE(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_DISKY_LITINA {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_DISKY_LITINA(this);
+                return OpenAccessEnhancedGet_vYBAVA_DISKY_LITINA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_DISKY_LITINA(this, value);
+                OpenAccessEnhancedSet_vYBAVA_DISKY_LITINA(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_DVD {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_DVD(this);
+                return OpenAccessEnhancedGet_vYBAVA_DVD(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_DVD(this, value);
+                OpenAccessEnhancedSet_vYBAVA_DVD(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_EDS {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_EDS(this);
+                return OpenAccessEnhancedGet_vYBAVA_EDS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_EDS(this, value);
+                OpenAccessEnhancedSet_vYBAVA_EDS(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_ELEKTRO_OKNA_PREDNI {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_ELEKTRO_OKNA_PREDNI(this);
+                return OpenAccessEnhancedGet_vYBAVA_ELEKTRO_OKNA_PREDNI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_ELEKTRO_OKNA_PREDNI(this, value);
+                OpenAccessEnhancedSet_vYBAVA_ELEKTRO_OKNA_PREDNI(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_ELEKTRO_OKNA_ZADNI {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_ELEKTRO_OKNA_ZADNI(this);
+                return OpenAccessEnhancedGet_vYBAVA_ELEKTRO_OKNA_ZADNI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_ELEKTRO_OKNA_ZADNI(this, value);
+                OpenAccessEnhancedSet_vYBAVA_ELEKTRO_OKNA_ZADNI(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_ESP {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_ESP(this);
+                return OpenAccessEnhancedGet_vYBAVA_ESP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_ESP(this, value);
+                OpenAccessEnhancedSet_vYBAVA_ESP(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_HANDS_FREE {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_HANDS_FREE(this);
+                return OpenAccessEnhancedGet_vYBAVA_HANDS_FREE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_HANDS_FREE(this, value);
+                OpenAccessEnhancedSet_vYBAVA_HANDS_FREE(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_IMMOBILIZER {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_IMMOBILIZER(this);
+                return OpenAccessEnhancedGet_vYBAVA_IMMOBILIZER(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_IMMOBILIZER(this, value);
+                OpenAccessEnhancedSet_vYBAVA_IMMOBILIZER(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_KLIMA_AUTO {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_KLIMA_AUTO(this);
+                return OpenAccessEnhancedGet_vYBAVA_KLIMA_AUTO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_KLIMA_AUTO(this, value);
+                OpenAccessEnhancedSet_vYBAVA_KLIMA_AUTO(this, value);
             }
         }
         
@@ -883,136 +883,136 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<bool> VYBAVA_KLIMA_MANUAL {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_KLIMA_MANUAL(this);
+                return OpenAccessEnhancedGet_vYBAVA_KLIMA_MANUAL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_KLIMA_MANUAL(this, value);
+                OpenAccessEnhancedSet_vYBAVA_KLIMA_MANUAL(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_LPG {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_LPG(this);
+                return OpenAccessEnhancedGet_vYBAVA_LPG(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_LPG(this, value);
+                OpenAccessEnhancedSet_vYBAVA_LPG(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_MECH_ZABEZP_RAD_PAKY {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_MECH_ZABEZP_RAD_PAKY(this);
+                return OpenAccessEnhancedGet_vYBAVA_MECH_ZABEZP_RAD_PAKY(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_MECH_ZABEZP_RAD_PAKY(this, value);
+                OpenAccessEnhancedSet_vYBAVA_MECH_ZABEZP_RAD_PAKY(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_MLHOVKY {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_MLHOVKY(this);
+                return OpenAccessEnhancedGet_vYBAVA_MLHOVKY(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_MLHOVKY(this, value);
+                OpenAccessEnhancedSet_vYBAVA_MLHOVKY(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_NAVIGACE {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_NAVIGACE(this);
+                return OpenAccessEnhancedGet_vYBAVA_NAVIGACE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_NAVIGACE(this, value);
+                OpenAccessEnhancedSet_vYBAVA_NAVIGACE(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_NOSIC_PATE_DVERE {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_NOSIC_PATE_DVERE(this);
+                return OpenAccessEnhancedGet_vYBAVA_NOSIC_PATE_DVERE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_NOSIC_PATE_DVERE(this, value);
+                OpenAccessEnhancedSet_vYBAVA_NOSIC_PATE_DVERE(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_PARKOVACI_ASISTENT {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_PARKOVACI_ASISTENT(this);
+                return OpenAccessEnhancedGet_vYBAVA_PARKOVACI_ASISTENT(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_PARKOVACI_ASISTENT(this, value);
+                OpenAccessEnhancedSet_vYBAVA_PARKOVACI_ASISTENT(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_PODEL_STRESNI_NOSIC {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_PODEL_STRESNI_NOSIC(this);
+                return OpenAccessEnhancedGet_vYBAVA_PODEL_STRESNI_NOSIC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_PODEL_STRESNI_NOSIC(this, value);
+                OpenAccessEnhancedSet_vYBAVA_PODEL_STRESNI_NOSIC(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_POHON_4WD {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_POHON_4WD(this);
+                return OpenAccessEnhancedGet_vYBAVA_POHON_4WD(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_POHON_4WD(this, value);
+                OpenAccessEnhancedSet_vYBAVA_POHON_4WD(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_KOZENE_POTAHY {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_KOZENE_POTAHY(this);
+                return OpenAccessEnhancedGet_vYBAVA_KOZENE_POTAHY(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_KOZENE_POTAHY(this, value);
+                OpenAccessEnhancedSet_vYBAVA_KOZENE_POTAHY(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_AUTOMAT {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_AUTOMAT(this);
+                return OpenAccessEnhancedGet_vYBAVA_AUTOMAT(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_AUTOMAT(this, value);
+                OpenAccessEnhancedSet_vYBAVA_AUTOMAT(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_SATELITNI_ELEKTRO_ZABEZPECENI {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_SATELITNI_ELEKTRO_ZABEZPECENI(this);
+                return OpenAccessEnhancedGet_vYBAVA_SATELITNI_ELEKTRO_ZABEZPECENI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_SATELITNI_ELEKTRO_ZABEZPECENI(this, value);
+                OpenAccessEnhancedSet_vYBAVA_SATELITNI_ELEKTRO_ZABEZPECENI(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_SEDADLA_VYHRIVANA_PREDNI {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_SEDADLA_VYHRIVANA_PREDNI(this);
+                return OpenAccessEnhancedGet_vYBAVA_SEDADLA_VYHRIVANA_PREDNI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_SEDADLA_VYHRIVANA_PREDNI(this, value);
+                OpenAccessEnhancedSet_vYBAVA_SEDADLA_VYHRIVANA_PREDNI(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_METALIZA {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_METALIZA(this);
+                return OpenAccessEnhancedGet_vYBAVA_METALIZA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_METALIZA(this, value);
+                OpenAccessEnhancedSet_vYBAVA_METALIZA(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_STRESNI_NOSIC {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_STRESNI_NOSIC(this);
+                return OpenAccessEnhancedGet_vYBAVA_STRESNI_NOSIC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_STRESNI_NOSIC(this, value);
+                OpenAccessEnhancedSet_vYBAVA_STRESNI_NOSIC(this, value);
             }
         }
         
@@ -1022,46 +1022,46 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual Nullable<bool> VYBAVA_STRESNI_OKNO_ELEKTRICKE {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_STRESNI_OKNO_ELEKTRICKE(this);
+                return OpenAccessEnhancedGet_vYBAVA_STRESNI_OKNO_ELEKTRICKE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_STRESNI_OKNO_ELEKTRICKE(this, value);
+                OpenAccessEnhancedSet_vYBAVA_STRESNI_OKNO_ELEKTRICKE(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_STRESNI_OKNO_MECHANICKE {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_STRESNI_OKNO_MECHANICKE(this);
+                return OpenAccessEnhancedGet_vYBAVA_STRESNI_OKNO_MECHANICKE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_STRESNI_OKNO_MECHANICKE(this, value);
+                OpenAccessEnhancedSet_vYBAVA_STRESNI_OKNO_MECHANICKE(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_TAZNE_ZARIZENI {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_TAZNE_ZARIZENI(this);
+                return OpenAccessEnhancedGet_vYBAVA_TAZNE_ZARIZENI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_TAZNE_ZARIZENI(this, value);
+                OpenAccessEnhancedSet_vYBAVA_TAZNE_ZARIZENI(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_TEMPOMAT {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_TEMPOMAT(this);
+                return OpenAccessEnhancedGet_vYBAVA_TEMPOMAT(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_TEMPOMAT(this, value);
+                OpenAccessEnhancedSet_vYBAVA_TEMPOMAT(this, value);
             }
         }
         
         public virtual Nullable<bool> VYBAVA_XENON_SVETLOMETY {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_XENON_SVETLOMETY(this);
+                return OpenAccessEnhancedGet_vYBAVA_XENON_SVETLOMETY(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_XENON_SVETLOMETY(this, value);
+                OpenAccessEnhancedSet_vYBAVA_XENON_SVETLOMETY(this, value);
             }
         }
         
@@ -1071,82 +1071,82 @@ namespace JaldaLia.Entities {
         /// </summary>
         public virtual string VYBAVA_JINA_1 {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_JINA_1(this);
+                return OpenAccessEnhancedGet_vYBAVA_JINA_1(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_JINA_1(this, value);
+                OpenAccessEnhancedSet_vYBAVA_JINA_1(this, value);
             }
         }
         
         public virtual string VYBAVA_JINA_2 {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_JINA_2(this);
+                return OpenAccessEnhancedGet_vYBAVA_JINA_2(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_JINA_2(this, value);
+                OpenAccessEnhancedSet_vYBAVA_JINA_2(this, value);
             }
         }
         
         public virtual string VYBAVA_JINA_3 {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_JINA_3(this);
+                return OpenAccessEnhancedGet_vYBAVA_JINA_3(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_JINA_3(this, value);
+                OpenAccessEnhancedSet_vYBAVA_JINA_3(this, value);
             }
         }
         
         public virtual string VYBAVA_JINA_4 {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_JINA_4(this);
+                return OpenAccessEnhancedGet_vYBAVA_JINA_4(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_JINA_4(this, value);
+                OpenAccessEnhancedSet_vYBAVA_JINA_4(this, value);
             }
         }
         
         public virtual string VYBAVA_JINA_5 {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_JINA_5(this);
+                return OpenAccessEnhancedGet_vYBAVA_JINA_5(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_JINA_5(this, value);
+                OpenAccessEnhancedSet_vYBAVA_JINA_5(this, value);
             }
         }
         
         public virtual string VYBAVA_JINA_6 {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_JINA_6(this);
+                return OpenAccessEnhancedGet_vYBAVA_JINA_6(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_JINA_6(this, value);
+                OpenAccessEnhancedSet_vYBAVA_JINA_6(this, value);
             }
         }
         
         public virtual string VYBAVA_JINA_7 {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_JINA_7(this);
+                return OpenAccessEnhancedGet_vYBAVA_JINA_7(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_JINA_7(this, value);
+                OpenAccessEnhancedSet_vYBAVA_JINA_7(this, value);
             }
         }
         
         public virtual string VYBAVA_JINA_8 {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_JINA_8(this);
+                return OpenAccessEnhancedGet_vYBAVA_JINA_8(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_JINA_8(this, value);
+                OpenAccessEnhancedSet_vYBAVA_JINA_8(this, value);
             }
         }
         
         public virtual string VYBAVA_JINA_9 {
             get {
-                return this.OpenAccessEnhancedGet_vYBAVA_JINA_9(this);
+                return OpenAccessEnhancedGet_vYBAVA_JINA_9(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vYBAVA_JINA_9(this, value);
+                OpenAccessEnhancedSet_vYBAVA_JINA_9(this, value);
             }
         }
     }

@@ -5,10 +5,6 @@ using System.Linq.Expressions;
 using System.Reflection;
 using JaldaLia;
 using JaldaLia.Common;
-using JaldaLia.Common.Entities;
-using JaldaLia.Common.Collections;
-using JaldaLia.Common.Log;
-using JaldaLia.Common.Criterium;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.FetchOptimization;
 

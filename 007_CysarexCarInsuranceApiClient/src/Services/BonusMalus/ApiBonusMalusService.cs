@@ -116,15 +116,15 @@ namespace Cysarex.CarInsuranceApi.Client.Services.BonusMalus
                         // Completed only means the transport finished; the HTTP status code still
                         // decides between success, validation failure, server error and general
                         // failure below.
-                        resultEnvelope = GetRequestCompletedSaveResult(requestId, response, hnd.WebRequest.RequestUri);
+                        resultEnvelope = GetRequestCompletedSaveResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
 
                     case ResponseStatus.Error:
-                        resultEnvelope = GetResponseStatusErrorResult(requestId, response, hnd.WebRequest.RequestUri);
+                        resultEnvelope = GetResponseStatusErrorResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
 
                     case ResponseStatus.TimedOut:
-                        resultEnvelope = GetTimedOutCalculationResult(requestId, response, hnd.WebRequest.RequestUri);
+                        resultEnvelope = GetTimedOutCalculationResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
 
                     case ResponseStatus.Aborted:

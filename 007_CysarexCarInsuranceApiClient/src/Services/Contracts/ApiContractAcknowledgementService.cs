@@ -72,13 +72,13 @@ namespace Cysarex.CarInsuranceApi.Client.Services.Contracts
                     case ResponseStatus.Completed:
                         // hnd.WebRequest supplies the URI actually sent, which is why each result
                         // is built from it rather than from response.ResponseUri.
-                        result = GetRequestCompletedSaveResult(response, hnd.WebRequest.RequestUri);
+                        result = GetRequestCompletedSaveResult(response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.Error:
-                        result = GetResponseStatusErrorResult(response, hnd.WebRequest.RequestUri);
+                        result = GetResponseStatusErrorResult(response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.TimedOut:
-                        result = GetTimedOutCalculationResult(response, hnd.WebRequest.RequestUri);
+                        result = GetTimedOutCalculationResult(response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                 }
 

@@ -138,21 +138,21 @@ namespace Cysarex.CarInsuranceApi.Client.Services.Contracts
                 pojistovna,
                 cisloSmlouvy,
                 response,
-                hnd.WebRequest.RequestUri);
+                (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
             break;
           case ResponseStatus.Error:
             getApiContractIsPaidResult =
               GetResponseStatusErrorResult(
                 requestId,
                 response,
-                hnd.WebRequest.RequestUri);
+                (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
             break;
           case ResponseStatus.TimedOut:
             getApiContractIsPaidResult =
               GetTimedOutCalculationResult(
                 requestId,
                 response,
-                hnd.WebRequest.RequestUri);
+                (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
             break;
         }
 

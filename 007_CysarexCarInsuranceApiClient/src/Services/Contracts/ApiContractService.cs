@@ -98,13 +98,13 @@ namespace Cysarex.CarInsuranceApi.Client.Services.Contracts {
                     case ResponseStatus.Completed:
                         // The request URI is taken from the async handle's WebRequest rather than
                         // from the response, so it is available even when ResponseUri is not.
-                        result = GetRequestCompletedSaveResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetRequestCompletedSaveResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.Error:
-                        result = GetResponseStatusErrorResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetResponseStatusErrorResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.TimedOut:
-                        result = GetTimedOutCalculationResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetTimedOutCalculationResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                 }
 

@@ -120,15 +120,15 @@ namespace Cysarex.CarInsuranceApi.Client.Services.Contracts
                     case ResponseStatus.Completed:
                         // hnd.WebRequest supplies the URI actually sent, including query
                         // parameters, rather than the base URL.
-                        result = GetRequestCompletedSaveResult(requestId, ctx, response, hnd.WebRequest.RequestUri);
+                        result = GetRequestCompletedSaveResult(requestId, ctx, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
 
                     case ResponseStatus.Error:
-                        result = GetResponseStatusErrorResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetResponseStatusErrorResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
 
                     case ResponseStatus.TimedOut:
-                        result = GetTimedOutCalculationResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetTimedOutCalculationResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                 }
 

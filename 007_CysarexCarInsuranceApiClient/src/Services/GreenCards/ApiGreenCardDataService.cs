@@ -96,16 +96,16 @@ namespace Cysarex.CarInsuranceApi.Client.Services.GreenCards
                 switch (response.ResponseStatus)
                 {
                     case ResponseStatus.Completed: // A response has been received from the server
-                        operationResult = GetRequestCompletedSaveResult(requestId, response, hnd.WebRequest.RequestUri);
+                        operationResult = GetRequestCompletedSaveResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.Error: // The request resulted in an error on the client
                         // Failures here are transport-level: no usable response was read, so
                         // StatusCode is normally 0 and only the result state tells the caller what
                         // happened.
-                        operationResult = GetResponseStatusErrorResult(requestId, response, hnd.WebRequest.RequestUri);
+                        operationResult = GetResponseStatusErrorResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.TimedOut: // The request timed-out
-                        operationResult = GetTimedOutCalculationResult(requestId, response, hnd.WebRequest.RequestUri);
+                        operationResult = GetTimedOutCalculationResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                 }
 

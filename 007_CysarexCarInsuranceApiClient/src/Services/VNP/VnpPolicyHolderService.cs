@@ -71,13 +71,13 @@ namespace Cysarex.CarInsuranceApi.Client.Services.VNP
                 switch (response.ResponseStatus)
                 {
                     case ResponseStatus.Completed:
-                        result = GetRequestCompletedHolderResult(requestId, evidencniCisloVnp, response, hnd.WebRequest.RequestUri);
+                        result = GetRequestCompletedHolderResult(requestId, evidencniCisloVnp, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.Error:
-                        result = GetResponseStatusErrorHolderResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetResponseStatusErrorHolderResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.TimedOut:
-                        result = GetTimedOutHolderResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetTimedOutHolderResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                 }
 

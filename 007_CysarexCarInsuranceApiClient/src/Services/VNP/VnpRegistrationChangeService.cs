@@ -61,13 +61,13 @@ namespace Cysarex.CarInsuranceApi.Client.Services.VNP
                 switch (response.ResponseStatus)
                 {
                     case ResponseStatus.Completed:
-                        apiVnpLicenseValidationResult = GetRequestCompletedRegistrationChangeResult(requestId, ctx, response, hnd.WebRequest.RequestUri);
+                        apiVnpLicenseValidationResult = GetRequestCompletedRegistrationChangeResult(requestId, ctx, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.Error:
-                        apiVnpLicenseValidationResult = GetResponseStatusErrorResult(requestId, response, hnd.WebRequest.RequestUri);
+                        apiVnpLicenseValidationResult = GetResponseStatusErrorResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.TimedOut:
-                        apiVnpLicenseValidationResult = GetTimedOutRegistrationChangeResult(requestId, response, hnd.WebRequest.RequestUri);
+                        apiVnpLicenseValidationResult = GetTimedOutRegistrationChangeResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                 }
                 // An exception thrown by callback itself is also caught below and passed to

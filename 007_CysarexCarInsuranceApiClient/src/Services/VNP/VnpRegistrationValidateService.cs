@@ -80,13 +80,13 @@ namespace Cysarex.CarInsuranceApi.Client.Services.VNP
                         // The URI comes from the async handle's underlying WebRequest, not from
                         // the response. It is the address actually requested, even when
                         // ResponseUri differs or is empty.
-                        apiVnpLicenseValidationResult = GetRequestCompletedRegistrationChangeResult(requestId, ctx, response, hnd.WebRequest.RequestUri);
+                        apiVnpLicenseValidationResult = GetRequestCompletedRegistrationChangeResult(requestId, ctx, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.Error:
-                        apiVnpLicenseValidationResult = GetResponseStatusErrorResult(requestId, response, hnd.WebRequest.RequestUri);
+                        apiVnpLicenseValidationResult = GetResponseStatusErrorResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.TimedOut:
-                        apiVnpLicenseValidationResult = GetTimedOutRegistrationChangeResult(requestId, response, hnd.WebRequest.RequestUri);
+                        apiVnpLicenseValidationResult = GetTimedOutRegistrationChangeResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                 }
 

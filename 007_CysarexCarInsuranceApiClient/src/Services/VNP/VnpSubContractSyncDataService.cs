@@ -88,15 +88,15 @@ namespace Cysarex.CarInsuranceApi.Client.Services.VNP
 				switch (response.ResponseStatus)
 				{
 					case ResponseStatus.Completed:
-						result = GetRequestCompletedSyncResult(requestId, response, hnd.WebRequest.RequestUri);
+						result = GetRequestCompletedSyncResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
 						break;
 
 					case ResponseStatus.Error:
-						result = GetResponseStatusSyncResult(requestId, response, hnd.WebRequest.RequestUri);
+						result = GetResponseStatusSyncResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
 						break;
 
 					case ResponseStatus.TimedOut:
-						result = GetTimedOutSyncResult(requestId, response, hnd.WebRequest.RequestUri);
+						result = GetTimedOutSyncResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
 						break;
 				}
 

@@ -83,13 +83,13 @@ namespace Cysarex.CarInsuranceApi.Client.Services.VNP
                 // callback is invoked with a null result.
                 switch (response.ResponseStatus) {
                     case ResponseStatus.Completed:
-                        result = GetRequestCompletedSaveResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetRequestCompletedSaveResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.Error:
-                        result = GetResponseStatusErrorResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetResponseStatusErrorResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.TimedOut:
-                        result = GetTimedOutSaveResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetTimedOutSaveResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                 }
 

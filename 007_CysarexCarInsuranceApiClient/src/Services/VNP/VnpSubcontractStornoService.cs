@@ -99,15 +99,15 @@ namespace Cysarex.CarInsuranceApi.Client.Services.VNP
         // result null, and callback is then called with null.
         if (response.ResponseStatus == ResponseStatus.Completed)
         {
-          result = this.GetRequestCompletedSaveResult(requestId, ctx, response, hnd.WebRequest.RequestUri);
+          result = this.GetRequestCompletedSaveResult(requestId, ctx, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
         }
         else if (response.ResponseStatus == ResponseStatus.TimedOut)
         {
-          result = this.GetTimedOutCalculationResult(requestId, response, hnd.WebRequest.RequestUri);
+          result = this.GetTimedOutCalculationResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
         }
         else if (response.ResponseStatus == ResponseStatus.Error)
         {
-          result = this.GetResponseStatusErrorResult(requestId, response, hnd.WebRequest.RequestUri);
+          result = this.GetResponseStatusErrorResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
         }
 
         // If callback itself throws, the catch below passes that exception to exceptionCallback,

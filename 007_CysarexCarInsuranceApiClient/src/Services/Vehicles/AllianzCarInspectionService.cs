@@ -93,17 +93,17 @@ namespace Cysarex.CarInsuranceApi.Client.Services.Vehicles
                 {
                     // Completed only means an HTTP response arrived; the status code may still be
                     // 400 or 500, so the result is split again by status code.
-                    result = GetRequestCompletedSaveResult(requestId, response, hnd.WebRequest.RequestUri);
+                    result = GetRequestCompletedSaveResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                 }
                 // error
                 else if (response.ResponseStatus == ResponseStatus.Error)
                 {
-                    result = GetResponseStatusErrorResult(requestId, response, hnd.WebRequest.RequestUri);
+                    result = GetResponseStatusErrorResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                 }
                 // timeout
                 else if (response.ResponseStatus == ResponseStatus.TimedOut)
                 {
-                    result = GetTimedOutCalculationResult(requestId, response, hnd.WebRequest.RequestUri);
+                    result = GetTimedOutCalculationResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                 }
 
                 // If ResponseStatus is none of the three handled values (for example Aborted),

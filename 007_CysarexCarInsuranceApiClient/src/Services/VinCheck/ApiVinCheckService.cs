@@ -76,13 +76,13 @@ namespace Cysarex.CarInsuranceApi.Client.Services.VinCheck
                 switch (response.ResponseStatus)
                 {
                     case ResponseStatus.Completed:
-                        result = GetRequestCompletedCheckResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetRequestCompletedCheckResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.Error:
-                        result = GetResponseStatusErrorResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetResponseStatusErrorResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.TimedOut:
-                        result = GetTimedOutCalculationResult(requestId, response, hnd.WebRequest.RequestUri);
+                        result = GetTimedOutCalculationResult(requestId, response, (hnd.WebRequest?.RequestUri ?? response.ResponseUri));
                         break;
                     case ResponseStatus.Aborted:
                         // An aborted request has no reply, so the envelope carries no payload and

@@ -1,0 +1,19 @@
+// Stand-in for Telerik OpenAccess: namespaces the code only imports; no type of theirs is used.
+namespace Telerik.OpenAccess.Data.Common { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Data.Common.Utilities { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Data.Model { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Data.Upgrade { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Data.Utils { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Exceptions { internal class Placeholder { } }
+namespace Telerik.OpenAccess.FetchOptimization { internal class Placeholder { } }
+namespace Telerik.OpenAccess.FieldValues { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Linq { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Metadata.Fluent { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Metadata.Fluent.Advanced { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Query { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Query.Dynamic { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Query.Internal { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Query.Mocking { internal class Placeholder { } }
+namespace Telerik.OpenAccess.Query.SPI { internal class Placeholder { } }
+namespace Telerik.OpenAccess.RT.Linq.Interfaces { internal class Placeholder { } }
+namespace Telerik.OpenAccess.RT.Linq.Optimizations { internal class Placeholder { } }
