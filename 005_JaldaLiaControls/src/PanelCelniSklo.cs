@@ -210,7 +210,7 @@ namespace JaldaLia.Controls
         private void AdjustPanelForApiCalculation()
         {
             // Capabilities depend on Pojistovna, so Init must run after the insurer is set.
-            _apiCapabilities = Pojistovna.GetCapabilitiesFor();
+            _apiCapabilities = HelperApiCapabilities.GetCapabilitiesFor(Pojistovna);
 
             if (_apiCapabilities.CalculatedThroughApi)
             {

@@ -150,11 +150,11 @@ namespace JaldaLia.Controls
             {
                 // For this insurer, with both covers flagged and the standard liability limit, a
                 // zero premium is shown as "0 Kč" rather than the "cannot calculate" text.
-                if (Pojistovna == EnumPojistovna.Koop)
+                if (Pojistovna == EnumPojistovna.KOOPERATIVA)
                 {
                     if (Flags != null && Flags.ContainsStretSeZveri && Flags.ContainsPovinne)
                     {
-                        if (Input != null && Input.ParamLimitKodPOV == EnumPojistnyLimitPOV.Bezne_pojisteni)
+                        if (Input != null && Input.ParamLimitKodPOV == EnumPojistnyLimitPOV.Minimalni)
                         {
                             lblRocniPojistne.Text = "0 Kč";
                             return;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using JaldaLia.Common;
-using JaldaLia.Common.Objekty;
 using JaldaLia.CarInsuranceApi.Infrastructure.Capabilities;
 using JaldaLia.CarInsuranceApi.Infrastructure.ErrorModels;
 using JaldaLia.Controls.ApiDialogs;

@@ -33,13 +33,13 @@ namespace JaldaLia.Controls
             string res = string.Empty;
             switch (_pojistovna)
             {
-                case EnumPojistovna.WDR:
+                case EnumPojistovna.CP:
                     res = "100.000/200.000/(SÚ/TN)";
                     break;
                 case EnumPojistovna.UNIQA:
                     res = "100.000/200.000/(SÚ/TN)";
                     break;
-                case EnumPojistovna.COOP:
+                case EnumPojistovna.CSOB:
                     res = "100.000/150.000/(SÚ/TN)";
                     break;
                 case EnumPojistovna.CPP:
@@ -48,13 +48,13 @@ namespace JaldaLia.Controls
                 case EnumPojistovna.KOOPERATIVA:
                     res = "150.000/300.000/(SÚ/TN)";
                     break;
-                case EnumPojistovna.CCS:
+                case EnumPojistovna.DIRECT:
                     res = "100.000/200.000/(SÚ/TN)";
                     break;
-                case EnumPojistovna.SLAVIAPOJ:
+                case EnumPojistovna.AXA:
                     res = "500.000/1.000.000/(SÚ/TN)";
                     break;
-                case EnumPojistovna.HDI:
+                case EnumPojistovna.GENERALI:
                     // When Input is null, the vehicle kind is null, so the non-BUS limits are
                     // shown.
                     if (GetVozidloDruh() == "BUS")
