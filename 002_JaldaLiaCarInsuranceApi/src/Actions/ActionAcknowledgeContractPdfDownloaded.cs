@@ -85,12 +85,9 @@ namespace JaldaLia.CarInsuranceApi.Actions
                 // the waiting worker thread is released.
                 _acknowledgementService.AcknowledgePdfDownloadedAsync(_contractGuid, _isTestBirthNumber, result =>
                 {
-                    // Success stays false for any other result state, which routes the result to
-                    // the error dialog below.
-                    if (result.ResultState == ApiContractAcknowledgementResultState.Success)
-                    {
-                        Success = true;
-                    }
+                    // Any other result state sets Success false, which routes the result to the
+                    // error dialog below.
+                    Success = result.ResultState == ApiContractAcknowledgementResultState.Success;
 
                     _result = result;
                     _autoResetEvent.Set();
@@ -98,6 +95,7 @@ namespace JaldaLia.CarInsuranceApi.Actions
                 ex =>
                 {
                     _exception = ex;
+                    Success = false;
                     _autoResetEvent.Set();
                 });
 

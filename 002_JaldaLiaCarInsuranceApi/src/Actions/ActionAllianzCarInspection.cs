@@ -74,10 +74,7 @@ namespace JaldaLia.CarInsuranceApi.Actions
                 // Result and Exception to tell the outcomes apart.
                 _carInspectionService.IsCarInspectionRequiredAsync(_inspectionParams, result =>
                 {
-                    if (result.ResultState == ApiAllianzCarInspectionResultState.Success)
-                    {
-                        Success = true;
-                    }
+                    Success = result.ResultState == ApiAllianzCarInspectionResultState.Success;
 
                     // Result is stored even when it is not a success, so the caller can inspect
                     // its state.

@@ -24,9 +24,9 @@ namespace JaldaLia.CarInsuranceApi.Lists
         {
             switch (limitPov)
             {
-                case EnumPojistnyLimitPOV.Lim35:
+                case EnumPojistnyLimitPOV.Minimalni:
                     return 'N';
-                case EnumPojistnyLimitPOV.Lim840:
+                case EnumPojistnyLimitPOV.Maximalni:
                     return 'V';
             }
 
@@ -124,7 +124,7 @@ namespace JaldaLia.CarInsuranceApi.Lists
                     return paramDict.AsString(Constants.ParamIC);
                 case "Cizinec":
                     // Datum narození předáváme, nepředáváme číslo dokladu
-                    return paramDict.ParamCizinecDatumNarozeni.Date.ToString(Constants.DateFormatSimple);
+                    return paramDict.ParamCizinecDatumNarozeni?.Date.ToString(Constants.DateFormatSimple);
             }
 
             return null;

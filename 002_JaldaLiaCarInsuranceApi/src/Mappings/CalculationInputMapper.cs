@@ -157,7 +157,7 @@ namespace JaldaLia.CarInsuranceApi.Mappings
 
         /// <summary>
         /// Accident damage section. The purchase price is converted to decimal, and VAT payer
-        /// status becomes a boolean that is true only for EnumDPH.ANO.
+        /// status becomes a boolean that is true only for EnumDPH.BezDPH (the VAT payer choice).
         /// </summary>
         private PojisteniHAV GetPojisteniHAV(CalculationMapParams mapParams)
         {
@@ -166,11 +166,11 @@ namespace JaldaLia.CarInsuranceApi.Mappings
             hav.Sazby = CarListMapper.MapSazbyHAV(paramDict);
             hav.TypPC = CarListMapper.MapPojistnaCastkaHav(paramDict);
             hav.PC = (decimal)paramDict.ParamPorizovaciCenaHAV;
-            // Any value other than ANO, including NE, counts as not a VAT payer.
-            hav.PCDph = paramDict.AsEnum<EnumDPH>(Constants.ParamPlatceDphHAV) == EnumDPH.ANO;
+            // Any value other than BezDPH counts as not a VAT payer.
+            hav.PCDph = paramDict.AsEnum<EnumDPH>(Constants.ParamPlatceDphHAV) == EnumDPH.BezDPH;
             hav.Spolu = CarListMapper.MapSpoluucastHAV(paramDict);
             hav.Zab = paramDict.ParamZabezpeceniVozidlaKodHAV;
-            hav.RozhDoby = GetRozhodneDoby(mapParams.ApiPojistovny, mapParams.RozhodneDobyPOV);
+            hav.RozhDoby = GetRozhodneDoby(mapParams.ApiPojistovny, mapParams.RozhodneDobyHAV);
             return hav;
         }
 

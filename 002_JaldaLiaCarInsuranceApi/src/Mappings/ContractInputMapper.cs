@@ -152,7 +152,7 @@ namespace JaldaLia.CarInsuranceApi.Mappings
             {
                 TypPojistneCastky = CarListMapper.MapPojistnaCastkaHav(parameters),
                 PojistnaCastka = entity.HAV_POJISTNA_CASTKA.HasValue ? (decimal?)entity.HAV_POJISTNA_CASTKA.GetValueOrDefault() : null,
-                PojistnaCastkaSDPH = parameters.AsEnum<EnumDPH>(Constants.ParamPlatceDphHAV) == EnumDPH.ANO,
+                PojistnaCastkaSDPH = parameters.AsEnum<EnumDPH>(Constants.ParamPlatceDphHAV) == EnumDPH.BezDPH,
                 Spoluucast = CarListMapper.MapSpoluucastHAV(parameters),
                 SpoluucastPopis = entity.HAV_SPOLUUCAST_POPIS,
                 Sazby = CarListMapper.MapSazbyHAV(parameters),
@@ -690,7 +690,7 @@ namespace JaldaLia.CarInsuranceApi.Mappings
         {
             // Only one insurer branch runs, chosen by mapParams.Pojistovna. Other insurers get
             // only the pass-through entries from the calculation result below.
-            if (mapParams.Pojistovna == EnumPojistovna.ALZ)
+            if (mapParams.Pojistovna == EnumPojistovna.ALLIANZ)
             {
                 // The Cebia branch data is added only when HAV coverage is selected and its HAV
                 // section reports itself as calculated. Otherwise no Cebia keys are sent, even if

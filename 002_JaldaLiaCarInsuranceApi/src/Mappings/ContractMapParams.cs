@@ -22,7 +22,7 @@ namespace JaldaLia.CarInsuranceApi.Mappings
 
         public ObjectDictionary Params { get; set; }
 
-        public Flags Flags { get; set; }
+        public JaldaLia.Common.Flags Flags { get; set; }
 
         public IEnumerable<ZohlednenaOsoba> ZohledneneOsoby { get; set; }
 

@@ -169,7 +169,7 @@ namespace JaldaLia.CarInsuranceApi.Mappings
             result.PlatnostDo = platnostDo;
             result.CisloSmlouvy = vnpEntity.CisloPodsmlouvy;
             // The insurer is always fixed for this source, not taken from the record.
-            result.Pojistovna = EnumPojistovna.VPP.ToString();
+            result.Pojistovna = Constants.PojistovnaVNP;
             result.Titul = vnpPolicyHolder.Titul;
             result.Jmeno = vnpPolicyHolder.Jmeno;
             result.Prijmeni = vnpPolicyHolder.Prijmeni;
