@@ -18,7 +18,7 @@ namespace JaldaLia
                 PanelStretZver myPanelStretZver = null;
                 switch (pojistovna)
                 {
-                    case EnumPojistovna.Allianz:
+                    case EnumPojistovna.ALLIANZ:
                         myPanelStretZver = zvAllianz;
                         break;
                     case EnumPojistovna.AXA:
@@ -30,10 +30,10 @@ namespace JaldaLia
                     case EnumPojistovna.CSOB:
                         myPanelStretZver = zvCsob;
                         break;
-                    case EnumPojistovna.CestovniPojistovna:
+                    case EnumPojistovna.CP:
                         myPanelStretZver = zvCP;
                         break;
-                    case EnumPojistovna.Koop:
+                    case EnumPojistovna.KOOPERATIVA:
                         myPanelStretZver = zvKooperativa;
                         break;
                     default:
@@ -50,10 +50,10 @@ namespace JaldaLia
                 switch (pojistovna)
                 {
 
-                    case EnumPojistovna.CestovniPojistovna:
+                    case EnumPojistovna.CP:
                         myPanelStretZver = odcizCP;
                         break;
-                    case EnumPojistovna.Allianz:
+                    case EnumPojistovna.ALLIANZ:
                         myPanelStretZver = odcizAllianz;
                         break;
                     default:
@@ -70,16 +70,16 @@ namespace JaldaLia
                 PanelNahradniVozidlo myPanelNahradniVozidlo;
                 switch (pojistovna)
                 {
-                    case EnumPojistovna.Allianz:
+                    case EnumPojistovna.ALLIANZ:
                         myPanelNahradniVozidlo = null;
                         break;
-                    case EnumPojistovna.CestovniPojistovna:
+                    case EnumPojistovna.CP:
                         myPanelNahradniVozidlo = nvCP;
                         break;
                     case EnumPojistovna.CPP:
                         myPanelNahradniVozidlo = nvCPP;
                         break;
-                    case EnumPojistovna.Koop:
+                    case EnumPojistovna.KOOPERATIVA:
                         myPanelNahradniVozidlo = nvKooperativa;
                         break;
                     case EnumPojistovna.DIRECT:
@@ -88,7 +88,7 @@ namespace JaldaLia
                     case EnumPojistovna.AXA:
                         myPanelNahradniVozidlo = nvAXA;
                         break;
-                    case EnumPojistovna.Generali:
+                    case EnumPojistovna.GENERALI:
                         myPanelNahradniVozidlo = nvGenerali;
                         break;
                     case EnumPojistovna.UNIQA:
@@ -107,10 +107,10 @@ namespace JaldaLia
                 PanelSumar myPanelSumar = null;
                 switch (pojistovna)
                 {
-                    case EnumPojistovna.Allianz:
+                    case EnumPojistovna.ALLIANZ:
                         myPanelSumar = spAllianz;
                         break;
-                    case EnumPojistovna.CestovniPojistovna:
+                    case EnumPojistovna.CP:
                         myPanelSumar = spCP;
                         break;
                     case EnumPojistovna.CPP:
@@ -119,7 +119,7 @@ namespace JaldaLia
                     case EnumPojistovna.CSOB:
                         myPanelSumar = spCSOB;
                         break;
-                    case EnumPojistovna.Koop:
+                    case EnumPojistovna.KOOPERATIVA:
                         myPanelSumar = spKooperativa;
                         break;
                     case EnumPojistovna.DIRECT:
@@ -128,7 +128,7 @@ namespace JaldaLia
                     case EnumPojistovna.AXA:
                         myPanelSumar = spAXA;
                         break;
-                    case EnumPojistovna.Generali:
+                    case EnumPojistovna.GENERALI:
                         myPanelSumar = spGenerali;
                         break;
                         case EnumPojistovna.UNIQA:
@@ -146,10 +146,10 @@ namespace JaldaLia
                 Button myPanelSumar = null;
                 switch (pojistovna)
                 {
-                    case EnumPojistovna.Allianz:
+                    case EnumPojistovna.ALLIANZ:
                         myPanelSumar = btnSmlouvaAllianz;
                         break;
-                    case EnumPojistovna.CestovniPojistovna:
+                    case EnumPojistovna.CP:
                         myPanelSumar = btnSmlouvaCP;
                         break;
                     case EnumPojistovna.CPP:
@@ -158,7 +158,7 @@ namespace JaldaLia
                     case EnumPojistovna.CSOB:
                         myPanelSumar = btnSmlouvaCSOB;
                         break;
-                    case EnumPojistovna.Koop:
+                    case EnumPojistovna.KOOPERATIVA:
                         myPanelSumar = btnSmlouvaKooperativa;
                         break;
                     case EnumPojistovna.DIRECT:
@@ -167,7 +167,7 @@ namespace JaldaLia
                     case EnumPojistovna.AXA:
                         myPanelSumar = btnSmlouvaAxa;
                         break;
-                    case EnumPojistovna.Generali:
+                    case EnumPojistovna.GENERALI:
                         myPanelSumar = btnSmlouvaGenerali;
                         break;
                     case EnumPojistovna.UNIQA:
@@ -260,7 +260,7 @@ namespace JaldaLia
                     cmbTypPojistnika.SelectedIndex = 1;
                     // A CIZINEC_IC of null counts as false, so the ordinary organization variant
                     // is used.
-                    SetupEntryIC(false, entity.CIZINEC_IC == true ? EnumPojistnik.OrganizaceIC5000 : EnumPojistnik.OrganizaceIC);
+                    SetupEntryIC(false, entity.CIZINEC_IC == true ? EnumPojistnik.CizinecIC : EnumPojistnik.IC);
 
                     // set params
                     txtIC.Text = entity.POJISTNIK_IC;

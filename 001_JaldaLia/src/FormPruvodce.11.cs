@@ -483,16 +483,8 @@ namespace JaldaLia
             panelAsistencniSluzba.OnBeforeCalculate += OnBeforeCalculateAsistencniSluzba;
             panelAsistencniSluzba.cmbTypAsistencniSluzby.DisplayMember = Constants.PolickoPopis;
 
-            // Pillow's assistance list keys items by a value field; the other insurers key them by
-            // an amount field.
-            if (pojistovna == EnumPojistovna.Pillow)
-            {
-                panelAsistencniSluzba.cmbTypAsistencniSluzby.ValueMember = Constants.PolickoHodnota;
-            }
-            else
-            {
-                panelAsistencniSluzba.cmbTypAsistencniSluzby.ValueMember = Constants.PolickoCastka;
-            }
+            // The assistance list keys its items by the amount field.
+            panelAsistencniSluzba.cmbTypAsistencniSluzby.ValueMember = Constants.PolickoCastka;
 
             // The panel gets the form's shared parameter object, so what it reads and writes goes
             // to the same state the form uses.
@@ -741,68 +733,68 @@ namespace JaldaLia
         {
             switch (flag)
             {
-                case EnumPojisteni.POV:
+                case EnumPojisteni.Povinne:
                     CalculatePojisteniPovinne();
                     CalculatePojisteniHavarijni();
                     CalculatePojisteniDoplnkovePojisteni();
                     break;
-                case EnumPojisteni.HAV:
+                case EnumPojisteni.Havarijni:
                     CalculatePojisteniPovinne();
                     CalculatePojisteniHavarijni();
                     CalculatePojisteniDoplnkovePojisteni();
                     break;
-                case EnumPojisteni.CELNISKLO:
+                case EnumPojisteni.CelniSklo:
                     CalculatePojisteniCelniSklo();
                     break;
-                case EnumPojisteni.DOPLNKOVE:
+                case EnumPojisteni.Doplnkove:
                     // Turning on add-on covers restores each cover's flag from its checkbox;
                     // turning them off removes all eight, so the calculation sees none.
                     if (added)
                     {
-                        _flags.Add(EnumPojisteni.ASISTENCNISLUZBA, cbVybranaAsistencniSluzba.Checked);
-                        _flags.Add(EnumPojisteni.URAZ, cbVybranUraz.Checked);
-                        _flags.Add(EnumPojisteni.ZAVAZADLA, cbVybranaZavazadla.Checked);
-                        _flags.Add(EnumPojisteni.NAHRADNIVOZIDLO, cbVybranoNahradniVozidlo.Checked);
-                        _flags.Add(EnumPojisteni.ZIVELNIUDALOST, cbVybranaZivelniUdalost.Checked);
-                        _flags.Add(EnumPojisteni.HLODAVCI, cbVybranoHlodavci.Checked);
-                        _flags.Add(EnumPojisteni.STRETSEZVERI, cbVybranStretSeZveri.Checked);
-                        _flags.Add(EnumPojisteni.ODCIZENIVOZIDLA, cbVybranoOdcizeniVozidla.Checked);
+                        _flags.Add(EnumPojisteni.AsistencniSluzba, cbVybranaAsistencniSluzba.Checked);
+                        _flags.Add(EnumPojisteni.Uraz, cbVybranUraz.Checked);
+                        _flags.Add(EnumPojisteni.Zavazadla, cbVybranaZavazadla.Checked);
+                        _flags.Add(EnumPojisteni.NahradniVozidlo, cbVybranoNahradniVozidlo.Checked);
+                        _flags.Add(EnumPojisteni.ZivelneUdalosti, cbVybranaZivelniUdalost.Checked);
+                        _flags.Add(EnumPojisteni.Hlodavci, cbVybranoHlodavci.Checked);
+                        _flags.Add(EnumPojisteni.StretSeZveri, cbVybranStretSeZveri.Checked);
+                        _flags.Add(EnumPojisteni.OdcizeniVozidla, cbVybranoOdcizeniVozidla.Checked);
                     }
                     else
                     {
-                        _flags.Remove(EnumPojisteni.ASISTENCNISLUZBA);
-                        _flags.Remove(EnumPojisteni.ZAVAZADLA);
-                        _flags.Remove(EnumPojisteni.URAZ);
-                        _flags.Remove(EnumPojisteni.NAHRADNIVOZIDLO);
-                        _flags.Remove(EnumPojisteni.ZIVELNIUDALOST);
-                        _flags.Remove(EnumPojisteni.HLODAVCI);
-                        _flags.Remove(EnumPojisteni.STRETSEZVERI);
-                        _flags.Remove(EnumPojisteni.ODCIZENIVOZIDLA);
+                        _flags.Remove(EnumPojisteni.AsistencniSluzba);
+                        _flags.Remove(EnumPojisteni.Zavazadla);
+                        _flags.Remove(EnumPojisteni.Uraz);
+                        _flags.Remove(EnumPojisteni.NahradniVozidlo);
+                        _flags.Remove(EnumPojisteni.ZivelneUdalosti);
+                        _flags.Remove(EnumPojisteni.Hlodavci);
+                        _flags.Remove(EnumPojisteni.StretSeZveri);
+                        _flags.Remove(EnumPojisteni.OdcizeniVozidla);
                     }
                     CalculatePojisteniDoplnkovePojisteni();
                     break;
-                case EnumPojisteni.ASISTENCNISLUZBA:
+                case EnumPojisteni.AsistencniSluzba:
                     CalculatePojisteniAsistencniSluzba();
                     break;
-                case EnumPojisteni.URAZ:
+                case EnumPojisteni.Uraz:
                     CalculatePojisteniUraz();
                     break;
-                case EnumPojisteni.ZAVAZADLA:
+                case EnumPojisteni.Zavazadla:
                     CalculatePojisteniZavazadla();
                     break;
-                case EnumPojisteni.NAHRADNIVOZIDLO:
+                case EnumPojisteni.NahradniVozidlo:
                     CalculatePojisteniNahradniVozidlo();
                     break;
-                case EnumPojisteni.ZIVELNIUDALOST:
+                case EnumPojisteni.ZivelneUdalosti:
                     CalculatePojisteniZivelnaUdalost();
                     break;
-                case EnumPojisteni.HLODAVCI:
+                case EnumPojisteni.Hlodavci:
                     CalculatePojisteniHlodavci();
                     break;
-                case EnumPojisteni.STRETSEZVERI:
+                case EnumPojisteni.StretSeZveri:
                     CalculatePojisteniStretSeZveri();
                     break;
-                case EnumPojisteni.ODCIZENIVOZIDLA:
+                case EnumPojisteni.OdcizeniVozidla:
                     CalculatePojisteniOdcizeniVozidla();
                     break;
             }
@@ -832,7 +824,7 @@ namespace JaldaLia
                                        !panelSumar.IsInKalkulovatState();
 
             //Vyvozni RZ disableuje smlouvy, kromě Allianz
-            if (chckVyvozniRz.Checked && pojistovna != EnumPojistovna.Allianz)
+            if (chckVyvozniRz.Checked && pojistovna != EnumPojistovna.ALLIANZ)
             {
                 panelSumarButton.Enabled = false;
             }
@@ -855,13 +847,13 @@ namespace JaldaLia
 
             switch (pojisteni)
             {
-                case EnumPojisteni.POV:
+                case EnumPojisteni.Povinne:
                     formula = p.Data.AsString(Constants.PolickoPojistovnaVzorecPOV);
                     break;
-                case EnumPojisteni.HAV:
+                case EnumPojisteni.Havarijni:
                     formula = p.Data.AsString(Constants.PolickoPojistovnaVzorecHAV);
                     break;
-                case EnumPojisteni.CELNISKLO:
+                case EnumPojisteni.CelniSklo:
                     formula = p.Data.AsString(Constants.PolickoPojistovnaVzorecCelniSklo);
                     break;
             }

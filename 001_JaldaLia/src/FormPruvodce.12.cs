@@ -5,44 +5,9 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using JaldaLia.Common;
-using AutoVIP.CarInsurance.AutoVIP.DataAccess;
-using AutoVIP.CarInsurance.DataAccess;
-using AutoVIP.CarInsurance.DataAccess.Entity;
-using JaldaLia.CarInsuranceApi.Common;
-using JaldaLia.CarInsuranceApi.Common.Entity;
-using JaldaLia.CarInsuranceApi.Common.Entity.Request;
-using JaldaLia.CarInsuranceApi.Common.Entity.Response;
-using JaldaLia.CarInsuranceApi.Common.Exception;
-using JaldaLia.CarInsuranceApi.Util;
-using JaldaLia.CarInsuranceApi.XmlResponse;
-using JaldaLia.CarInsuranceApi.XmlResponse.Entity;
 using BitFactory.Logging;
 using JaldaLia.Controls;
-using JaldaLia.Controls.COP;
-using JaldaLia.Controls.COP.Smlouva;
-using AutoVIP.CarInsurance.Api.Direct.Model;
-using AutoVIP.Cip;
-using JaldaLia.CarInsuranceApi.Common.Helper;
-using Cysarex.CarInsuranceApi.Client.GenericAp;
-using AutoVIP.CarInsurance.Api.Axa.Model;
-using AutoVIP.CarInsurance.AutoVIP.DataAccess.MenuCenterLOGAN;
-using AutoVIP.CarInsurance.AutoVIP.DataAccess.MenuCpp;
-using AutoVIP.CarInsurance.AutoVIP.DataAccess.MenuCpZivotAzdravi;
-using AutoVIP.CarInsurance.AutoVIP.DataAccess.MenuCsob;
-using AutoVIP.CarInsurance.AutoVIP.DataAccess.MenuGenerali;
-using AutoVIP.CarInsurance.AutoVIP.DataAccess.MenuKoop;
-using AutoVIP.CarInsurance.AutoVIP.DataAccess.MenuTriglavZiv;
-using AutoVIP.CarInsurance.AutoVIP.DataAccess.MenuUniqa;
-using JaldaLia.Controls.COP.Asistence;
-using JaldaLia.Common.GenericProgress;
-using JaldaLia.Controls.Properties;
-using AutoVIP.CarInsurance.Api.Proxy;
-using AutoVIP.FormDebug;
-using AutoVIP.CarInsurance.Api.Direct.AutoPOV.Model;
-using AutoVIP.CarInsurance.Api.Direct;
-using AutoVIP.CarInsurance.AutoVIP.ParallelProcessing.Base;
 using JaldaLia.Helpers;
-using JaldaLia.Common.ApiHelper;
 using System.Diagnostics.Eventing.Reader;
 using System.Runtime.Remoting.Contexts;
 
@@ -69,15 +34,15 @@ namespace JaldaLia
         {
             // Only the listed cover values are accepted. Any other value passed here throws
             // ArgumentOutOfRangeException, so new values must be added to this list.
-            switch((EnumPojistovna)value)
+            switch((EnumPojisteni)value)
             {
-                case EnumPojistovna.POV:
-                case EnumPojistovna.HAV:
-                case EnumPojistovna.DOP:
-                case EnumPojistovna.CelniSklo:
-                case EnumPojistovna.AsistencniSluzba:
-                case EnumPojistovna.Uraz:
-                case EnumPojistovna.Odcizeni:
+                case EnumPojisteni.Povinne:
+                case EnumPojisteni.Havarijni:
+                case EnumPojisteni.Doplnkove:
+                case EnumPojisteni.CelniSklo:
+                case EnumPojisteni.AsistencniSluzba:
+                case EnumPojisteni.Uraz:
+                case EnumPojisteni.OdcizeniVozidla:
                     break;
                 default:
                     throw new ArgumentOutOfRangeException("value");
@@ -300,6 +265,7 @@ namespace JaldaLia
                 InitializeRozhodnaDoba();
                 LoadMenusFromDatabase();
                 LoadMenusFromLocalHelper();
+                SelectFirstRows(this);
 
                 SetupPanelCelniSklo();
                 SetupPanelAsistencniSluzba();
@@ -384,16 +350,15 @@ namespace JaldaLia
                 ActiveControl = cmbTypPojistnika;
                 SetParamsFromDetachedEntityAndCalculateResults();
 
-                // First display loads parameters from VNP. On return from the contract form only
-                // the add-on (DOP) API results are reset, and the liability (POV) results are
-                // kept.
+                // First display loads parameters from VNP. On return from the contract form the
+                // API results are reset only when the inputs changed since the last calculation.
                 if (!UserReturnedFromFormSmlouva)
                 {
                     SetParamsFromVNP();
                 }
                 else
                 {
-                    ApiReset(crossResetDOP: true, crossResetPOV: false);
+                    ApiReset();
                 }
                 RestoreFlagsFromUI();
 
@@ -465,13 +430,13 @@ namespace JaldaLia
             // The contract buttons are refreshed before the flag update, so they see the checkbox
             // state but not anything the flag change recalculates.
             _pojistovny.Iterate(OnSetContractButtonsEnabled);
-            _flags.Update(EnumPojisteni.POV, cbVybranoPOV.Checked);
+            _flags.Update(EnumPojisteni.Povinne, cbVybranoPOV.Checked);
         }
 
         private void cbVybranoHAV_CheckedChanged(object sender, EventArgs e)
         {
             _pojistovny.Iterate(OnSetContractButtonsEnabled);
-            _flags.Update(EnumPojisteni.HAV, cbVybranoHAV.Checked);
+            _flags.Update(EnumPojisteni.Havarijni, cbVybranoHAV.Checked);
         }
 
         private void cbVybranoDOP_CheckedChanged(object sender, EventArgs e)
@@ -481,7 +446,7 @@ namespace JaldaLia
             // click here triggers up to eight resets.
             cbVybranoDOPVse.Checked = cbVybranoDOP.Checked;
             _pojistovny.Iterate(OnSetContractButtonsEnabled);
-            _flags.Update(EnumPojisteni.DOP, cbVybranoDOP.Checked);
+            _flags.Update(EnumPojisteni.Doplnkove, cbVybranoDOP.Checked);
         }
 
         private void cbVybranUraz_CheckedChanged(object sender, EventArgs e)
@@ -489,56 +454,56 @@ namespace JaldaLia
             // The flag is updated before ApiReset so that the reset and the recalculated totals
             // see the new selection. The same order is used in every add-on handler below.
             _flags.Update(EnumPojisteni.Uraz, cbVybranUraz.Checked);
-            ApiReset(crossResetDOP: false, crossResetPOV: false);
+            ApiReset();
             _pojistovny.Iterate(OnDisplayTotalsDOP);
         }
 
         private void cbVybranaAsistencniSluzba_CheckedChanged(object sender, EventArgs e)
         {
             _flags.Update(EnumPojisteni.AsistencniSluzba, cbVybranaAsistencniSluzba.Checked);
-            ApiReset(crossResetDOP: false, crossResetPOV: false);
+            ApiReset();
             _pojistovny.Iterate(OnDisplayTotalsDOP);
         }
 
         private void cbVybranaZavazadla_CheckedChanged(object sender, EventArgs e)
         {
             _flags.Update(EnumPojisteni.Zavazadla, cbVybranaZavazadla.Checked);
-            ApiReset(crossResetDOP: false, crossResetPOV: false);
+            ApiReset();
             _pojistovny.Iterate(OnDisplayTotalsDOP);
         }
 
         private void cbVybranoNahradniVozidlo_CheckedChanged(object sender, EventArgs e)
         {
             _flags.Update(EnumPojisteni.NahradniVozidlo, cbVybranoNahradniVozidlo.Checked);
-            ApiReset(crossResetDOP: false, crossResetPOV: false);
+            ApiReset();
             _pojistovny.Iterate(OnDisplayTotalsDOP);
         }
 
         private void cbVybranaZivelniUdalost_CheckedChanged(object sender, EventArgs e)
         {
-            _flags.Update(EnumPojisteni.ZivelnaUdalost, cbVybranaZivelniUdalost.Checked);
-            ApiReset(crossResetDOP: false, crossResetPOV: false);
+            _flags.Update(EnumPojisteni.ZivelneUdalosti, cbVybranaZivelniUdalost.Checked);
+            ApiReset();
             _pojistovny.Iterate(OnDisplayTotalsDOP);
         }
 
         private void cbVybranoHlodavci_CheckedChanged(object sender, EventArgs e)
         {
             _flags.Update(EnumPojisteni.Hlodavci, cbVybranoHlodavci.Checked);
-            ApiReset(crossResetDOP: false, crossResetPOV: false);
+            ApiReset();
             _pojistovny.Iterate(OnDisplayTotalsDOP);
         }
 
         private void cbVybranStretSeZveri_CheckedChanged(object sender, EventArgs e)
         {
             _flags.Update(EnumPojisteni.StretSeZveri, cbVybranStretSeZveri.Checked);
-            ApiReset(crossResetDOP: false, crossResetPOV: false);
+            ApiReset();
             _pojistovny.Iterate(OnDisplayTotalsDOP);
         }
 
         private void cbVybranoOdcizeniVozidla_CheckedChanged(object sender, EventArgs e)
         {
-            _flags.Update(EnumPojisteni.Odcizeni, cbVybranoOdcizeniVozidla.Checked);
-            ApiReset(crossResetDOP: false, crossResetPOV: false);
+            _flags.Update(EnumPojisteni.OdcizeniVozidla, cbVybranoOdcizeniVozidla.Checked);
+            ApiReset();
             _pojistovny.Iterate(OnDisplayTotalsDOP);
         }
 
@@ -562,11 +527,11 @@ namespace JaldaLia
             // relies on the combo being bound before it can fire.
             string druhVozidla = cmbDruhVozidla.SelectedValue.ToString();
 
-            bool isTrilkaAllowed = (druhVozidla == JaldaLia.Common.Constants.VozidloDruhOsobni ||
-                                    druhVozidla == JaldaLia.Common.Constants.VozidloDruhMotocykly);
+            bool isTrilkaAllowed = (druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaOsobni ||
+                                    druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaMotocykly);
 
-            bool isKaravanAllowed = (druhVozidla == JaldaLia.Common.Constants.VozidloDruhOsobni ||
-                                    druhVozidla == JaldaLia.Common.Constants.VozidloDruhNakladni);
+            bool isKaravanAllowed = (druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaOsobni ||
+                                    druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaNakladni);
 
             chckTrvaleManipulacni.Enabled = isKaravanAllowed;
             // Permanent handling plates are allowed only for passenger and "nakladni" vehicles.
@@ -583,26 +548,26 @@ namespace JaldaLia
             gbPalivo.Visible = ShouldPocetSedadelBeVisible();
             // Engine volume and power visibility depend on the permanent-plates checkbox for
             // "nakladni" vehicles, so that checkbox is settled first.
-            grpObjemCCM.Visible = isTrilkaAllowed || druhVozidla == JaldaLia.Common.Constants.VozidloDruhTrikolky ||
-                (druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhNakladni) && !chckTrvaleManipulacni.Checked) ||
-                (druhVozidla == JaldaLia.Common.Constants.VozidloDruhAuto || druhVozidla == JaldaLia.Common.Constants.VozidloDruhObytne ||
-                        druhVozidla == JaldaLia.Common.Constants.VozidloDruhTraktory) ||
-                druhVozidla == JaldaLia.Common.Constants.VozidloDruhPracovniStroje;
-            grpVykonKW.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhOsobni) ||
-                                 druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhMotocykly) ||
-                                 druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhTrikolky) ||
-                                 (druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhNakladni) && !chckTrvaleManipulacni.Checked) ||
-                                 (druhVozidla == JaldaLia.Common.Constants.VozidloDruhAuto || druhVozidla == JaldaLia.Common.Constants.VozidloDruhObytne
-                                         || druhVozidla == JaldaLia.Common.Constants.VozidloDruhTraktory
-                                         || druhVozidla == JaldaLia.Common.Constants.VozidloDruhPracovniStroje) || druhVozidla == JaldaLia.Common.Constants.VozidloDruhTahac;
+            grpObjemCCM.Visible = isTrilkaAllowed || druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaTrikolky ||
+                (druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaNakladni) && !chckTrvaleManipulacni.Checked) ||
+                (druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaSanitni || druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaObytne ||
+                        druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaTraktory) ||
+                druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaPracovniStroje;
+            grpVykonKW.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaOsobni) ||
+                                 druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaMotocykly) ||
+                                 druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaTrikolky) ||
+                                 (druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaNakladni) && !chckTrvaleManipulacni.Checked) ||
+                                 (druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaSanitni || druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaObytne
+                                         || druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaTraktory
+                                         || druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaPracovniStroje) || druhVozidla == JaldaLia.Common.Constants.VozidlovaSkupinaTahace;
 
-            cmbOstatniAutomobilyPOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhNakladni);
-            cmbAutobusy.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhAutobusy);
-            cmbTraktoryPOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhTraktory);
-            cmbObytnePOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhObytne);
-            cmbPracovniStrojePOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhPracovniStroje);
-            cmbPripojnaVozidlaPOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhPripojenaVozidla);
-            cmbTrikolkyPOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhTrikolky);
+            cmbOstatniAutomobilyPOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaNakladni);
+            cmbAutobusy.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaAutobusy);
+            cmbTraktoryPOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaTraktory);
+            cmbObytnePOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaObytne);
+            cmbPracovniStrojePOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaPracovniStroje);
+            cmbPripojnaVozidlaPOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaPripojna);
+            cmbTrikolkyPOV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaTrikolky);
 
             // The POV subgroup parameters are dropped before the visible subgroup combo's handler
             // runs. This way only the subgroup of the new vehicle kind remains, and kinds without
@@ -657,19 +622,19 @@ namespace JaldaLia
             ResetVykonAndObjem();
             ResetRozhodneDoby();
 
-            var originalsPuvodVozidla = new List<string> { JaldaLia.Common.Constants.VozidloDruhNakladni, 
-               JaldaLia.Common.Constants.VozidloDruhAutobusy,
-               JaldaLia.Common.Constants.VozidloDruhTahac,
-               JaldaLia.Common.Constants.VozidloDruhPripojenaVozidla,
-               JaldaLia.Common.Constants.VozidloDruhTrikolky };
+            var originalsPuvodVozidla = new List<string> { JaldaLia.Common.Constants.VozidlovaSkupinaNakladni, 
+               JaldaLia.Common.Constants.VozidlovaSkupinaAutobusy,
+               JaldaLia.Common.Constants.VozidlovaSkupinaTahace,
+               JaldaLia.Common.Constants.VozidlovaSkupinaPripojna,
+               JaldaLia.Common.Constants.VozidlovaSkupinaTrikolky };
 
             // These kinds use the origin combo for HAV. The same list decides below whether its
             // commit handler is run.
             cmbPuvodVozidlaHAV.Visible = originalsPuvodVozidla.Contains(druhVozidla);
-            cmbTraktoryHAV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhTraktory);
-            cmbMotocyklyHAV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhMotocykly);
+            cmbTraktoryHAV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaTraktory);
+            cmbMotocyklyHAV.Visible = druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaMotocykly);
 
-            if (druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhMotocykly))
+            if (druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaMotocykly))
             {
                 cmbMotocyklyHAV_SelectionChangeCommitted(sender, e);
             }
@@ -678,25 +643,25 @@ namespace JaldaLia
                 cmbPuvodVozidla_SelectionChangeCommitted(sender, e);
             }
 
-            if (druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhTraktory))
+            if (druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaTraktory))
             {
                 cmbTraktoryHAV_SelectionChangeCommitted(sender, e);
             }
 
-            if (druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhOsobni) ||
-                druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhAuto))
+            if (druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaOsobni) ||
+                druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaSanitni))
             {
                 cmbVyrobceVozidlaHAV_SelectedIndexChanged(sender, e);
             }
 
-            if (druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhOsobni) ||
-                druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhAuto))
+            if (druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaOsobni) ||
+                druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaSanitni))
             {
                 // The manufacturer parameter is applied for passenger and "auto" kinds.
                 // Recalculation is requested only outside form load and close.
                 UpdateParamVyrobceVozidlaHAV(!FormIsLoadingOrClosing, false);
             }
-            if (druhVozidla.Equals(JaldaLia.Common.Constants.VozidloDruhObytne))
+            if (druhVozidla.Equals(JaldaLia.Common.Constants.VozidlovaSkupinaObytne))
             {
                 // Caravans have no HAV rate group, so any value left from a previous kind is
                 // removed.
@@ -726,8 +691,8 @@ namespace JaldaLia
             // legal persons only when the combo value is not true. A null SelectedValue also
             // enables it.
             bool enable = (typPojistnika == EnumPojistnik.Cizinec ||
-                            typPojistnika == EnumPojistnik.Fyzicka ||
-                            (typPojistnika == EnumPojistnik.Pravnicka &&
+                            typPojistnika == EnumPojistnik.RodneCislo ||
+                            (typPojistnika == EnumPojistnik.IC &&
                             ((bool?) cmbPojistnikPravnickaOS.SelectedValue != true)));
 
             ChangeVisibilityBtnEditZohledneneOsoby(enable);
@@ -746,16 +711,16 @@ namespace JaldaLia
 
             // Only the Generali luggage panel depends on the liability limit. If it is absent, the
             // parameter update above is still kept.
-            var panel = FindPanelZavazadla(EnumPojistovna.Generali);
+            var panel = FindPanelZavazadla(EnumPojistovna.GENERALI);
             if (panel == null)
             {
                 return;
             }
 
-            // With the SKD liability limit, the Generali luggage amounts are bound to the maximum
+            // With the maximal liability limit, the Generali luggage amounts are bound to the maximum
             // annual premium column. Any other limit uses the plain annual premium. Init reloads
             // the panel with that binding.
-            panel.cmbPojistnaCastka.ValueMember = _params.ParamLimitKodPOV == EnumPojistnyLimitPOV.SKD
+            panel.cmbPojistnaCastka.ValueMember = _params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Maximalni
                 ? Constants.PolickoRocniPojistneMax
                 : Constants.PolickoRocniPojistne;
             panel.Init();

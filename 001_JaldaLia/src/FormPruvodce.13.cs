@@ -2,20 +2,10 @@ using System;
 using System.Drawing;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
-using JaldaLia.CarInsuranceApi.Models.Model;
-using JaldaLia.CarInsuranceApi.Service;
-using AutoVIP.ClaimsApi.Service;
 using JaldaLia.Common;
-using AutoVIP.DataRepository;
-using AutoVIP.DataRepository.Managers;
 using JaldaLia.Entities;
-using JaldaLia.Entities.SpecialCustomers;
 using JaldaLia.Helpers;
-using AutoVIP.Managers;
-using AutoVIP.Service;
-using Cysarex.CarInsuranceApi.Client.Service;
 using info.lundin.math;
-using Core = JaldaLia.CarInsuranceApi.Models.Model.Core;
 
 namespace JaldaLia
 {
@@ -26,7 +16,7 @@ namespace JaldaLia
         #region Events handlers - Klient
 
         /// <summary>
-        /// Reacts to a change of policyholder type (FO, PO, CizinecFO, CizinecPO). It reconfigures
+        /// Reacts to a change of policyholder type (RodneCislo, IC, Cizinec, CizinecIC). It reconfigures
         /// the identity entry, the visible vehicle fields and the stored parameters, and it drops
         /// the considered-persons list.
         /// </summary>
@@ -41,7 +31,7 @@ namespace JaldaLia
 
             switch (typPojistnika)
             {
-                case EnumPojistnik.FO:
+                case EnumPojistnik.RodneCislo:
 
                     // Natural persons are identified by birth number, legal persons by IČ, and
                     // foreign natural persons by date of birth.
@@ -56,17 +46,17 @@ namespace JaldaLia
                     ChangeVisibilityRokRidicskehoOpravneni(true);
                     ChangeVisibilityBtnEditZohledneneOsoby(true);
                     // Index 1 of the legal-person combo is forced for both natural-person types.
-                    // Without this, a legal-person choice left over from a previous PO selection
+                    // Without this, a legal-person choice left over from a previous IC selection
                     // would still be in the parameters.
                     this.cmbPojistnikPravnickaOS.SelectedIndex = 1;
                     // The argument is false here, unlike most handlers in this file, which pass
                     // true.
                     UpdateParamPojistnikPravnickaOsoba(false);
                     break;
-                case EnumPojistnik.PO:
+                case EnumPojistnik.IC:
                     // The IČ entry gets the type passed in, and the IČ mask is set from the type
-                    // afterwards, so PO and CizinecPO can differ in IČ format.
-                    SetupEntryIC(true, EnumPojistnik.PO);
+                    // afterwards, so IC and CizinecIC can differ in IČ format.
+                    SetupEntryIC(true, EnumPojistnik.IC);
                     SetPanelTestovaciVerzeVisible(false);
                     SetTxtICMaskaByTypPojistnika();
                     // Vyvozni RZ default false
@@ -76,9 +66,9 @@ namespace JaldaLia
                     ChangeVisibilityRokRidicskehoOpravneni(false);
                     ChangeVisibilityBtnEditZohledneneOsoby(false);
                     break;
-                // Unlike FO, this branch leaves the export plate checkbox and the
+                // Unlike RodneCislo, this branch leaves the export plate checkbox and the
                 // considered-persons button visibility as they were.
-                case EnumPojistnik.CizinecFO:
+                case EnumPojistnik.Cizinec:
                     this.SetupEntryDatumNarozeniCizince(true);
                     SetPanelTestovaciVerzeVisible(false);
                     this.ChangeVisibilityNajeto30TisKm(false);
@@ -86,8 +76,8 @@ namespace JaldaLia
                     this.cmbPojistnikPravnickaOS.SelectedIndex = 1;
                     UpdateParamPojistnikPravnickaOsoba(false);
                     break;
-                case EnumPojistnik.CizinecPO:
-                    SetupEntryIC(true, EnumPojistnik.CizinecPO);
+                case EnumPojistnik.CizinecIC:
+                    SetupEntryIC(true, EnumPojistnik.CizinecIC);
                     SetPanelTestovaciVerzeVisible(false);
                     SetTxtICMaskaByTypPojistnika();
                     // Vyvozni RZ default true
@@ -134,10 +124,10 @@ namespace JaldaLia
 
             switch (id)
             {
-                case EnumPojistnik.PO:
-                case EnumPojistnik.CizinecPO:
+                case EnumPojistnik.IC:
+                case EnumPojistnik.CizinecIC:
 
-                    // For PO and CizinecPO, the layout follows the legal-person parameter, not the
+                    // For IC and CizinecIC, the layout follows the legal-person parameter, not the
                     // type alone. A legal-type policyholder marked as not a legal person still
                     // gets first name and surname.
                     if (_params.AsBoolean(Constants.ParamPojistnikPravnickaOsoba))
@@ -159,8 +149,8 @@ namespace JaldaLia
 
                     break;
 
-                case EnumPojistnik.FO:
-                case EnumPojistnik.CizinecFO:
+                case EnumPojistnik.RodneCislo:
+                case EnumPojistnik.Cizinec:
 
                     this.gbPojistnikJmeno.Text = @"Jméno pojistníka:";
                     this.gbPojistnikJmeno.Size = new Size((int)(122 * currScale), gbPojistnikJmeno.Size.Height);
@@ -207,10 +197,10 @@ namespace JaldaLia
                 mENU_VOZIDLA_MODELBindingSource.DataSource = HelperZnackaModel.GetModely(GetReferenceDbConnection(), selected);
 
                 // After the list is rebound, the last item is selected and the model parameter is
-                // updated with both suppress arguments false.
+                // updated as if the user had picked it.
                 SelectLastItem(cmbModelVozidla);
 
-                UpdateParamModelVozidla(suppressEventHandler: false, suppressApiReset: false);
+                UpdateParamModelVozidla(true, false);
             }
 
             // This runs in both cases, loading or not, so the manufacturer parameter always
@@ -294,7 +284,7 @@ namespace JaldaLia
         {
             // The second argument is false while the form is loading or closing, so initial combo
             // setup is treated differently from a user change.
-            UpdateParamLimitCelniSklo(EnumPojistovna.Allianz, !FormIsLoadingOrClosing);
+            UpdateParamLimitCelniSklo(EnumPojistovna.ALLIANZ, !FormIsLoadingOrClosing);
         }
         
         /// <summary>
@@ -330,7 +320,7 @@ namespace JaldaLia
         /// </summary>
         private void cpGenerali_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateParamLimitCelniSklo(EnumPojistovna.Generali, !FormIsLoadingOrClosing);
+            UpdateParamLimitCelniSklo(EnumPojistovna.GENERALI, !FormIsLoadingOrClosing);
         }
 
         /// <summary>
@@ -339,7 +329,7 @@ namespace JaldaLia
         /// </summary>
         private void cpSlavia_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateParamLimitCelniSklo(EnumPojistovna.Slavia, !FormIsLoadingOrClosing);
+            UpdateParamLimitCelniSklo(EnumPojistovna.UNIQA, !FormIsLoadingOrClosing);
         }
 
         /// <summary>
@@ -348,7 +338,7 @@ namespace JaldaLia
         /// </summary>
         private void cpKooperativa_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateParamLimitCelniSklo(EnumPojistovna.Kooperativa, !FormIsLoadingOrClosing);
+            UpdateParamLimitCelniSklo(EnumPojistovna.KOOPERATIVA, !FormIsLoadingOrClosing);
         }
 
         /// <summary>
@@ -371,7 +361,7 @@ namespace JaldaLia
 
         private void btnSmlouvaAllianz_Click(object sender, EventArgs e)
         {
-            PrepareDataAndShowFormSmluvniData(EnumPojistovna.Allianz);
+            PrepareDataAndShowFormSmluvniData(EnumPojistovna.ALLIANZ);
         }
         #endregion
 		#endregion
@@ -406,8 +396,8 @@ namespace JaldaLia
         /// </summary>
         private void apAllianz_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Allianz, false);
-            DisplayResultsAsistencniSluzba(EnumPojistovna.Allianz, this.apAllianz.RocniPojistne);
+            ApiReset(EnumPojistovna.ALLIANZ, false);
+            DisplayResultsAsistencniSluzba(EnumPojistovna.ALLIANZ, this.apAllianz.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -436,8 +426,8 @@ namespace JaldaLia
         /// </summary>
         private void apGenerali_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Generali, false);
-            DisplayResultsAsistencniSluzba(EnumPojistovna.Generali, this.apGenerali.RocniPojistne);
+            ApiReset(EnumPojistovna.GENERALI, false);
+            DisplayResultsAsistencniSluzba(EnumPojistovna.GENERALI, this.apGenerali.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -446,8 +436,8 @@ namespace JaldaLia
         /// </summary>
         private void apSlavia_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Slavia, false);
-            DisplayResultsAsistencniSluzba(EnumPojistovna.Slavia, this.apUniqa.RocniPojistne);
+            ApiReset(EnumPojistovna.UNIQA, false);
+            DisplayResultsAsistencniSluzba(EnumPojistovna.UNIQA, this.apUniqa.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -456,8 +446,8 @@ namespace JaldaLia
         /// </summary>
         private void apKooperativa_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Kooperativa, false);
-            DisplayResultsAsistencniSluzba(EnumPojistovna.Kooperativa, this.apKooperativa.RocniPojistne);
+            ApiReset(EnumPojistovna.KOOPERATIVA, false);
+            DisplayResultsAsistencniSluzba(EnumPojistovna.KOOPERATIVA, this.apKooperativa.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -491,7 +481,7 @@ namespace JaldaLia
         {
             // Unlike the other add-on handlers, the accident handlers do not reset the API result
             // or the summary panels. They only display the premium.
-            DisplayResultsUrazovePojisteni(EnumPojistovna.Allianz, this.puAllianz.RocniPojistne);
+            DisplayResultsUrazovePojisteni(EnumPojistovna.ALLIANZ, this.puAllianz.RocniPojistne);
         }
 
         /// <summary>
@@ -520,7 +510,7 @@ namespace JaldaLia
 
         private void puKooperativa_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            DisplayResultsUrazovePojisteni(EnumPojistovna.Kooperativa, this.puKooperativa.RocniPojistne);
+            DisplayResultsUrazovePojisteni(EnumPojistovna.KOOPERATIVA, this.puKooperativa.RocniPojistne);
         }
 
         /// <summary>
@@ -547,8 +537,8 @@ namespace JaldaLia
         /// </summary>
         private void zpAllianz_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Allianz, false);
-            DisplayResultsPojisteniZavazadel(EnumPojistovna.Allianz, this.zpAllianz.RocniPojistne);
+            ApiReset(EnumPojistovna.ALLIANZ, false);
+            DisplayResultsPojisteniZavazadel(EnumPojistovna.ALLIANZ, this.zpAllianz.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -587,8 +577,8 @@ namespace JaldaLia
         /// </summary>
         private void zpGenerali_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Generali, false);
-            DisplayResultsPojisteniZavazadel(EnumPojistovna.Generali, this.zpGenerali.RocniPojistne);
+            ApiReset(EnumPojistovna.GENERALI, false);
+            DisplayResultsPojisteniZavazadel(EnumPojistovna.GENERALI, this.zpGenerali.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -597,8 +587,8 @@ namespace JaldaLia
         /// </summary>
         private void zpSlavia_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Slavia, false);
-            DisplayResultsPojisteniZavazadel(EnumPojistovna.Slavia, this.zpUniqa.RocniPojistne);
+            ApiReset(EnumPojistovna.UNIQA, false);
+            DisplayResultsPojisteniZavazadel(EnumPojistovna.UNIQA, this.zpUniqa.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -607,8 +597,8 @@ namespace JaldaLia
         /// </summary>
         private void zpKooperativa_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Kooperativa, false);
-            DisplayResultsPojisteniZavazadel(EnumPojistovna.Kooperativa, this.zpKooperativa.RocniPojistne);
+            ApiReset(EnumPojistovna.KOOPERATIVA, false);
+            DisplayResultsPojisteniZavazadel(EnumPojistovna.KOOPERATIVA, this.zpKooperativa.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
         /// <summary>
@@ -658,8 +648,8 @@ namespace JaldaLia
         /// </summary>
         private void nvGenerali_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Generali, false);
-            DisplayResultsNahradniVozidlo(EnumPojistovna.Generali, this.nvGenerali.RocniPojistne);
+            ApiReset(EnumPojistovna.GENERALI, false);
+            DisplayResultsNahradniVozidlo(EnumPojistovna.GENERALI, this.nvGenerali.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -668,8 +658,8 @@ namespace JaldaLia
         /// </summary>
         private void nvSlavia_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Slavia, false);
-            DisplayResultsNahradniVozidlo(EnumPojistovna.Slavia, this.nvUniqa.RocniPojistne);
+            ApiReset(EnumPojistovna.UNIQA, false);
+            DisplayResultsNahradniVozidlo(EnumPojistovna.UNIQA, this.nvUniqa.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -678,8 +668,8 @@ namespace JaldaLia
         /// </summary>
         private void nvKooperativa_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Kooperativa, false);
-            DisplayResultsNahradniVozidlo(EnumPojistovna.Kooperativa, this.nvKooperativa.RocniPojistne);
+            ApiReset(EnumPojistovna.KOOPERATIVA, false);
+            DisplayResultsNahradniVozidlo(EnumPojistovna.KOOPERATIVA, this.nvKooperativa.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
         /// <summary>
@@ -719,15 +709,15 @@ namespace JaldaLia
         /// </summary>
         private void zuGenerali_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Generali, false);
-            DisplayResultsPojisteniZivelniUdalost(EnumPojistovna.Generali, this.zuGenerali.RocniPojistne);
+            ApiReset(EnumPojistovna.GENERALI, false);
+            DisplayResultsPojisteniZivelniUdalost(EnumPojistovna.GENERALI, this.zuGenerali.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
         private void zuKooperativa_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Kooperativa, false);
-            DisplayResultsPojisteniZivelniUdalost(EnumPojistovna.Kooperativa, this.zuKooperativa.RocniPojistne);
+            ApiReset(EnumPojistovna.KOOPERATIVA, false);
+            DisplayResultsPojisteniZivelniUdalost(EnumPojistovna.KOOPERATIVA, this.zuKooperativa.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -760,8 +750,8 @@ namespace JaldaLia
             // API result is reset. This step appears in every Allianz add-on handler except
             // luggage and assistance.
             ApiAllianz_DOPZajistitShodneLimity(zuAllianz.cmbPojistnaCastka.SelectedIndex);
-            ApiReset(EnumPojistovna.Allianz, false);
-            DisplayResultsPojisteniZivelniUdalost(EnumPojistovna.Allianz, this.zuAllianz.RocniPojistne);
+            ApiReset(EnumPojistovna.ALLIANZ, false);
+            DisplayResultsPojisteniZivelniUdalost(EnumPojistovna.ALLIANZ, this.zuAllianz.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -784,8 +774,8 @@ namespace JaldaLia
         private void zvAllianz_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
             ApiAllianz_DOPZajistitShodneLimity(this.zvAllianz.cmbPojistnaCastka.SelectedIndex);
-            ApiReset(EnumPojistovna.Allianz, false);
-            DisplayResultsPojisteniStretSeZveri(EnumPojistovna.Allianz, this.zvAllianz.RocniPojistne);
+            ApiReset(EnumPojistovna.ALLIANZ, false);
+            DisplayResultsPojisteniStretSeZveri(EnumPojistovna.ALLIANZ, this.zvAllianz.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -814,8 +804,8 @@ namespace JaldaLia
         /// </summary>
         private void zvKooperativa_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Kooperativa, false);
-            DisplayResultsPojisteniStretSeZveri(EnumPojistovna.Kooperativa, this.zvKooperativa.RocniPojistne);
+            ApiReset(EnumPojistovna.KOOPERATIVA, false);
+            DisplayResultsPojisteniStretSeZveri(EnumPojistovna.KOOPERATIVA, this.zvKooperativa.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -838,8 +828,8 @@ namespace JaldaLia
         private void odcizAllianz_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
             ApiAllianz_DOPZajistitShodneLimity(this.odcizAllianz.cmbPojistnaCastka.SelectedIndex);
-            ApiReset(EnumPojistovna.Allianz, false);
-            DisplayResultsPojisteniOdcizeniVozidla(EnumPojistovna.Allianz, this.odcizAllianz.RocniPojistne);
+            ApiReset(EnumPojistovna.ALLIANZ, false);
+            DisplayResultsPojisteniOdcizeniVozidla(EnumPojistovna.ALLIANZ, this.odcizAllianz.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -851,8 +841,8 @@ namespace JaldaLia
         /// </summary>
         private void hloavecGenerali_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Generali, false);
-            DisplayResultsPojisteniHlodavci(EnumPojistovna.Generali, this.hlodavciGenerali.RocniPojistne);
+            ApiReset(EnumPojistovna.GENERALI, false);
+            DisplayResultsPojisteniHlodavci(EnumPojistovna.GENERALI, this.hlodavciGenerali.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -861,8 +851,8 @@ namespace JaldaLia
         /// </summary>
         private void hloavecKooperativa_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.Kooperativa, false);
-            DisplayResultsPojisteniHlodavci(EnumPojistovna.Kooperativa, this.hlodavciKooperativa.RocniPojistne);
+            ApiReset(EnumPojistovna.KOOPERATIVA, false);
+            DisplayResultsPojisteniHlodavci(EnumPojistovna.KOOPERATIVA, this.hlodavciKooperativa.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -872,8 +862,8 @@ namespace JaldaLia
         private void hloavecAllianz_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
             ApiAllianz_DOPZajistitShodneLimity(this.hlodavciAllianz.cmbPojistnaCastka.SelectedIndex);
-            ApiReset(EnumPojistovna.Allianz, false);
-            DisplayResultsPojisteniHlodavci(EnumPojistovna.Allianz, this.hlodavciAllianz.RocniPojistne);
+            ApiReset(EnumPojistovna.ALLIANZ, false);
+            DisplayResultsPojisteniHlodavci(EnumPojistovna.ALLIANZ, this.hlodavciAllianz.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
@@ -901,7 +891,7 @@ namespace JaldaLia
         private void cmbPocetSedadelUraz_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Unparsable or empty seat text is stored as 0 seats.
-            _params.Update(Constants.ParamVozidloPocetMist, GetComboText(cmbPocetSedadelUraz).ToInt32(0));
+            _params.Update(Constants.ParamVozidloPocetMist, SafeConverter.ToInt32(GetComboText(cmbPocetSedadelUraz), 0));
 
             // Results from all insurers are reset, because the seat count feeds every accident
             // premium.
@@ -984,7 +974,7 @@ namespace JaldaLia
                 EnumPojistnik pojistnik = GetTypPojistnika();
 
                 // An unchecked export plate is rejected even for foreigners.
-                if (this.chckVyvozniRz.Checked == false || (pojistnik != EnumPojistnik.CizinecFO && pojistnik != EnumPojistnik.CizinecPO))
+                if (this.chckVyvozniRz.Checked == false || (pojistnik != EnumPojistnik.Cizinec && pojistnik != EnumPojistnik.CizinecIC))
                 {
                     ShowErrorMessage("PSČ 999 99 může být zvoleno pouze pro vývozní RZ u cizinců");
                     return;
@@ -1001,7 +991,7 @@ namespace JaldaLia
 
         private void btnSmlouvaKooperativa_Click(object sender, EventArgs e)
         {
-            PrepareDataAndShowFormSmluvniData(EnumPojistovna.Kooperativa);
+            PrepareDataAndShowFormSmluvniData(EnumPojistovna.KOOPERATIVA);
         }
 
         private void btnSmlouvaDIRECT_Click(object sender, EventArgs e)
@@ -1016,12 +1006,12 @@ namespace JaldaLia
 
         private void btnSmlouvaGenerali_Click(object sender, EventArgs e)
         {
-            PrepareDataAndShowFormSmluvniData(EnumPojistovna.Generali);
+            PrepareDataAndShowFormSmluvniData(EnumPojistovna.GENERALI);
         }
 
         private void btnSmlouvaSlavia_Click(object sender, EventArgs e)
         {
-            PrepareDataAndShowFormSmluvniData(EnumPojistovna.Slavia);
+            PrepareDataAndShowFormSmluvniData(EnumPojistovna.UNIQA);
         }
 
         #endregion

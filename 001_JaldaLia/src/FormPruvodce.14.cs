@@ -6,28 +6,24 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using JaldaLia.Controls;
-using JaldaLia.Controls.Structures;
 using JaldaLia.Entities;
 using JaldaLia.Forms;
-using AutoVIP.Printing;
 using BitFactory.Logging;
 using Telerik.OpenAccess;
 using JaldaLia.Common;
 using JaldaLia.CarInsuranceApi.Infrastructure.Capabilities;
 using Cysarex.CarInsuranceApi.Client.Models.Calculation.Inputs;
-using JaldaLia.CarInsuranceApi.Infrastructure.Models;
-using JaldaLia.CarInsuranceApi.Infrastructure.Calculation;
 
 namespace JaldaLia {
     public partial class FormPruvodce : FormBase {
 
         private void txtIC_Leave(object sender, EventArgs e) {
             var typ = GetTypPojistnika();
-            if (typ == EnumPojistnik.CIZ_TRV) {
+            if (typ == EnumPojistnik.CizinecIC) {
                 UpdateParamIC(true, false);
             }
-            else if (typ.Equals(EnumPojistnik.PO)) {
-                // A company ID is only checked for PO. For CIZ_TRV it is stored without a check.
+            else if (typ.Equals(EnumPojistnik.IC)) {
+                // A company ID is only checked for IC. For CizinecIC it is stored without a check.
                 if (StringValidator.IsValidIC(txtIC.Text)) {
                     UpdateParamIC(true, true);
                 }
@@ -64,22 +60,22 @@ namespace JaldaLia {
         }
 
         private void dtpDatumDoProvozu_Leave(object sender, EventArgs e) {
-            VerifyDatumDoProvozu(isValidationEnabled: true);
+            VerifyDatumDoProvozu(true);
         }
 
         private void dtpDatumPocatekPojisteni_Leave(object sender, EventArgs e) {
-            VerifyDatumPocatekPojisteni(isValidationEnabled: true);
+            VerifyDatumPocatekPojisteni(true);
         }
 
         private void cmbMotocyklyHAV_SelectionChangeCommitted(object sender, EventArgs e) {
-            UpdateParamMotocyklPopisHAV(isValidationEnabled: true);
+            UpdateParamMotocyklPopisHAV(true);
         }
 
         private void cmbTrikolkyPOV_SelectedIndexChanged(object sender, EventArgs e) {
             if (FormIsLoadingOrClosing) {
                 return;
             }
-            UpdateParamTrikolkyPopisPOV(isValidationEnabled: true);
+            UpdateParamTrikolkyPopisPOV(true);
         }
 
         /// <summary>
@@ -91,7 +87,7 @@ namespace JaldaLia {
             if (RodneCisloValidator.Validace(rc)) {
                 lblVekPojistnikaCeskyObcan.Text = RodneCisloValidator.Vek(rc).ToString(CultureInfo.InvariantCulture);
                 SetPanelTestovaciVerzeVisible(RodneCisloValidator.IsTestRodneCislo(rc));
-                UpdateParamRodneCislo(isValidationEnabled: true);
+                UpdateParamRodneCislo(true);
             }
             else { // Invalid RC
                 ShowErrorMessage(Constants.ErrorMessageRodneCisloInvalid);
@@ -105,20 +101,20 @@ namespace JaldaLia {
         /// just rejected. For example, with a range of 1000 to 3500, entering 500 stores 1000.
         /// </summary>
         private void txtVozidloHmotnost_Leave(object sender, EventArgs e) {
-            UpdateParamVozidloHmotnostMinMax(_params);
+            UpdateParamVozidloHmotnostMinMax(_params, false);
             // Text that is not a number becomes 0, so it fails the range check unless the minimum
             // is 0 or less.
             int paramValue = SafeConverter.ToInt32(txtVozidloHmotnost.Text, 0);
             int minValue = _params.ParamVahaVozidlaMin;
             int maxValue = _params.ParamVahaVozidlaMax;
             if (paramValue >= minValue && paramValue <= maxValue) {
-                UpdateParamVozidloHmotnost(txtVozidloHmotnost, isValidationEnabled: true);
+                UpdateParamVozidloHmotnost(txtVozidloHmotnost, true);
             }
             else {
                 ConfigLogger.Instance.LogInfo(string.Format("Invalid vehicle weight. ParamVahaVozidlaMin={0}, ParamVahaVozidlaMax={1}, txtVozidloHmotnost.Text={2}", _params.ParamVahaVozidlaMin, _params.ParamVahaVozidlaMax, txtVozidloHmotnost.Text));
                 ShowErrorMessage(string.Format(Constants.ErrorMessageInvalidWeightRange, minValue, maxValue));
                 txtVozidloHmotnost.Text = minValue.ToString(CultureInfo.InvariantCulture);
-                UpdateParamVozidloHmotnost(txtVozidloHmotnost, isValidationEnabled: true);
+                UpdateParamVozidloHmotnost(txtVozidloHmotnost, true);
             }
         }
 
@@ -135,21 +131,21 @@ namespace JaldaLia {
         }
 
         private void txtVozidloNajetoKm_Leave(object sender, EventArgs e) {
-            UpdateParamVozidlNajetoKm(isValidationEnabled: true);
+            UpdateParamVozidlNajetoKm(true);
         }
 
         /// <summary>
-        /// The year the licence was granted is only allowed for FO and CIZ. The person has to be at
+        /// The year the licence was granted is only allowed for RodneCislo and Cizinec. The person has to be at
         /// least 18 in that year, judged by years only. For example, born in 1990, 2008 passes and
         /// 2007 is cleared.
         /// </summary>
         private void txtRokRidicskehoOpravneni_Validating(object sender, CancelEventArgs e) {
             var rc = txtRodneCislo.Text;
-            if (_params.ParamTypPojistnika != EnumPojistnik.FO && _params.ParamTypPojistnika != EnumPojistnik.CIZ) {
+            if (_params.ParamTypPojistnika != EnumPojistnik.RodneCislo && _params.ParamTypPojistnika != EnumPojistnik.Cizinec) {
                 txtRokRidicskehoOpravneni.Text = string.Empty;
                 ShowErrorMessage("Rok udělení řidičského oprávnění může být zadán pouze pro fyzické osoby - RČ, Cizinec.");
             }
-            else if (_params.ParamTypPojistnika == EnumPojistnik.FO) {
+            else if (_params.ParamTypPojistnika == EnumPojistnik.RodneCislo) {
                 if (!RodneCisloValidator.Validace(rc)) {
                     txtRokRidicskehoOpravneni.Text = string.Empty;
                     ShowErrorMessage("Rok udělení řidičského oprávnění není platný. Z rodného čísla pojistníka se nedá zjistit rok narození.");
@@ -180,11 +176,11 @@ namespace JaldaLia {
             }
             // This runs even after the field was cleared, so an invalid year is taken out of the
             // parameters.
-            UpdateParamRokRidicskehoOpravneni(isValidationEnabled: true);
+            UpdateParamRokRidicskehoOpravneni(true);
         }
 
         private void OnChckZTP_CheckedChanged(object sender, EventArgs e) {
-            UpdateParamPojistnikZTP(isValidationEnabled: true);
+            UpdateParamPojistnikZTP(true);
         }
 
         private void cmbDPH_SelectedIndexChanged(object sender, EventArgs e) {
@@ -203,11 +199,11 @@ namespace JaldaLia {
         }
 
         private void cmbVyrobceVozidlaHAV_Leave(object sender, EventArgs e) {
-            UpdateParamVyrobceVozidlaHAV(isValidationEnabled: true);
+            UpdateParamVyrobceVozidlaHAV(true);
         }
 
         private void cmbPuvodVozidlaHAV_Leave(object sender, EventArgs e) {
-            UpdateParamPuvodVozidlaHAV(isValidationEnabled: true);
+            UpdateParamPuvodVozidlaHAV(true);
         }
 
         /// <summary>
@@ -244,9 +240,9 @@ namespace JaldaLia {
 
                 cbVybranoPOV.Checked = true;
                 var typPojistnika = GetTypPojistnika();
-                // Citizens and legal entities become CIZ. CIZ and CIZ_TRV stay as they are.
-                if (typPojistnika == EnumPojistnik.FO || typPojistnika == EnumPojistnik.PO) {
-                    SetTypPojistnika(EnumPojistnik.CIZ);
+                // Citizens and legal entities become Cizinec. Cizinec and CizinecIC stay as they are.
+                if (typPojistnika == EnumPojistnik.RodneCislo || typPojistnika == EnumPojistnik.IC) {
+                    SetTypPojistnika(EnumPojistnik.Cizinec);
                 }
                 if (updatePsc) {
                     // The last postcode item is picked when the plate is on. With an export plate
@@ -258,10 +254,10 @@ namespace JaldaLia {
             }
             else {
                 var typPojistnika = GetTypPojistnika();
-                // CIZ_TRV is only kept while an export plate is on. It falls back to CIZ
+                // CizinecIC is only kept while an export plate is on. It falls back to Cizinec
                 // otherwise.
-                if (typPojistnika == EnumPojistnik.CIZ_TRV) {
-                    SetTypPojistnika(EnumPojistnik.CIZ);
+                if (typPojistnika == EnumPojistnik.CizinecIC) {
+                    SetTypPojistnika(EnumPojistnik.Cizinec);
                 }
 
                 if (updatePsc) {
@@ -366,9 +362,9 @@ namespace JaldaLia {
                 panelSumar.ClearSumDOP();
 
                 // Only insurers calculated through the API get an API reset, which runs once per
-                // such insurer. Capabilities are not fetched again here.
+                // such insurer.
                 if (HelperApiCapabilities.IsCalculatedThroughApi(pojistovna)) {
-                    ApiReset(isRetrieveApiCapabilities: false);
+                    ApiReset();
                 }
             }
         }
@@ -397,7 +393,7 @@ namespace JaldaLia {
                     dtpDatumPocatekPojisteni.Focus();
                 }
                 chckVyvozniRz.Checked = true;
-                if (GetTypPojistnika() != EnumPojistnik.CIZ && GetTypPojistnika() != EnumPojistnik.CIZ_TRV) {
+                if (GetTypPojistnika() != EnumPojistnik.Cizinec && GetTypPojistnika() != EnumPojistnik.CizinecIC) {
                     ShowErrorMessage("PSČ 999 99 může být zvoleno pouze pro vývozní RZ u cizinců");
                 }
             }
@@ -471,8 +467,8 @@ namespace JaldaLia {
         }
 
         /// <summary>
-        /// Changes are only taken on OK. The extra persons affect pricing, so API capabilities and
-        /// decisive periods are reset and fetched again.
+        /// Changes are only taken on OK. The extra persons affect pricing, so the API results and
+        /// decisive periods are reset.
         /// </summary>
         private void btnEditZohledneneOsoby_Click(object sender, EventArgs e) {
             // The cast throws if the legal-entity combo has no selected value.
@@ -481,7 +477,7 @@ namespace JaldaLia {
 
             if (formEditTaker.DialogResult == DialogResult.OK) {
                 _zohledneneOsoby = formEditTaker.GetZohledneneOsoby();
-                ApiReset(isRetrieveApiCapabilities: true);
+                ApiReset();
                 ApiResetRozhodneDoby();
                 UpdateBtnZohledneneOsobyState();
             }

@@ -1,13 +1,10 @@
 using JaldaLia.Common;
-using JaldaLia.Common.Badge;
 using JaldaLia.Common.Bonuses;
-using JaldaLia.Common.Services.Products;
 using JaldaLia.Controls;
 using JaldaLia.Entities;
 using FastReport;
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
@@ -57,9 +54,9 @@ namespace JaldaLia
 
 		private void OnBeforeProcessHlodavci(Enum value, ProcessArgs args)
 		{
-			// Only Cysarex is processed. OnBeforeCalculateHlodavci always returns true, so this is
-			// the sole filter.
-			args.Skip = !value.Equals(EnumPojistovna.Cysarex);
+			// No insurer is processed locally. OnBeforeCalculateHlodavci always returns true, so
+			// this is the sole filter.
+			args.Skip = true;
 		}
 
 		private void OnBeforeProcessStretSeZveri(Enum value, ProcessArgs args)
@@ -81,7 +78,7 @@ namespace JaldaLia
 		{
 			switch (pojistovna)
 			{
-				case EnumPojistovna.Allianz:
+				case EnumPojistovna.ALLIANZ:
 					// An add-on is offered only when the user ticked it and at least one of
 					// compulsory or accident cover was both selected and priced above zero for
 					// that insurer. A zero premium is taken as not offered.
@@ -96,7 +93,7 @@ namespace JaldaLia
 				case EnumPojistovna.CSOB:
 					var vozidlaZavazadla = new List<string>() { "OSO", "OBY" };
 					return _flags.ContainsZavazadla && ((_flags.ContainsPovinne && ppCSOB.RocniPojistne != 0) || (_flags.ContainsHavarijni && hpCSOB.RocniPojistne != 0)) && (vozidlaZavazadla.Contains(_params.ParamDruhVozidlaKod));
-				case EnumPojistovna.Kooperativa:
+				case EnumPojistovna.KOOPERATIVA:
 					var vozidlaZavazadla1 = new List<string>() { "OSO", "OBY" };
 					return _flags.ContainsZavazadla && ((_flags.ContainsPovinne && ppKooperativa.RocniPojistne != 0) || (_flags.ContainsHavarijni && hpKooperativa.RocniPojistne != 0)) && (vozidlaZavazadla1.Contains(_params.ParamDruhVozidlaKod));
 				case EnumPojistovna.DIRECT:
@@ -182,7 +179,7 @@ namespace JaldaLia
 		{
 			switch (pojistovna)
 			{
-				case EnumPojistovna.Allianz:
+				case EnumPojistovna.ALLIANZ:
 					// The second alternative already needs a nonzero accident premium, so in
 					// effect Allianz requires priced accident cover. MOT qualifies only when its
 					// accident group description equals Constants.ParamPopisTrikolkyHAV.
@@ -195,7 +192,7 @@ namespace JaldaLia
 					// ČSOB and DIRECT accept either priced compulsory or priced accident cover.
 					// Allianz, ČP, ČPP and AXA effectively need priced accident cover.
 					return _flags.ContainsNahradniVozidlo && (((_flags.ContainsPovinne && ppCSOB.RocniPojistne != 0)) || (_flags.ContainsHavarijni && hpCSOB.RocniPojistne != 0)) && (_params.ParamDruhVozidlaKod == "OSO");
-				case EnumPojistovna.Kooperativa:
+				case EnumPojistovna.KOOPERATIVA:
 					// Kooperativa looks only at the compulsory premium. Accident cover alone never
 					// enables this add-on.
 					return _flags.ContainsNahradniVozidlo && (_flags.ContainsPovinne && ppKooperativa.RocniPojistne != 0) && _params.ParamDruhVozidlaKod == "OSO";
@@ -213,7 +210,7 @@ namespace JaldaLia
 		{
 			switch (pojistovna)
 			{
-				case EnumPojistovna.Allianz:
+				case EnumPojistovna.ALLIANZ:
 					return _flags.ContainsUraz && ((_flags.ContainsPovinne && ppAllianz.RocniPojistne != 0) || (_flags.ContainsHavarijni && hpAllianz.RocniPojistne != 0));
 				case EnumPojistovna.CP:
 					var vozidlaCP = new List<string>()
@@ -234,7 +231,7 @@ namespace JaldaLia
 						"OSO", "OBY", "NAK", "TAH", "TRA"
 					};
 					return _flags.ContainsUraz && ((_flags.ContainsPovinne && ppCSOB.RocniPojistne != 0) || (_flags.ContainsHavarijni && hpCSOB.RocniPojistne != 0)) && vozidlaCSOB.Contains(_params.ParamDruhVozidlaKod);
-				case EnumPojistovna.Kooperativa:
+				case EnumPojistovna.KOOPERATIVA:
 					var vozidlaKool = new List<string>(){ "OSO", "NAK", "TAH" };
 					// As with replacement vehicle, Kooperativa requires a priced compulsory
 					// premium. Accident cover alone does not count.
@@ -260,7 +257,7 @@ namespace JaldaLia
 		{
 			switch (pojistovna)
 			{
-				case EnumPojistovna.Allianz:
+				case EnumPojistovna.ALLIANZ:
 					return _flags.ContainsAsistencniSluzba && ((_flags.ContainsPovinne && ppAllianz.RocniPojistne != 0) || (_flags.ContainsHavarijni && hpAllianz.RocniPojistne != 0)) && _params.ParamDruhVozidlaKod == "OSO";
 				case EnumPojistovna.CP:
 					return _flags.ContainsAsistencniSluzba && ((_flags.ContainsPovinne && ppCP.RocniPojistne != 0) || (_flags.ContainsHavarijni && hpCP.RocniPojistne != 0)) && _params.ParamDruhVozidlaKod == "OSO";
@@ -276,7 +273,7 @@ namespace JaldaLia
 						"OSO", "SAN", "NAK", "TRA", "BUS"
 					};
 					return _flags.ContainsAsistencniSluzba && ((_flags.ContainsPovinne && ppCSOB.RocniPojistne != 0) || (_flags.ContainsHavarijni && hpCSOB.RocniPojistne != 0)) && vozidlaCSOB.Contains(_params.ParamDruhVozidlaKod);
-				case EnumPojistovna.Kooperativa:
+				case EnumPojistovna.KOOPERATIVA:
 					var vozidlaKool = new List<string>()
 					{
 						"OSO", "NAK", "TAH"

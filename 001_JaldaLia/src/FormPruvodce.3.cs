@@ -7,7 +7,6 @@ namespace JaldaLia
         using System.Collections;
         using System.Collections.Generic;
         using JaldaLia.Common;
-        using JaldaLia.Common.Forms.Extensions;
         using JaldaLia.Common.Bonuses;
         using JaldaLia.CarInsuranceApi.Infrastructure.Capabilities;
         using Controls;
@@ -42,7 +41,7 @@ namespace JaldaLia
             string splatnostParam = _params.AsString(Constants.ParamSplatnostKod);
             // Only these two insurers get a minimum instalment floor for liability here; the
             // others take the computed value as it is.
-            if (pojistovna.Equals(EnumPojistovna.UNIQ) || pojistovna.Equals(EnumPojistovna.CpPojistovna)) {
+            if (pojistovna.Equals(EnumPojistovna.UNIQA) || pojistovna.Equals(EnumPojistovna.CP)) {
                 HelperSplatka helperSplatka = new HelperSplatka(pojistovna, EnumPojisteni.Povinne) {
                     Input = _params, 
                     Connection = GetReferenceDbConnection()
@@ -117,9 +116,9 @@ namespace JaldaLia
             string splatnostParam = _params.AsString(Constants.ParamSplatnostKod);
 
             #region special helpers
-            // For UNIQ the collision premium is first raised to its own minimum, before the
+            // For UNIQA the collision premium is first raised to its own minimum, before the
             // general instalment minimum below.
-            if (pojistovna == EnumPojistovna.UNIQ) {
+            if (pojistovna == EnumPojistovna.UNIQA) {
                 KoeficientCsobHavKaskoMin helper2 = new KoeficientCsobHavKaskoMin() {
                     Input = _params, 
                     Flags = _flags, 
@@ -361,7 +360,7 @@ namespace JaldaLia
         private void OnVerifyResultCppPOV(ref double result, EnumPojistovna pojistovna, Hashtable koeficienty)
         {
             // The insurer argument is ignored; the minimum is always looked up for Cpp.
-            OnVerifyResultPOV(ref result, EnumPojistovna.Cpp, koeficienty);
+            OnVerifyResultPOV(ref result, EnumPojistovna.CPP, koeficienty);
         }
 
         #endregion
@@ -372,7 +371,7 @@ namespace JaldaLia
             // The instalment minimum is always read for Kooperativa collision, whatever insurer
             // was passed in, and it is scaled by the bonus coefficient instead of the instalment
             // coefficient.
-            HelperSplatka helperSplatka = new HelperSplatka(EnumPojistovna.Kooperativa, EnumPojisteni.Havarijni)
+            HelperSplatka helperSplatka = new HelperSplatka(EnumPojistovna.KOOPERATIVA, EnumPojisteni.Havarijni)
             {
                 Input = _params,
                 Flags = _flags,
@@ -551,7 +550,7 @@ namespace JaldaLia
 
         private void DisplayResultsPojisteniZivelniUdalost(EnumPojistovna pojistovna, double rocne)
         {
-            this.DisplayResultsDOP(pojistovna, EnumDOP.ZivelneUdalosti, 0, rocne);
+            this.DisplayResultsDOP(pojistovna, EnumDOP.ZivelnaUdalost, 0, rocne);
         }
 
         private void DisplayResultsPojisteniHlodavci(EnumPojistovna pojistovna, double rocne)
@@ -598,8 +597,8 @@ namespace JaldaLia
                 };
                 helperSplatka.Perform();
                 double slevaCelkova = 1.0;
-                if(pojistovna == EnumPojistovna.CpPojistovna){
-                    HelperSleva helperSleva = new HelperSleva(null, EnumPojistovna.CpPojistovna, EnumPojisteni.Doplnkove, Constants.HodnotaSlevaCelkova) {
+                if(pojistovna == EnumPojistovna.CP){
+                    HelperSleva helperSleva = new HelperSleva(null, EnumPojistovna.CP, EnumPojisteni.Doplnkove, Constants.HodnotaSlevaCelkova) {
                         Input = _params,
                         Flags = _flags, 
                         Connection = GetReferenceDbConnection()
@@ -667,7 +666,7 @@ namespace JaldaLia
                     sum.DOP.SumarNahradniVozidlo.Splatka = Convert.ToInt32(splatka);
                     sum.DOP.SumarNahradniVozidlo.RocniCastka = Convert.ToInt32(rocne);
                     break;
-                case EnumDOP.ZivelneUdalosti:
+                case EnumDOP.ZivelnaUdalost:
                     sum.DOP.SumarZivelnaUdalost.Splatka = Convert.ToInt32(splatka);
                     sum.DOP.SumarZivelnaUdalost.RocniCastka = Convert.ToInt32(rocne);
                     break;

@@ -46,8 +46,8 @@ namespace JaldaLia
                 // The high limit choice selects the insurer's Max values, and any other combo
                 // value selects the Min values, for both property and health.
                 EnumPojistnyLimitPOV pojistnyLimitPov = GetPojistnyLimitFromComboPOV();
-                int limitMajetek = pojistnyLimitPov == EnumPojistnyLimitPOV.vysoky ? q.Data.ParamLimitMajetekMax : q.Data.ParamLimitMajetekMin;
-                int limitZdravi = pojistnyLimitPov == EnumPojistnyLimitPOV.vysoky ? q.Data.ParamLimitZdraviMax : q.Data.ParamLimitZdraviMin;
+                int limitMajetek = pojistnyLimitPov == EnumPojistnyLimitPOV.Maximalni ? q.Data.ParamLimitMajetekMax : q.Data.ParamLimitMajetekMin;
+                int limitZdravi = pojistnyLimitPov == EnumPojistnyLimitPOV.Maximalni ? q.Data.ParamLimitZdraviMax : q.Data.ParamLimitZdraviMin;
                 data.Update(Constants.ParamPojistnyLimitMajetekPOV, limitMajetek);
                 data.Update(Constants.ParamPojistnyLimitZdraviPOV, limitZdravi);
             }

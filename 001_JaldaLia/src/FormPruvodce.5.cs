@@ -5,7 +5,6 @@ using JaldaLia.Common;
 using JaldaLia.Common.Bonuses;
 using JaldaLia.Controls;
 using JaldaLia.Entities;
-using System.Extensions;
 namespace JaldaLia
 {
     public partial class FormPruvodce : FormBase
@@ -118,7 +117,7 @@ namespace JaldaLia
             // The VAT payer flag is set here for every contract and is set again, or cleared to
             // null, in the accident block further down, so the accident branch decides the final
             // value.
-            entity.POJISTNIK_PLATCE_DPH = (EnumDPH)data.AsEnum(Constants.ParamPlatceDphHAV) == EnumDPH.PlatceDPH;
+            entity.POJISTNIK_PLATCE_DPH = (EnumDPH)data.AsEnum(Constants.ParamPlatceDphHAV) == EnumDPH.BezDPH;
             entity.VOZIDLO_DRUH_POPIS = data.AsString(Constants.ParamDruhVozidlaPopis);
             entity.VOZIDLO_DRUH_POPIS_SINGULAR = data.AsString(Constants.ParamDruhVozidlaSingularPopis);
             // The compulsory and accident vehicle descriptions are built by separate helpers and
@@ -137,7 +136,7 @@ namespace JaldaLia
             {
                 // A natural person is also recorded as holder and owner, identified by the same
                 // birth number.
-                case EnumPojistnik.FO:
+                case EnumPojistnik.RodneCislo:
 
                     entity.POJISTNIK_IC = null;
                     entity.POJISTNIK_DIC = null;
@@ -163,19 +162,19 @@ namespace JaldaLia
 
                     break;
 
-                // Legal entities and self-employed persons share one branch; they are identified
+                // Domestic and foreign holders of a company ID share one branch; they are identified
                 // by company ID, and holder and owner copy the policyholder's IDs.
-                case EnumPojistnik.PO:
-                case EnumPojistnik.OS:
+                case EnumPojistnik.IC:
+                case EnumPojistnik.CizinecIC:
 
                     entity.POJISTNIK_IC = data.AsString(Constants.ParamIC);
                     entity.POJISTNIK_PRAVNICKA_OS = data.AsBoolean(Constants.ParamPojistnikPravnickaOsoba);
                     entity.POJISTNIK_ROK_RIDICSKEHO_OPR = null;
 
-                    // The tax ID is derived from the company ID only for legal entities. Example:
-                    // company ID 12345678 gives tax ID CZ12345678. For the self-employed type the
+                    // The tax ID is derived from the company ID only for a domestic one. Example:
+                    // company ID 12345678 gives tax ID CZ12345678. For a foreign company ID the
                     // tax ID is not assigned in this branch.
-                    if (data.ParamTypPojistnika != EnumPojistnik.OS)
+                    if (data.ParamTypPojistnika != EnumPojistnik.CizinecIC)
                     {
                         entity.POJISTNIK_DIC = "CZ" + entity.POJISTNIK_IC;
                     }
@@ -338,7 +337,7 @@ namespace JaldaLia
                 // The VAT payer flag depends on accident cover: it is recomputed when accident
                 // cover is chosen and becomes null when it is not, replacing the value set
                 // earlier.
-                entity.POJISTNIK_PLATCE_DPH = (EnumDPH)data.AsEnum(Constants.ParamPlatceDphHAV) == EnumDPH.PlatceDPH;
+                entity.POJISTNIK_PLATCE_DPH = (EnumDPH)data.AsEnum(Constants.ParamPlatceDphHAV) == EnumDPH.BezDPH;
                 entity.HAV_SPOLUUCAST_POPIS = data.ParamSpoluucastPopisHAV;
                 entity.HAV_PRODUKT_POPIS = data.ParamProduktPopisHAV;
             }

@@ -8,18 +8,14 @@ namespace JaldaLia
     using System.Windows.Forms;
     using JaldaLia.CarInsuranceApi.Actions;
     using JaldaLia.Classes;
-    using JaldaLia.Classes.Validation;
     using JaldaLia.Common;
     using JaldaLia.Common.Bonuses;
     using JaldaLia.Controls;
     using JaldaLia.Entities;
     using BitFactory.Logging;
-    using Capabilities;
     using CarInsuranceApi.Infrastructure.Capabilities;
     using Helpers;
-    using BrokerCommunication;
     using Controls;
-    using Cysarex.CarInsuranceApi.Client.Enums;
     using Cysarex.CarInsuranceApi.Client.Models.BonusMalus;
     using Cysarex.CarInsuranceApi.Client.Models.Calculation.Inputs;
     using Cysarex.CarInsuranceApi.Client.Models.Calculation.Outputs;
@@ -179,7 +175,7 @@ namespace JaldaLia
 
                 switch (this.GetTypPojistnika())
                 {
-                    case EnumPojistnik.Fyzicka:
+                    case EnumPojistnik.RodneCislo:
                         {
                             entitySmluvy.POJISTNIK_IC = string.Empty;
                             entitySmluvy.POJISTNIK_DIC = string.Empty;
@@ -195,8 +191,8 @@ namespace JaldaLia
                             break;
                         }
 
-                    case EnumPojistnik.PravnickaOsoba:
-                    case EnumPojistnik.PraveniAnglicka:
+                    case EnumPojistnik.IC:
+                    case EnumPojistnik.CizinecIC:
                         {
                             entitySmluvy.POJISTNIK_RODNE_CISLO = string.Empty;
                             entitySmluvy.VLASTNIK_RODNE_CISLO = string.Empty;
@@ -239,9 +235,9 @@ namespace JaldaLia
                 entitySmluvy.DRZITEL_ADRESA_ULICE_CP = string.Empty;
             }
 
-            // Only the PraveniAnglicka type sets the foreign company flag; every other type clears
+            // Only the CizinecIC type sets the foreign company flag; every other type clears
             // it.
-            entitySmluvy.CIZINEC_IC = GetTypPojistnika() == EnumPojistnik.PraveniAnglicka;
+            entitySmluvy.CIZINEC_IC = GetTypPojistnika() == EnumPojistnik.CizinecIC;
 
             string calculationNotAvailable = string.Empty;
 
@@ -384,7 +380,7 @@ namespace JaldaLia
             EnumPojistnik typPojistnika = GetTypPojistnika();
             switch (typPojistnika)
             {
-                case EnumPojistnik.Fyzicka:
+                case EnumPojistnik.RodneCislo:
                     {
                         String rodneCislo = txtRodneCislo.Text;
 
@@ -402,7 +398,7 @@ namespace JaldaLia
 
                         break;
                     }
-                case EnumPojistnik.PravnickaOsoba:
+                case EnumPojistnik.IC:
                     {
                         break;
                     }
@@ -418,7 +414,7 @@ namespace JaldaLia
 
                         break;
                     }
-                case EnumPojistnik.PraveniAnglicka:
+                case EnumPojistnik.CizinecIC:
                     {
                         break;
                     }
@@ -878,7 +874,7 @@ namespace JaldaLia
                         _rozhodneDobyPov.ResumeAllEvetns();
                     }
                 }
-                else if (calculationAction.Result.ResultState != ApiCalculationResultState.OK)
+                else if (calculationAction.Result.ResultState != ApiCalculationResultState.Success)
                 {
                     ShowApiCalculationError(calculationAction.Result, calculationAction.Exception);
                 }
@@ -919,7 +915,7 @@ namespace JaldaLia
             if (String.IsNullOrEmpty(_params.AsString(Constants.ParamPojistnikJmeno)))
             {
                 var typPojistnika = this.GetTypPojistnika();
-                if (typPojistnika == EnumPojistnik.Cizinec || typPojistnika == EnumPojistnik.Fyzicka)
+                if (typPojistnika == EnumPojistnik.Cizinec || typPojistnika == EnumPojistnik.RodneCislo)
                 {
                     ShowErrorMessage("Vyplňte prosím křestní jméno pojistníka.");
                     FocusControl(null, txtPojistnikJmeno);
@@ -938,7 +934,7 @@ namespace JaldaLia
             if (gbPojistnikPrijmeni.Visible && String.IsNullOrEmpty(_params.AsString(Constants.ParamPojistnikPrijmeni)))
             {
                 var typPojistnika = this.GetTypPojistnika();
-                if (typPojistnika == EnumPojistnik.Cizinec || typPojistnika == EnumPojistnik.Fyzicka)
+                if (typPojistnika == EnumPojistnik.Cizinec || typPojistnika == EnumPojistnik.RodneCislo)
                 {
                     ShowErrorMessage("Vyplňte prosím příjmení pojistníka.");
                     FocusControl(null, txtPojistnikPrijmeni);

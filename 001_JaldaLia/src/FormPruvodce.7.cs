@@ -29,11 +29,11 @@ namespace JaldaLia
         {
             // validate insurer data
             var iCustomerType = GetTypPojistnika();
-            // Only FO, FZ and CizChb get an identification-number check here; other customer types
+            // Only RodneCislo, IC and CizinecIC get an ID number check here; other customer types
             // go straight on to the vehicle checks.
             switch (iCustomerType)
             {
-                case EnumPojistnik.FO:
+                case EnumPojistnik.RodneCislo:
                     // rodne cislo
                     string sRodneCislo = txtRodneCislo.Text;
                     if (!RodneCisloValidator.Validace(sRodneCislo))
@@ -44,7 +44,7 @@ namespace JaldaLia
                     }
 
                     break;
-                case EnumPojistnik.FZ:
+                case EnumPojistnik.IC:
                     // ico
                     if (!StringValidator.IsValidIC(txtIC.Text))
                     {
@@ -54,9 +54,9 @@ namespace JaldaLia
                     }
 
                     break;
-                // For CizChb the IČ only has to be non-empty; the format check used for FZ is not
+                // For CizinecIC the IČ only has to be non-empty; the format check used for IC is not
                 // applied.
-                case EnumPojistnik.CizChb:
+                case EnumPojistnik.CizinecIC:
                     // ico
                     if (string.IsNullOrEmpty(txtIC.Text))
                     {
@@ -179,7 +179,7 @@ namespace JaldaLia
             {
                 var enumCustomerType = GetTypPojistnika();
 
-                if (enumCustomerType == EnumPojistnik.FO || enumCustomerType == EnumPojistnik.Vlastnik)
+                if (enumCustomerType == EnumPojistnik.RodneCislo || enumCustomerType == EnumPojistnik.Cizinec)
                 {
                     ShowErrorMessage("Vyplňte prosím křestní jméno pojistníka.");
                     FocusControl(null, txtPojistnikJmeno);
@@ -197,7 +197,7 @@ namespace JaldaLia
             {
                 var enumCustomerType = GetTypPojistnika();
 
-                if (enumCustomerType == EnumPojistnik.FO || enumCustomerType == EnumPojistnik.Vlastnik)
+                if (enumCustomerType == EnumPojistnik.RodneCislo || enumCustomerType == EnumPojistnik.Cizinec)
                 {
                     ShowErrorMessage("Vyplňte prosím příjmení pojistníka.");
                     FocusControl(null, txtPojistnikPrijmeni);
@@ -356,7 +356,7 @@ namespace JaldaLia
             string pojistnikJmeno = _params.AsString(Constants.ParamPojistnikJmeno);
             if (string.IsNullOrEmpty(pojistnikJmeno))
             {
-                if (enumPojistnik == EnumPojistnik.Vlastnik || enumPojistnik == EnumPojistnik.FO)
+                if (enumPojistnik == EnumPojistnik.Cizinec || enumPojistnik == EnumPojistnik.RodneCislo)
                 {
                     ShowErrorMessage("Křestní jméno pojistníka nebylo zadáno.\n\nKalkulace pojistného nemůže být provedena!");
                 }
@@ -403,7 +403,7 @@ namespace JaldaLia
 
                 switch (result.ResultState)
                 {
-                    case ApiCalculationResultState.ApiError:
+                    case ApiCalculationResultState.GeneralApiError:
                         formToShow = new GeneralApiErrorDialog(result.GetResult<GeneralApiErrorResult>());
                         break;
                     case ApiCalculationResultState.RequestFailure:
@@ -413,7 +413,7 @@ namespace JaldaLia
                         formToShow = new RequestTimeoutDialog(result.GetResult<GeneralRequestFailureResult>());
                         break;
                     default:
-                        // Only ApiError, RequestFailure and RequestTimeout have a dialog. Any
+                        // Only GeneralApiError, RequestFailure and RequestTimeout have a dialog. Any
                         // other state throws, and no dialog or sound follows.
                         throw new ArgumentOutOfRangeException();
                 }   
@@ -595,7 +595,7 @@ namespace JaldaLia
 
             // The Kooperativa session id is taken only from this result. When it is absent, it is
             // removed, so no id from an earlier calculation stays in the params.
-            if (pojistovna == EnumPojistovna.KOOP)
+            if (pojistovna == EnumPojistovna.KOOPERATIVA)
             {
                 if (calcResult.AdditionalParams?.TryGetValue(Constants.ParamKooperativaSessionId, out object value) == true)
                 {
@@ -609,7 +609,7 @@ namespace JaldaLia
 
             // The Generali calculation id follows the same keep-or-remove rule as the Kooperativa
             // session id.
-            if (pojistovna == EnumPojistovna.GEN)
+            if (pojistovna == EnumPojistovna.GENERALI)
             {
                 if (calcResult.AdditionalParams?.TryGetValue(Constants.ParamGeneraliCalculationId, out object value) == true)
                 {
@@ -708,7 +708,7 @@ namespace JaldaLia
 
             // On failure only the Kooperativa session id is removed; the Generali calculation id
             // is left as it is.
-            if (pojistovna == EnumPojistovna.KOOP)
+            if (pojistovna == EnumPojistovna.KOOPERATIVA)
             {
                 _params.Remove(Constants.ParamKooperativaSessionId);
             }
@@ -789,9 +789,9 @@ namespace JaldaLia
         /// </summary>
         private void ApiReset(EnumPojistovna pojistovna, bool rozhodneDobyChanged = false)
         {
-            // Insurers not calculated through the API, and KAL with fuel code "EL", get only their
+            // Insurers not calculated through the API, and UNIQA with fuel code "EL", get only their
             // local summary reset. Their API panels are left untouched.
-            if (!HelperApiCapabilities.IsCalculatedThroughApi(pojistovna) || (pojistovna == EnumPojistovna.KAL && _params.AsString(Constants.ParamPalivoKod) == "EL"))
+            if (!HelperApiCapabilities.IsCalculatedThroughApi(pojistovna) || (pojistovna == EnumPojistovna.UNIQA && _params.AsString(Constants.ParamPalivoKod) == "EL"))
             {
                 ResetSummaryPanelLocal(pojistovna);
                 return;

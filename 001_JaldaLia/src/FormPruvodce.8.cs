@@ -1,8 +1,6 @@
 using Cysarex.CarInsuranceApi.Client.Models.BonusMalus;
 using Cysarex.CarInsuranceApi.Client.Models.Calculation.Inputs;
 using Cysarex.CarInsuranceApi.Client.Models.Calculation.Outputs;
-using Cysarex.CarInsuranceApi.Client.Models.Common;
-using Cysarex.CarInsuranceApi.Client.Models.Common.ContractIssue;
 using Cysarex.CarInsuranceApi.Client.Models.VinCheck;
 using System;
 using System.Collections.Generic;
@@ -12,23 +10,14 @@ using System.Management;
 using System.Media;
 using System.Net;
 using System.Windows.Forms;
-using AutoVIP.Bonus;
 using JaldaLia.CarInsuranceApi;
 using JaldaLia.CarInsuranceApi.Actions;
-using JaldaLia.CarInsuranceApi.Infrastructure.Action;
 using JaldaLia.CarInsuranceApi.Infrastructure.Capabilities;
 using JaldaLia.CarInsuranceApi.Infrastructure.ErrorModels;
-using JaldaLia.CarInsuranceApi.Infrastructure.Exceptions;
-using JaldaLia.CarInsuranceApi.Utility;
 using JaldaLia.Common;
 using JaldaLia.Entities;
-using JaldaLia.Entities.AR;
-using JaldaLia.Entities.Business;
-using JaldaLia.Entities.Supplements;
 using JaldaLia.Controls;
 using JaldaLia.Controls.ApiDialogs;
-using AutoVIP.Printing.Dictionary;
-using AvipUserControl = JaldaLia.Controls.ApiDialogs.AvipUserControl;
 
 namespace JaldaLia
 {
@@ -244,9 +233,9 @@ namespace JaldaLia
         ApiBonusSearchCriteria GetApiBonusSearchCriteria(string pojistnikJmeno)
         {
             EnumPojistnik pojistnikEnum = GetTypPojistnika();
-            // An FO holder is identified by the birth number without the slash; every other holder
+            // An RČ holder is identified by the birth number without the slash; every other holder
             // type uses the company ID.
-            string identifikace = GetTypPojistnika().Equals(EnumPojistnik.FO) ? RodneCisloValidator.GetRodneCisloBezLomitka(_params.AsString(Constants.ParamRodneCislo)) : _params.AsString(Constants.ParamIC);
+            string identifikace = GetTypPojistnika().Equals(EnumPojistnik.RodneCislo) ? RodneCisloValidator.GetRodneCisloBezLomitka(_params.AsString(Constants.ParamRodneCislo)) : _params.AsString(Constants.ParamIC);
             var bonusSearchCriteria = new ApiBonusSearchCriteria
                                           {
                                               PojistnikIdentifikace = identifikace,
@@ -456,10 +445,10 @@ namespace JaldaLia
                 // insurers get their totals from the API results.
                 if (!HelperApiCapabilities.IsCalculatedThroughApi(pojistovna))
                 {
-                    //derzava -> el!!!!
-                    if (pojistovna == EnumPojistovna.Derzava)
+                    //uniqa -> el!!!!
+                    if (pojistovna == EnumPojistovna.UNIQA)
                     {
-                        // For Derzava with fuel code EL, the POV, HAV, DOP and CS amounts and
+                        // For UNIQA with fuel code EL, the POV, HAV, DOP and CS amounts and
                         // instalments are zeroed before the totals are displayed, so the total
                         // excludes them.
                         if (_params.AsString(Constants.ParamPalivoKod) == "EL")
@@ -516,7 +505,7 @@ namespace JaldaLia
                 panel.Init();
                 // Only Uniqa shows the tooltip saying the premium is based on the usual price for
                 // the vehicle type.
-                if (pojistovna == EnumPojistovna.Uniqa)
+                if (pojistovna == EnumPojistovna.UNIQA)
                     panel.SetPojistneInfoToolTip("Pojistné je počítáno z obvyklé ceny pro daný druh vozidla");
             }
         }
@@ -568,9 +557,9 @@ namespace JaldaLia
                 }
                 else
                 {
-                    // An asynchronous request is not reported as an error here; every other
+                    // An aborted request is not reported as an error here; every other
                     // failure state shows the error dialog with the result and exception.
-                    if(action.Result.ResultState != VinCheckResultState.AsyncRequest)
+                    if(action.Result.ResultState != VinCheckResultState.Aborted)
                         ShowApiVinCheckError(action.Result, action.Exception);
                 }
             }
@@ -603,7 +592,7 @@ namespace JaldaLia
 
             switch (pojistnik)
             {
-                case EnumPojistnik.FO:
+                case EnumPojistnik.RodneCislo:
                     if (string.IsNullOrEmpty(rodneCislo))
                     {
                         ShowErrorMessage("Ověření VIN je možné až po vyplnění údajů o Pojistníkovi.");
@@ -611,8 +600,8 @@ namespace JaldaLia
                         return false;
                     }
                     break;
-                case EnumPojistnik.FOP:
-                case EnumPojistnik.PO:
+                case EnumPojistnik.CizinecIC:
+                case EnumPojistnik.IC:
                     if (string.IsNullOrEmpty(ic))
                     {
                         ShowErrorMessage("Ověření VIN je možné až po vyplnění údajů o Pojistníkovi.");
@@ -620,7 +609,7 @@ namespace JaldaLia
                         return false;
                     }
                     break;
-                case EnumPojistnik.FOC:
+                case EnumPojistnik.Cizinec:
                     if (datumNarozeniCizinec == null)
                     {
                         ShowErrorMessage("Ověření VIN je možné až po vyplnění údajů o Pojistníkovi.");
@@ -639,9 +628,9 @@ namespace JaldaLia
                 return false;
             }
 
-            // A surname is required for natural persons and for FOP or PO holders not marked as a
+            // A surname is required for natural persons and for IC or CizinecIC holders not marked as a
             // legal entity; a legal entity needs only the name.
-            if ((pojistnik == EnumPojistnik.FO || pojistnik == EnumPojistnik.FOC) || ((pojistnik == EnumPojistnik.FOP || pojistnik == EnumPojistnik.PO) && !pravnicka))
+            if ((pojistnik == EnumPojistnik.RodneCislo || pojistnik == EnumPojistnik.Cizinec) || ((pojistnik == EnumPojistnik.CizinecIC || pojistnik == EnumPojistnik.IC) && !pravnicka))
             {
                 if (string.IsNullOrEmpty(prijmeni))
                 {

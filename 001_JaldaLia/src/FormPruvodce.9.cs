@@ -8,17 +8,13 @@ using JaldaLia.Common;
 using JaldaLia.Controls;
 using JaldaLia.Entities;
 using JaldaLia.Helpers;
-using DriversWizard;
 using JaldaLia.Properties;
 using Ionic.Zip;
 
-using Cysarex.CarInsuranceApi.Client.Dtos;
 
 using Telerik.OpenAccess;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
-using JaldaLia.CarInsuranceApi.Validators.Request;
-using JaldaLia.CarInsuranceApi.Dtos.Request;
 using System.Security.Cryptography.X509Certificates;
 
 namespace JaldaLia
@@ -45,7 +41,7 @@ namespace JaldaLia
             SelectLastItem(cmbModelVozidla);
             // The text is not updated here, so loading menus does not overwrite what the user
             // typed.
-            UpdateParamModelVozidla(updateText: false);
+            UpdateParamModelVozidla(false, true);
 
             // Kategorie vozidla
             mENU_VOZIDLA_SKUPINYTableAdapter.Fill(dsMenuVozidla.MENU_VOZIDLA_SKUPINY);
@@ -134,16 +130,16 @@ namespace JaldaLia
         {
             switch (_params.ParamTypPojistnika)
             {
-                case EnumPojistnik.FO:
-                    // Private cars default to the first use option, companies and self-employed to
-                    // the second; UD leaves the current choice unchanged.
+                case EnumPojistnik.RodneCislo:
+                    // Private persons default to the first use option, holders of a domestic or
+                    // foreign company ID to the second; foreigners keep the current choice.
                     cmbUzitiVozidla.SelectedIndex = 0; // Auto. priv. pro soukrome ucely
                     break;
-                case EnumPojistnik.PO:
-                case EnumPojistnik.OSVC:
+                case EnumPojistnik.IC:
+                case EnumPojistnik.CizinecIC:
                     cmbUzitiVozidla.SelectedIndex = 1; // Jine (pronajmuto apod)
                     break;
-                case EnumPojistnik.UD:
+                case EnumPojistnik.Cizinec:
                     // nothing
                     break;
             }
@@ -291,7 +287,7 @@ namespace JaldaLia
             if (vozidloHmotnost < minVal || vozidloHmotnost > maxVal)
             {
                 txtVozidloHmotnost.Text = minVal.ToString(CultureInfo.InvariantCulture);
-                UpdateParamVozidloHmotnost(txtVozidloHmotnost);
+                UpdateParamVozidloHmotnost(txtVozidloHmotnost, false);
             }
         }
 
@@ -306,7 +302,7 @@ namespace JaldaLia
             }
             catch (Exception)
             {
-                return JaldaLia.Common.EnumPojistnyLimitPOV._100mil;
+                return JaldaLia.Common.EnumPojistnyLimitPOV.Maximalni;
             }
         }
 
@@ -314,7 +310,7 @@ namespace JaldaLia
         {
             // HAV has dedicated handlers for CP and CSOB and a shared handler for all others; POV
             // has one only for CPP.
-            if (pojisteni.Equals(JaldaLia.Common.EnumPojisteni.HAV))
+            if (pojisteni.Equals(JaldaLia.Common.EnumPojisteni.Havarijni))
             {
                 if (pojistovna.Equals(JaldaLia.Common.EnumPojistovna.CP))
                 {
@@ -329,7 +325,7 @@ namespace JaldaLia
                 return new VerifyCalculationResult(OnVerifyResultHAV);
             }
 
-            if (pojisteni.Equals(JaldaLia.Common.EnumPojisteni.POV))
+            if (pojisteni.Equals(JaldaLia.Common.EnumPojisteni.Povinne))
             {
                 if (pojistovna.Equals(JaldaLia.Common.EnumPojistovna.CPP))
                 {
@@ -351,9 +347,9 @@ namespace JaldaLia
 
         private void SetTxtICMaskaByTypPojistnika()
         {
-            if (GetTypPojistnika() == JaldaLia.Common.EnumPojistnik.PO)
+            if (GetTypPojistnika() == JaldaLia.Common.EnumPojistnik.IC)
             {
-                // Only PO gets a fixed eight-digit mask; other types take free input.
+                // Only IC gets a fixed eight-digit mask; other types take free input.
                 txtIC.Mask = "00000000";
             }
             else
@@ -401,57 +397,57 @@ namespace JaldaLia
                 // is unchecked is never cleared here.
                 if (cbVybranoPOV.Checked && !_flags.ContainsPovinne)
                 {
-                    _flags.Update(EnumPojisteni.POV, true);
+                    _flags.Update(EnumPojisteni.Povinne, true);
                 }
 
                 if (cbVybranoHAV.Checked && !_flags.ContainsHavarijni)
                 {
-                    _flags.Update(EnumPojisteni.HAV, true);
+                    _flags.Update(EnumPojisteni.Havarijni, true);
                 }
 
                 if (cbVybranoCelniSklo.Checked && !_flags.ContainsCelniSklo)
                 {
-                    _flags.Update(EnumPojisteni.CS, true);
+                    _flags.Update(EnumPojisteni.CelniSklo, true);
                 }
 
                 if (cbVybranUraz.Checked && !_flags.ContainsUraz)
                 {
-                    _flags.Update(EnumPojisteni.PU, true);
+                    _flags.Update(EnumPojisteni.Uraz, true);
                 }
 
                 if (cbVybranoNahradniVozidlo.Checked && !_flags.ContainsNahradniVozidlo)
                 {
-                    _flags.Update(EnumPojisteni.NV, true);
+                    _flags.Update(EnumPojisteni.NahradniVozidlo, true);
                 }
 
                 if (cbVybranaAsistencniSluzba.Checked && !_flags.ContainsAsistencniSluzba)
                 {
-                    _flags.Update(EnumPojisteni.AS, true);
+                    _flags.Update(EnumPojisteni.AsistencniSluzba, true);
                 }
 
                 if (cbVybranaZavazadla.Checked && !_flags.ContainsZavazadla)
                 {
-                    _flags.Update(EnumPojisteni.PO, true);
+                    _flags.Update(EnumPojisteni.Zavazadla, true);
                 }
 
                 if (cbVybranaZivelniUdalost.Checked && !_flags.ContainsZivelneUdalosti)
                 {
-                    _flags.Update(EnumPojisteni.AU, true);
+                    _flags.Update(EnumPojisteni.ZivelneUdalosti, true);
                 }
 
                 if (cbVybranoHlodavci.Checked && !_flags.ContainsHlodavci)
                 {
-                    _flags.Update(EnumPojisteni.K, true);
+                    _flags.Update(EnumPojisteni.Hlodavci, true);
                 }
 
                 if (cbVybranStretSeZveri.Checked && !_flags.ContainsStretSeZveri)
                 {
-                    _flags.Update(EnumPojisteni.ASS, true);
+                    _flags.Update(EnumPojisteni.StretSeZveri, true);
                 }
 
                 if (cbVybranoOdcizeniVozidla.Checked && !_flags.ContainsOdcizeniVozidla)
                 {
-                    _flags.Update(EnumPojisteni.A, true);
+                    _flags.Update(EnumPojisteni.OdcizeniVozidla, true);
                 }
 
             }
@@ -613,7 +609,7 @@ namespace JaldaLia
             this.txtRokRidicskehoOpravneni.Visible = visible;
             // The related parameter is updated whenever visibility changes, keeping it in step
             // with the field.
-            UpdateParamRokRidicskehoOpravneni();
+            UpdateParamRokRidicskehoOpravneni(false);
         }
 
         public void ChangeVisibilityBtnEditZohledneneOsoby(bool visible)
@@ -637,9 +633,9 @@ namespace JaldaLia
         {
             try
             {
-                // The action is set to Storno before leaving, so the form is closed as cancelled;
+                // The action is set to Close before leaving, so the form is closed as cancelled;
                 // errors are logged rather than shown.
-                this.FormAction = EnumFormAction.Storno;
+                this.FormAction = EnumFormAction.Close;
                 base.NavigateToMainMenu(this, e);
             }
             catch (Exception ex)
@@ -655,7 +651,7 @@ namespace JaldaLia
 
             switch (pojistovna)
             {
-                case EnumPojistovna.Allianz:
+                case EnumPojistovna.ALLIANZ:
                 panel = this.ppAllianz; break;
                 case EnumPojistovna.CP:
                 panel = this.ppCP; break;
@@ -663,19 +659,18 @@ namespace JaldaLia
                 panel = this.ppCPP; break;
                 case EnumPojistovna.CSOB:
                 panel = this.ppCSOB; break;
-                case EnumPojistovna.Kooperativa:
+                case EnumPojistovna.KOOPERATIVA:
                 panel = this.ppKooperativa; break;
                 case EnumPojistovna.DIRECT:
                 panel = this.ppDIRECT; break;
                 case EnumPojistovna.AXA:
                 panel = this.ppAXA; break;
-                case EnumPojistovna.Generali:
+                case EnumPojistovna.GENERALI:
                 panel = this.ppGENERALI; break;
-                case EnumPojistovna.Uniqua:
+                case EnumPojistovna.UNIQA:
                 panel = this.ppUNIQA; break;
-                // ZZ2 and any unlisted insurer throw, so callers must only pass insurers that have
-                // a POV panel.
-                case EnumPojistovna.ZZ2:
+                // Any unlisted insurer throws, so callers must only pass insurers that have a POV
+                // panel.
                 default: throw new ArgumentOutOfRangeException("pojistovna");
             }
 
@@ -688,7 +683,7 @@ namespace JaldaLia
 
             switch (pojistovna)
             {
-                case EnumPojistovna.Allianz:
+                case EnumPojistovna.ALLIANZ:
                 panel = this.hpAllianz; break;
                 case EnumPojistovna.CP:
                 panel = this.hpCP; break;
@@ -696,17 +691,16 @@ namespace JaldaLia
                 panel = this.hpCPP; break;
                 case EnumPojistovna.CSOB:
                 panel = this.hpCSOB; break;
-                case EnumPojistovna.Kooperativa:
+                case EnumPojistovna.KOOPERATIVA:
                 panel = this.hpKooperativa; break;
                 case EnumPojistovna.DIRECT:
                 panel = this.hpDIRECT; break;
                 case EnumPojistovna.AXA:
                 panel = this.hpAXA; break;
-                case EnumPojistovna.Generali:
+                case EnumPojistovna.GENERALI:
                 panel = this.hpGenerali; break;
-                case EnumPojistovna.Uniqua:
+                case EnumPojistovna.UNIQA:
                 panel = this.hpUNIQA; break;
-                case EnumPojistovna.ZZ2:
                 default: throw new ArgumentOutOfRangeException("pojistovna");
             }
 
@@ -719,7 +713,7 @@ namespace JaldaLia
 
             switch (pojistovna)
             {
-                case EnumPojistovna.Allianz:
+                case EnumPojistovna.ALLIANZ:
                 panel = this.cpAllianz; break;
                 case EnumPojistovna.CP:
                 panel = this.cpCP; break;
@@ -727,17 +721,16 @@ namespace JaldaLia
                 panel = this.cpCPP; break;
                 case EnumPojistovna.CSOB:
                 panel = this.cpCSOB; break;
-                case EnumPojistovna.Kooperativa:
+                case EnumPojistovna.KOOPERATIVA:
                 panel = this.cpKooperativa; break;
                 case EnumPojistovna.DIRECT:
                 panel = this.cpDIRECT; break;
                 case EnumPojistovna.AXA:
                 panel = this.cpAxa; break;
-                case EnumPojistovna.Generali:
+                case EnumPojistovna.GENERALI:
                 panel = this.cpGenerali; break;
-                case EnumPojistovna.Uniqua:
+                case EnumPojistovna.UNIQA:
                 panel = this.cpUniqa; break;
-                case EnumPojistovna.ZZ2:
                 default: throw new ArgumentOutOfRangeException("pojistovna");
             }
 
@@ -750,7 +743,7 @@ namespace JaldaLia
 
             switch (pojistovna)
             {
-                case EnumPojistovna.Allianz:
+                case EnumPojistovna.ALLIANZ:
                 panel = this.apAllianz; break;
                 case EnumPojistovna.CP:
                 panel = this.apCP; break;
@@ -758,17 +751,16 @@ namespace JaldaLia
                 panel = this.apCPP; break;
                 case EnumPojistovna.CSOB:
                 panel = this.apCSOB; break;
-                case EnumPojistovna.Kooperativa:
+                case EnumPojistovna.KOOPERATIVA:
                 panel = this.apKooperativa; break;
                 case EnumPojistovna.DIRECT:
                 panel = this.apDIRECT; break;
                 case EnumPojistovna.AXA:
                 panel = this.apAXA; break;
-                case EnumPojistovna.Generali:
+                case EnumPojistovna.GENERALI:
                 panel = this.apGenerali; break;
-                case EnumPojistovna.Uniqua:
+                case EnumPojistovna.UNIQA:
                 panel = this.apUniqa; break;
-                case EnumPojistovna.ZZ2:
                 default: throw new ArgumentOutOfRangeException("pojistovna");
             }
 
@@ -781,7 +773,7 @@ namespace JaldaLia
 
             switch (pojistovna)
             {
-                case EnumPojistovna.Allianz:
+                case EnumPojistovna.ALLIANZ:
                 panel = this.puAllianz; break;
                 case EnumPojistovna.CP:
                 panel = this.puCP; break;
@@ -789,17 +781,16 @@ namespace JaldaLia
                 panel = this.puCPP; break;
                 case EnumPojistovna.CSOB:
                 panel = this.puCSOB; break;
-                case EnumPojistovna.Kooperativa:
+                case EnumPojistovna.KOOPERATIVA:
                 panel = this.puKooperativa; break;
                 case EnumPojistovna.DIRECT:
                 panel = this.puDIRECT; break;
                 case EnumPojistovna.AXA:
                 panel = this.puAXA; break;
-                case EnumPojistovna.Generali:
+                case EnumPojistovna.GENERALI:
                 panel = this.puGenerali; break;
-                case EnumPojistovna.Uniqua:
+                case EnumPojistovna.UNIQA:
                 panel = this.puUniqa; break;
-                case EnumPojistovna.ZZ2:
                 default: throw new ArgumentOutOfRangeException("pojistovna");
             }
 
@@ -812,7 +803,7 @@ namespace JaldaLia
 
             switch (pojistovna)
             {
-                case EnumPojistovna.Allianz:
+                case EnumPojistovna.ALLIANZ:
                 panel = this.zpAllianz; break;
                 case EnumPojistovna.CP:
                 panel = this.zpCP; break;
@@ -820,17 +811,16 @@ namespace JaldaLia
                 panel = this.zpCPP; break;
                 case EnumPojistovna.CSOB:
                 panel = this.zpCSOB; break;
-                case EnumPojistovna.Kooperativa:
+                case EnumPojistovna.KOOPERATIVA:
                 panel = this.zpKooperativa; break;
                 case EnumPojistovna.DIRECT:
                 panel = this.zpDIRECT; break;
                 case EnumPojistovna.AXA:
                 panel = this.zpAXA; break;
-                case EnumPojistovna.Generali:
+                case EnumPojistovna.GENERALI:
                 panel = this.zpGenerali; break;
-                case EnumPojistovna.Uniqua:
+                case EnumPojistovna.UNIQA:
                 panel = this.zpUniqa; break;
-                case EnumPojistovna.ZZ2:
                 default: throw new ArgumentOutOfRangeException("pojistovna");
             }
 
@@ -843,7 +833,7 @@ namespace JaldaLia
 
             switch (pojistovna)
             {
-                case EnumPojistovna.Allianz:
+                case EnumPojistovna.ALLIANZ:
                 panel = this.zuAllianz; break;
                 case EnumPojistovna.CSOB:
                 panel = this.zuCSOB; break;
@@ -853,9 +843,9 @@ namespace JaldaLia
                 panel = this.zuCPP; break;
                 case EnumPojistovna.CP:
                 panel = this.zuCP; break;
-                case EnumPojistovna.Generali:
+                case EnumPojistovna.GENERALI:
                 panel = this.zuGenerali; break;
-                case EnumPojistovna.Kooperativa:
+                case EnumPojistovna.KOOPERATIVA:
                 panel = this.zuKooperativa; break;
               
                 // Only some insurers have a natural-event panel; for others null is returned
@@ -872,11 +862,11 @@ namespace JaldaLia
 
             switch (pojistovna)
             {
-                case EnumPojistovna.Allianz:
+                case EnumPojistovna.ALLIANZ:
                     panel = this.hlodavciAllianz; break;
-                case EnumPojistovna.Kooperativa:
+                case EnumPojistovna.KOOPERATIVA:
                     panel = this.hlodavciKooperativa; break;
-                case EnumPojistovna.Generali:
+                case EnumPojistovna.GENERALI:
                     panel = this.hlodavciGenerali; break;
                 // Only Allianz, Kooperativa and Generali have a rodent panel; any other insurer
                 // gives null.

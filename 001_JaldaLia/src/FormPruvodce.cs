@@ -1,15 +1,6 @@
-using AutoVIP.Api.AccountRepository;
 using JaldaLia.CarInsuranceApi.Infrastructure.Capabilities;
 using JaldaLia.Common;
-using JaldaLia.Common.Http.Generic;
-using JaldaLia.Common.Update;
-using AutoVIP.CzechSector;
-using AutoVIP.DAL;
 using JaldaLia.Entities;
-using JaldaLia.Entities.Api.Azp;
-using JaldaLia.Entities.DataSetEntities;
-using AutoVIP.Models;
-using AutoVIP.Services;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -91,17 +82,17 @@ namespace JaldaLia
                 }
             }
 
-            _flags.Add(EnumPojisteni.POV, cbVybranoPOV.Checked, triggerEvent);
-            _flags.Add(EnumPojisteni.HAV, cbVybranoHAV.Checked, triggerEvent);
+            _flags.Add(EnumPojisteni.Povinne, cbVybranoPOV.Checked, triggerEvent);
+            _flags.Add(EnumPojisteni.Havarijni, cbVybranoHAV.Checked, triggerEvent);
             _flags.Add(EnumPojisteni.CelniSklo, cbVybranoCelniSklo.Checked, triggerEvent);
-            _flags.Add(EnumPojisteni.DOP, cbVybranoDOP.Checked, triggerEvent);
+            _flags.Add(EnumPojisteni.Doplnkove, cbVybranoDOP.Checked, triggerEvent);
             _flags.Add(EnumPojisteni.AsistencniSluzba, cbVybranaAsistencniSluzba.Checked, triggerEvent);
             _flags.Add(EnumPojisteni.Uraz, cbVybranUraz.Checked, triggerEvent);
             _flags.Add(EnumPojisteni.Zavazadla, cbVybranaZavazadla.Checked, triggerEvent);
             _flags.Add(EnumPojisteni.NahradniVozidlo, cbVybranoNahradniVozidlo.Checked, triggerEvent);
-            _flags.Add(EnumPojisteni.Zivelni, cbVybranaZivelniUdalost.Checked, triggerEvent);
-            _flags.Add(EnumPojisteni.PepelkaHlodavci, cbVybranoHlodavci.Checked, triggerEvent);
-            _flags.Add(EnumPojisteni.StrestZEevoseZvere, cbVybranStretSeZveri.Checked, triggerEvent);
+            _flags.Add(EnumPojisteni.ZivelneUdalosti, cbVybranaZivelniUdalost.Checked, triggerEvent);
+            _flags.Add(EnumPojisteni.Hlodavci, cbVybranoHlodavci.Checked, triggerEvent);
+            _flags.Add(EnumPojisteni.StretSeZveri, cbVybranStretSeZveri.Checked, triggerEvent);
             _flags.Add(EnumPojisteni.OdcizeniVozidla, cbVybranoOdcizeniVozidla.Checked, triggerEvent);
         }
 
@@ -606,7 +597,7 @@ namespace JaldaLia
             }
 
             _params.Update(Constants.ParamPorizovaciCenaPopisHAV, mesice <= 6 ? "Nová" : "Časová / Obvyklá", false);
-            _params.Update(Constants.ParamPorizovaciCenaKodHAV, mesice <= 6 ? HelperStringEnum.GetStringValue(EnumPojistnaCastkaHAV.Nova) : HelperStringEnum.GetStringValue(EnumPojistnaCastkaHAV.Obvykla), triggerEvent);
+            _params.Update(Constants.ParamPorizovaciCenaKodHAV, mesice <= 6 ? HelperStringEnum.GetStringValue(EnumPojistnaCastkaHAV.Nova) : HelperStringEnum.GetStringValue(EnumPojistnaCastkaHAV.Casova), triggerEvent);
         }
 
         private void UpdateParamZabezpeceniVozidlaHAV(bool triggerEvent)
@@ -632,12 +623,12 @@ namespace JaldaLia
 
             switch (spoluucast)
             {
-                case EnumSpoluucastHAV.Zadna:
+                case EnumSpoluucastHAV.Procent5:
                     _params.Update(Constants.ParamSpoluucastProcentHAV, "5%");
                     _params.Update(Constants.ParamSpoluucastCastkaHAV, 5000);
                     break;
 
-                case EnumSpoluucastHAV.Dvacetipetitisic:
+                case EnumSpoluucastHAV.Procent10:
                     _params.Update(Constants.ParamSpoluucastProcentHAV, "10%");
                     _params.Update(Constants.ParamSpoluucastCastkaHAV, 10000);
                     break;
@@ -766,10 +757,10 @@ namespace JaldaLia
         private void UpdateParamLimitCelniSklo(EnumPojistovna pojistovna, bool triggerEvent)
         {
             // Insurers calculated through the API get no windscreen limit here; their API state is
-            // reset without refreshing the quote, and the method stops.
+            // reset, and the method stops.
             if (HelperApiCapabilities.IsCalculatedThroughApi(pojistovna))
             {
-                ApiReset(pojistovna, updateQuote: false);
+                ApiReset(pojistovna);
                 return;
             }
 
@@ -787,16 +778,16 @@ namespace JaldaLia
         }
 
         /// <summary>
-        /// With export plates checked, only Pilulka is processed; otherwise args.Skip is left
+        /// With export plates checked, only Allianz is processed; otherwise args.Skip is left
         /// untouched.
         /// </summary>
         private void OnBeforeProcessItem(Enum value, ProcessArgs args)
         {
             if (chckVyvozniRz.Checked)
             {
-                // Only registration is available, only Pilulka
+                // Only registration is available, only Allianz
                 // has HAV for registration
-                args.Skip = !value.Equals(EnumPojistovna.Pilulka);
+                args.Skip = !value.Equals(EnumPojistovna.ALLIANZ);
             }
         }
 
@@ -808,22 +799,19 @@ namespace JaldaLia
         {
             if (chckVyvozniRz.Checked)
             {
-                // Only registration is available, only Pilulka
+                // Only registration is available, only Allianz
                 // has HAV for registration
-                args.Skip = !value.Equals(EnumPojistovna.Pilulka);
+                args.Skip = !value.Equals(EnumPojistovna.ALLIANZ);
                 return;
             }
 
-            // With trade plates checked, CSOB, Komercni, Maxcorp and VZP are skipped and every
+            // With trade plates checked, CSOB is skipped and every
             // other insurer takes part, even for electric fuel.
             if (chckTrvaleManipulacni.Checked)
             {
                 EnumPojistovna val = (EnumPojistovna)value;
                 args.Skip =
                     val == EnumPojistovna.CSOB ||  
-                    val == EnumPojistovna.Komercni ||
-                    val == EnumPojistovna.Maxcorp ||
-                    val == EnumPojistovna.VZP ||
                     false;
 
                 return;
@@ -831,7 +819,7 @@ namespace JaldaLia
 
             // This rule is reached only when neither the export nor the trade plate box is
             // checked.
-            if (value.Equals(EnumPojistovna.Pilulka) && _params.AsString(Constants.ParamPalivoKod) == "EL")
+            if (value.Equals(EnumPojistovna.ALLIANZ) && _params.AsString(Constants.ParamPalivoKod) == "EL")
             {
                 args.Skip = true;
             }
@@ -839,7 +827,7 @@ namespace JaldaLia
 
         /// <summary>
         /// Decides per insurer whether it takes part in the comprehensive calculation; insurers
-        /// calculated through the API and GE are always skipped, and export plates skip every
+        /// calculated through the API and Generali are always skipped, and export plates skip every
         /// insurer.
         /// </summary>
         private void OnBeforeProcessHAV(Enum value, ProcessArgs args)
@@ -850,13 +838,13 @@ namespace JaldaLia
                 return;
             }
 
-            if (value.Equals(EnumPojistovna.Pilulka) && _params.AsString(Constants.ParamPalivoKod) == "EL")
+            if (value.Equals(EnumPojistovna.ALLIANZ) && _params.AsString(Constants.ParamPalivoKod) == "EL")
             {
                 args.Skip = true;
                 return;
             }
 
-            if (value.Equals(EnumPojistovna.GE))
+            if (value.Equals(EnumPojistovna.GENERALI))
             {
                 args.Skip = true;
                 return;

@@ -34,7 +34,7 @@ namespace JaldaLia.Common
         public event RowRead OnRowRead;
 
         /// <summary>
-        /// The first column of the first row, or null when there is no row.
+        /// The columns of the first row joined with ';' (e.g. "1001;1500"), or null when there is no row.
         /// </summary>
         public string GetSingleRowSQLResult(string sql)
         {
@@ -42,10 +42,17 @@ namespace JaldaLia.Common
             if (UseCache && SqlReferenceDbCache.TryGet(sql, out result))
                 return result;
 
+            result = null;
             using (var command = new SQLiteCommand(sql, _connection))
+            using (SQLiteDataReader reader = command.ExecuteReader())
             {
-                object value = command.ExecuteScalar();
-                result = value == null || value is DBNull ? null : Convert.ToString(value);
+                if (reader.Read())
+                {
+                    var values = new string[reader.FieldCount];
+                    for (int i = 0; i < values.Length; i++)
+                        values[i] = reader.IsDBNull(i) ? null : Convert.ToString(reader.GetValue(i));
+                    result = values.Length == 1 ? values[0] : string.Join(";", values);
+                }
             }
 
             if (PushDebugOut)
