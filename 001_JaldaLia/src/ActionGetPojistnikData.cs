@@ -44,13 +44,6 @@ namespace JaldaLia
 
             try
             {
-                // For Majitel no remote call is made, and Success stays false with PojistnikData
-                // left null.
-                if (_typ == EnumPojistnik.Majitel)
-                {
-                    return;
-                }
-
                 PojistnikData = pojistnikService.GetPojistnikData(_icRc, _typ);
                 // A null result from the service counts as failure even though no exception was
                 // thrown.

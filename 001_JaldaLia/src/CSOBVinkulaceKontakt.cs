@@ -44,14 +44,14 @@ namespace JaldaLia
         {
             switch (pojistovna)
             {
-                // KOMERCNI, ALLIANZ and WUSTENROT get empty contact details rather than an
+                // CP, ALLIANZ and KOOPERATIVA get empty contact details rather than an
                 // exception.
-                case EnumPojistovna.KOMERCNI:
+                case EnumPojistovna.CP:
                     return new CSOBVinkulaceKontakt();
                 case EnumPojistovna.ALLIANZ:
                     return new CSOBVinkulaceKontakt();
                 case EnumPojistovna.CPP:
-                    // The UNIQA and HDI cases return contacts of companies with other names;
+                    // The UNIQA and GENERALI cases return contacts of companies with other names;
                     // callers get these as written.
                     return new CSOBVinkulaceKontakt("Česká podnikatelská pojišťovna, a.s., Vienna Insurance Group", 
                                                     "Pobřežní 665/23, 186 00, Praha 8",
@@ -64,7 +64,7 @@ namespace JaldaLia
                                                     "45534306",
                                                     "555 000 002",
                                                     "Ing. Karel Ukázka");
-                case EnumPojistovna.WUSTENROT:
+                case EnumPojistovna.KOOPERATIVA:
                     return new CSOBVinkulaceKontakt();
                 case EnumPojistovna.UNIQA:
                     return new CSOBVinkulaceKontakt("DIRECT pojišťovna, a.s.", 
@@ -72,7 +72,7 @@ namespace JaldaLia
                                                     "25073958",
                                                     "555 000 003",
                                                     "Eva Příkladová");
-                case EnumPojistovna.HDI:
+                case EnumPojistovna.GENERALI:
                     return new CSOBVinkulaceKontakt("AXA pojišťovna a.s.", 
                                                     "Lazarská 13/8, 120 00, Praha 2 - Nové Město",
                                                     "61859524",

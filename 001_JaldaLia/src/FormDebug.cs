@@ -50,9 +50,8 @@ namespace JaldaLia
             // This must be set before navigating, because the base navigation may close this form,
             // and FormDebug_FormClosing would cancel that close while the flag is still false.
             _formCanClose = true;
-            // This tells the caller that leaving this window ends the application rather than
-            // returning to a live wizard session.
-            FormAction = EnumFormAction.FormAction_ExitApp;
+            // Leaving for the wizard closes this window.
+            FormAction = EnumFormAction.Close;
             base.NavigateToPruvodce(this, e);  
         }
 
@@ -65,16 +64,16 @@ namespace JaldaLia
         {
             switch (pojistovna)
             {
-                case EnumPojistovna.EnumPojistovna_CP:
+                case EnumPojistovna.CP:
                     return dpCP;
 
-                case EnumPojistovna.EnumPojistovna_CPP:
+                case EnumPojistovna.CPP:
                     return dpCPP;
 
-                case EnumPojistovna.EnumPojistovna_CSOB:
+                case EnumPojistovna.CSOB:
                     return dpCSOB;
 
-                case EnumPojistovna.EnumPojistovna_AXA:
+                case EnumPojistovna.AXA:
                     return dpAXA;
 
                 default:
@@ -91,7 +90,7 @@ namespace JaldaLia
             {
                 return;
             }
-            dp.lblPOV.Text = ParseHashtableValues(pojistovna, EnumPojisteni.EnumPojisteni_POV, values);
+            dp.lblPOV.Text = ParseHashtableValues(pojistovna, EnumPojisteni.Povinne, values);
         }
 
 
@@ -102,7 +101,7 @@ namespace JaldaLia
             {
                 return;
             }
-            dp.lblHAV.Text = ParseHashtableValues(pojistovna, EnumPojisteni.EnumPojisteni_HAV, values);
+            dp.lblHAV.Text = ParseHashtableValues(pojistovna, EnumPojisteni.Havarijni, values);
         }
 
         private void DisplayDebugValuesCS(EnumPojistovna pojistovna, Hashtable values)
@@ -112,7 +111,7 @@ namespace JaldaLia
             {
                 return;
             }
-            dp.lblCS.Text = ParseHashtableValues(pojistovna, EnumPojisteni.EnumPojisteni_CS, values);
+            dp.lblCS.Text = ParseHashtableValues(pojistovna, EnumPojisteni.CelniSklo, values);
         }
 
         /// <summary>
@@ -127,11 +126,11 @@ namespace JaldaLia
 
             switch (pojisteni)
             {
-                case EnumPojisteni.EnumPojisteni_POV:
+                case EnumPojisteni.Povinne:
                     return "POV = CASTKA({0}) * UZITI({1}) * STARIVOZIDLA({9}) * SPLATKA({2}) * SLEVACELKOVA({3}) * SLEVAPOV({4}) * PSC({5}) * VEKPOJISTNIKA({6}) = {8}";
-                case EnumPojisteni.EnumPojisteni_HAV:
+                case EnumPojisteni.Havarijni:
                     return "HAV = POJISTNACASTKA({0}) * KOEF1({1}) * KOEF2({2}) * BONUS({3})* VEKPOJISTNIKA({4}) * UZITI({5}) * ZABEZPECENI({6}) * SLEVY({7}) * SPLATKA({8}) = {9}";
-                case EnumPojisteni.EnumPojisteni_CS:
+                case EnumPojisteni.CelniSklo:
                     return "CS = CS({0}) * SPLATNOST({1}) * POCETSPLATEK({2}) = {3}";
             }
             return retval;
@@ -147,11 +146,11 @@ namespace JaldaLia
 
             switch (pojisteni)
             {
-                case EnumPojisteni.EnumPojisteni_POV:
+                case EnumPojisteni.Povinne:
                     return "POV = ZAKLAD({0}) * UZITI({1}) * PSC({2}) * STARIVOZIDLA({3}) * VEKPOJISTNIKA({4}) * SLEVAPOV({5}) * SLEVACELKOVA({6}) * SPLATKA({7}) = {8}";
-                case EnumPojisteni.EnumPojisteni_HAV:
+                case EnumPojisteni.Havarijni:
                     return "HAV = POJISTNACASTKA({0}) * SAZBA({1})/100 * STARIVOZIDLA({2}) * PSC({3}) * VEKPOJISTNIKA({4}) * UZITI({5}) * ZABEZPECENI({6}) * BONUS({7}) * SLEVY({8}) * SPLATKA({9}) = {10}";
-                case EnumPojisteni.EnumPojisteni_CS:
+                case EnumPojisteni.CelniSklo:
                     return "CS = CS({0}) * SPLATNOST({1}) * POCETSPLATEK({2}) = {3}";
             }
             return retval;
@@ -169,14 +168,12 @@ namespace JaldaLia
 
             switch (pojisteni)
             {
-                case EnumPojisteni.EnumPojisteni_POV:
+                case EnumPojisteni.Povinne:
                     return "POV = kod[{0}.{1}.{2}.{3}]: CASTKA({4}) * CASTKAKOEF({5}) * UZITI({6}) * STARIVOZIDLA({12}) * SPLATKA({7}) * SLEVAPOV({8}) * SLEVACELKOVA({9}) * VEKPOJISTNIKA({11}) = {10}";
-                case EnumPojisteni.EnumPojisteni_HAV:
+                case EnumPojisteni.Havarijni:
                     return "HAV = KASKO[POJISTNACASTKA({0}) * SAZBA1({1})/100 * KASKO({2}) * UZITI({3}) * BONUS({4}) * STARIVOZIDLA({5}) * KPC({10})+ KOEFA({6})] * SLEVY({7}) * SPLATKA({8}) = {9}";
-                case EnumPojisteni.EnumPojisteni_CS:
+                case EnumPojisteni.CelniSklo:
                     return "CS = CS({0}) * SLEVA({1}) * SPLATNOST({2}) * POCETSPLATEK({3}) = {4}";
-                case EnumPojisteni.EnumPojisteni_AXA:
-                    return retval;
                 default:
                     throw new ArgumentOutOfRangeException("pojisteni");
             }
@@ -194,14 +191,12 @@ namespace JaldaLia
 
             switch (pojisteni)
             {
-                case EnumPojisteni.EnumPojisteni_POV:
+                case EnumPojisteni.Povinne:
                     return "floor(floor(floor(floor(CASTKA({0})*UZITI({1})*STARIVOZIDLA({11})*NAJETO({9})*VEKPOJISTNIKA({3})*PSC({4})*PSCREGION({7})*SAZBA({8}))*RIZIKO({10}))*SLEVACELKOVA({2}))*SPLATKA({5})) = {6}";
-                case EnumPojisteni.EnumPojisteni_HAV:
+                case EnumPojisteni.Havarijni:
                     return "floor(floor(floor(floor(floor(flrone(SAZBA({1})*SAZBA2({14})*STARIVOZIDLA({2})*UZITI({3})*NAJETO({13})*ZABEZPECENI({4})*PSC({8})*PSCREGION({12})*VEKPOJISTNIKA({9}))*(POJISTNACASTKA({0})/1000))*RIZIKO({10}))*BONUS({5}))*SLEVY({6}))*SPLATKA({7})) = {11}";
-                case EnumPojisteni.EnumPojisteni_CS:
+                case EnumPojisteni.CelniSklo:
                     return "CS = CS({0}) * SLEVA({4}) * SPLATNOST({1}) * POCETSPLATEK({2}) = {3}";
-                case EnumPojisteni.EnumPojisteni_AXA:
-                    return retval;
                 default:
                     throw new ArgumentOutOfRangeException("pojisteni");
             }
@@ -216,16 +211,16 @@ namespace JaldaLia
         {
             switch (pojistovna)
             {
-                case EnumPojistovna.EnumPojistovna_CP:
+                case EnumPojistovna.CP:
                     return GetFormulaFormatStringCP(pojisteni);
 
-                case EnumPojistovna.EnumPojistovna_CPP:
+                case EnumPojistovna.CPP:
                     return GetFormulaFormatStringCPP(pojisteni);
 
-                case EnumPojistovna.EnumPojistovna_CSOB:
+                case EnumPojistovna.CSOB:
                     return GetFormulaFormatStringCSOB(pojisteni);
 
-                case EnumPojistovna.EnumPojistovna_AXA:
+                case EnumPojistovna.AXA:
                     return GetFormulaFormatStringAXA(pojisteni);
 
                 default:
@@ -235,14 +230,13 @@ namespace JaldaLia
 
         /// <summary>
         /// Array position is the placeholder index in GetFormulaFormatStringCP. Appending is safe,
-        /// but reordering or removing an element shifts every later {n}. An EnumPojisteni_AXA
-        /// argument returns null, and DisplayDebugValues never routes that type here.
+        /// but reordering or removing an element shifts every later {n}.
         /// </summary>
         private object[] GetFormatArgsCP(EnumPojisteni pojisteni, Hashtable values)
         { 
             switch ( pojisteni )
             {
-                case EnumPojisteni.EnumPojisteni_POV: return new object[] {  GetHashtableValue("castka", values), 
+                case EnumPojisteni.Povinne: return new object[] {  GetHashtableValue("castka", values), 
                                                                              GetHashtableValue("uziti", values),
                                                                              GetHashtableValue("splatka", values),
                                                                              GetHashtableValue("slevacelkova", values),
@@ -254,7 +248,7 @@ namespace JaldaLia
                                                                              GetHashtableValue("starivozidla", values)
                                                                            };
 
-                case EnumPojisteni.EnumPojisteni_HAV: return new object[] {  GetHashtableValue("pojistnacastka", values), 
+                case EnumPojisteni.Havarijni: return new object[] {  GetHashtableValue("pojistnacastka", values), 
                                                                              GetHashtableValue("koef1", values),
                                                                              GetHashtableValue("koef2", values),
                                                                              GetHashtableValue("bonus", values),
@@ -266,13 +260,11 @@ namespace JaldaLia
                                                                              GetHashtableValue("vysledek", values)
                                                                           };
 
-                case EnumPojisteni.EnumPojisteni_CS: return new object[] {  GetHashtableValue("cs", values),
+                case EnumPojisteni.CelniSklo: return new object[] {  GetHashtableValue("cs", values),
                                                                             GetHashtableValue("splatnost", values),
                                                                             GetHashtableValue("psplatek", values),
                                                                             GetHashtableValue("vysledek", values)
                                                                          };
-
-                case EnumPojisteni.EnumPojisteni_AXA: return null;
 
                 default:
                     throw new ArgumentOutOfRangeException("pojisteni");
@@ -283,7 +275,7 @@ namespace JaldaLia
         {
             switch (pojisteni)
             {
-                case EnumPojisteni.EnumPojisteni_POV: return new object[] { GetHashtableValue("zaklad", values), 
+                case EnumPojisteni.Povinne: return new object[] { GetHashtableValue("zaklad", values), 
                                                                             GetHashtableValue("uziti", values),
                                                                             GetHashtableValue("psc", values),
                                                                             GetHashtableValue("starivozidla", values),
@@ -294,7 +286,7 @@ namespace JaldaLia
                                                                             GetHashtableValue("vysledek", values)
                                                                           };
 
-                case EnumPojisteni.EnumPojisteni_HAV: return new object[] { GetHashtableValue("pojistnacastka", values), 
+                case EnumPojisteni.Havarijni: return new object[] { GetHashtableValue("pojistnacastka", values), 
                                                                             GetHashtableValue("sazba", values),
                                                                             GetHashtableValue("starivozidla", values),
                                                                             GetHashtableValue("psc", values),
@@ -307,13 +299,11 @@ namespace JaldaLia
                                                                             GetHashtableValue("vysledek", values)
                                                                           };
 
-                case EnumPojisteni.EnumPojisteni_CS: return new object[] { GetHashtableValue("cs", values),
+                case EnumPojisteni.CelniSklo: return new object[] { GetHashtableValue("cs", values),
                                                                            GetHashtableValue("splatnost", values),
                                                                            GetHashtableValue("psplatek", values),
                                                                            GetHashtableValue("vysledek", values)
                                                                          };
-
-                case EnumPojisteni.EnumPojisteni_AXA: return null;
 
                 default:
                     throw new ArgumentOutOfRangeException("pojisteni");
@@ -328,7 +318,7 @@ namespace JaldaLia
         {
             switch (pojisteni)
             {
-                case EnumPojisteni.EnumPojisteni_POV: return new object[] { GetHashtableValue("kodbonus", values), 
+                case EnumPojisteni.Povinne: return new object[] { GetHashtableValue("kodbonus", values), 
                                                                             GetHashtableValue("kodvek", values),
                                                                             GetHashtableValue("kodpsc", values),
                                                                             GetHashtableValue("kodvykon", values),
@@ -345,7 +335,7 @@ namespace JaldaLia
 
                 // Index 10 ("kpc") was added after the result, and the format string refers to it
                 // as {10}.
-                case EnumPojisteni.EnumPojisteni_HAV: return new object[] { GetHashtableValue("pojistnacastka", values), 
+                case EnumPojisteni.Havarijni: return new object[] { GetHashtableValue("pojistnacastka", values), 
                                                                             GetHashtableValue("sazba1", values),
                                                                             GetHashtableValue("kasko", values),
                                                                             GetHashtableValue("uziti", values),
@@ -358,14 +348,12 @@ namespace JaldaLia
                                                                             GetHashtableValue("kpc", values)
                                                                           };
 
-                case EnumPojisteni.EnumPojisteni_CS: return new object[] { GetHashtableValue("cs", values),
+                case EnumPojisteni.CelniSklo: return new object[] { GetHashtableValue("cs", values),
                                                                            GetHashtableValue("sleva", values),
                                                                            GetHashtableValue("splatnost", values),
                                                                            GetHashtableValue("psplatek", values),
                                                                            GetHashtableValue("vysledek", values)
                                                                          };
-
-                case EnumPojisteni.EnumPojisteni_AXA: return null;
 
                 default:
                     throw new ArgumentOutOfRangeException("pojisteni");
@@ -381,7 +369,7 @@ namespace JaldaLia
         {
             switch (pojisteni)
             {
-                case EnumPojisteni.EnumPojisteni_POV: return new object[] { GetHashtableValue("castka", values), 
+                case EnumPojisteni.Povinne: return new object[] { GetHashtableValue("castka", values), 
                                                                             GetHashtableValue("uziti", values),
                                                                             GetHashtableValue("slevacelkova", values),
                                                                             GetHashtableValue("vekpojistnika", values),
@@ -397,7 +385,7 @@ namespace JaldaLia
 
                 // Fifteen elements, indices 0-14. "vysledek" is at 11, and "pscregion", "najeto"
                 // and "sazba2" occupy 12-14.
-                case EnumPojisteni.EnumPojisteni_HAV: return new object[] { GetHashtableValue("pojistnacastka", values), 
+                case EnumPojisteni.Havarijni: return new object[] { GetHashtableValue("pojistnacastka", values), 
                                                                             GetHashtableValue("sazba", values),
                                                                             GetHashtableValue("starivozidla", values),
                                                                             GetHashtableValue("uziti", values),
@@ -414,14 +402,12 @@ namespace JaldaLia
                                                                             GetHashtableValue("sazba2", values)
                                                                           };
 
-                case EnumPojisteni.EnumPojisteni_CS: return new object[] { GetHashtableValue("cs", values),
+                case EnumPojisteni.CelniSklo: return new object[] { GetHashtableValue("cs", values),
                                                                            GetHashtableValue("splatnost", values),
                                                                            GetHashtableValue("psplatek", values),
                                                                            GetHashtableValue("vysledek", values),
                                                                            GetHashtableValue("sleva", values)
                                                                          };
-
-                case EnumPojisteni.EnumPojisteni_AXA: return null;
 
                 default:
                     throw new ArgumentOutOfRangeException("pojisteni");
@@ -437,16 +423,16 @@ namespace JaldaLia
         {
             switch (pojistovna)
             {
-                case EnumPojistovna.EnumPojistovna_CP:
+                case EnumPojistovna.CP:
                     return GetFormatArgsCP(pojisteni, values);
 
-                case EnumPojistovna.EnumPojistovna_CPP:
+                case EnumPojistovna.CPP:
                     return GetFormatArgsCPP(pojisteni, values);
 
-                case EnumPojistovna.EnumPojistovna_CSOB:
+                case EnumPojistovna.CSOB:
                     return GetFormatArgsCSOB(pojisteni, values);
 
-                case EnumPojistovna.EnumPojistovna_AXA:
+                case EnumPojistovna.AXA:
                     return GetFormatArgsAXA(pojisteni, values);
 
                 default:
@@ -470,8 +456,7 @@ namespace JaldaLia
 
         /// <summary>
         /// Entry point for the calculation code. It routes a coefficient table to the label for the
-        /// given cover on the given insurer's panel. EnumPojisteni_AXA is ignored on purpose, so
-        /// the format helpers' null-argument branch is never reached from here. Any other unknown
+        /// given cover on the given insurer's panel. Any other cover throws.
         /// value throws.
         /// </summary>
         public void DisplayDebugValues(EnumPojistovna pojistovna, EnumPojisteni pojisteni, Hashtable koeficienty)
@@ -480,16 +465,14 @@ namespace JaldaLia
             // overwrite the previous text for that cover.
             switch (pojisteni)
             {
-                case EnumPojisteni.EnumPojisteni_POV:
+                case EnumPojisteni.Povinne:
                     DisplayDebugValuesPOV(pojistovna, koeficienty);
                     break;
-                case EnumPojisteni.EnumPojisteni_HAV:
+                case EnumPojisteni.Havarijni:
                     DisplayDebugValuesHAV(pojistovna, koeficienty);
                     break;
-                case EnumPojisteni.EnumPojisteni_CS:
+                case EnumPojisteni.CelniSklo:
                     DisplayDebugValuesCS(pojistovna, koeficienty);
-                    break;
-                case EnumPojisteni.EnumPojisteni_AXA:
                     break;
                 default:
                     throw new ArgumentOutOfRangeException("pojisteni");
@@ -536,7 +519,7 @@ namespace JaldaLia
             dpCP.Dock = DockStyle.Top;
             dpCP.Location = new Point(0, 0);
             dpCP.Name = "dpCP";
-            dpCP.Pojistovna = EnumPojistovna.EnumPojistovna_CP;
+            dpCP.Pojistovna = EnumPojistovna.CP;
             dpCP.Size = new Size(1066, 98);
             dpCP.TabIndex = 1;
             // 
@@ -545,7 +528,7 @@ namespace JaldaLia
             dpCPP.Dock = DockStyle.Top;
             dpCPP.Location = new Point(0, 98);
             dpCPP.Name = "dpCPP";
-            dpCPP.Pojistovna = EnumPojistovna.EnumPojistovna_CPP;
+            dpCPP.Pojistovna = EnumPojistovna.CPP;
             dpCPP.Size = new Size(1066, 98);
             dpCPP.TabIndex = 2;
             // 
@@ -554,7 +537,7 @@ namespace JaldaLia
             dpCSOB.Dock = DockStyle.Top;
             dpCSOB.Location = new Point(0, 196);
             dpCSOB.Name = "dpCSOB";
-            dpCSOB.Pojistovna = EnumPojistovna.EnumPojistovna_CSOB;
+            dpCSOB.Pojistovna = EnumPojistovna.CSOB;
             dpCSOB.Size = new Size(1066, 98);
             dpCSOB.TabIndex = 3;
             // 
@@ -563,7 +546,7 @@ namespace JaldaLia
             dpAXA.Dock = DockStyle.Top;
             dpAXA.Location = new Point(0, 294);
             dpAXA.Name = "dpAXA";
-            dpAXA.Pojistovna = EnumPojistovna.EnumPojistovna_AXA;
+            dpAXA.Pojistovna = EnumPojistovna.AXA;
             dpAXA.Size = new Size(1066, 98);
             dpAXA.TabIndex = 7;
             // 

@@ -1,7 +1,5 @@
-using AutoVIP.BLL;
 using JaldaLia.Common;
 using JaldaLia.Common.Helpers;
-using JaldaLia.Entities.Objednavka;
 using System;
 using System.Data.SqlClient;
 using System.ServiceModel;

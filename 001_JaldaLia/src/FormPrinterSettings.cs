@@ -38,7 +38,7 @@ namespace JaldaLia
         {
             // Shift and zoom are used only on the direct FastReport path. The through-PDF path
             // ignores them, so they are disabled otherwise.
-            var enableProperty = (_appCfg.PrintMode == EnumPrintMode.FastReport);
+            var enableProperty = (_appCfg.PrintMode == EnumPrintMode.DirectToPrinter);
             nuPageHorizontalShift.Enabled = enableProperty;
             nuPageVerticalShift.Enabled = enableProperty;
             numZoom.Enabled = enableProperty;
@@ -225,7 +225,7 @@ namespace JaldaLia
                         HelperPDF.MergeAllFiles(tempFiles, filename, true);
                     }
                     break;
-                case EnumPrintSource.PathToFile:
+                case EnumPrintSource.PdfFiles:
                     File.Copy(_fileToPrint, filename);
                     break;
             }
@@ -245,7 +245,7 @@ namespace JaldaLia
                     ShowInfoMessage("Vyberte tiskárnu a zkuste znovu.");
                     return;
                 }
-                if (_appCfg.PrintMode == EnumPrintMode.FastReport)
+                if (_appCfg.PrintMode == EnumPrintMode.DirectToPrinter)
                 {
                     foreach (var reportWrapper in _reports)
                     {
@@ -281,22 +281,7 @@ namespace JaldaLia
                 return;
             }
 
-                var pdfPrintSettings = new System.Drawing.Printing.PrinterSettings();
-                pdfPrintSettings.PrinterName = GetComboText(cmbPrinter);
-
-                if (rbPrintPageRange.Checked)
-                {
-                    pdfPrintSettings.PrintRange = System.Drawing.Printing.PrintRange.SomePages;
-                    // The page boxes use the mask "00", so values are 0 to 99. Empty or unparsable
-                    // text falls back to 1.
-                    pdfPrintSettings.FromPage = Common.SafeConverter.ToInt32(txtPrintPageFrom.Text, 1);
-                    pdfPrintSettings.ToPage = Common.SafeConverter.ToInt32(txtPrintPageTo.Text, 1);
-                }
-
-                // The short cast cannot overflow because numCopies is limited to 1..10.
-                pdfPrintSettings.Copies = (short)Common.SafeConverter.ToInt32(numCopies.Value, 1);
-                pdfPrintSettings.Duplex = (cbDuplex.Checked) ? Duplex.Vertical : Duplex.Simplex;
-                pdfPrintSettings.Collate = cbKompletovat.Checked;
+                var pdfPrintSettings = GetPdfPrinterSettings();
 
                 var settings = new O2S.Components.PDFView4NET.Printing.PDFPrintSettings(pdfPrintSettings);
                 // No scaling is applied, so the PDF prints at its exported size.
@@ -308,6 +293,38 @@ namespace JaldaLia
                 pdf.FilePath = fileName;
 
                 pdf.Print(settings);
+        }
+
+        /// <summary>
+        /// The printer, page range, copies, duplex and collation chosen in the dialog, for printing
+        /// a PDF file.
+        /// </summary>
+        protected System.Drawing.Printing.PrinterSettings GetPdfPrinterSettings()
+        {
+            var pdfPrintSettings = new System.Drawing.Printing.PrinterSettings();
+            pdfPrintSettings.PrinterName = GetComboText(cmbPrinter);
+
+            if (rbPrintPageRange.Checked)
+            {
+                pdfPrintSettings.PrintRange = System.Drawing.Printing.PrintRange.SomePages;
+                // The page boxes use the mask "00", so values are 0 to 99. Empty or unparsable
+                // text falls back to 1.
+                pdfPrintSettings.FromPage = Common.SafeConverter.ToInt32(txtPrintPageFrom.Text, 1);
+                pdfPrintSettings.ToPage = Common.SafeConverter.ToInt32(txtPrintPageTo.Text, 1);
+            }
+
+            // The short cast cannot overflow because numCopies is limited to 1..10.
+            pdfPrintSettings.Copies = (short)Common.SafeConverter.ToInt32(numCopies.Value, 1);
+            pdfPrintSettings.Duplex = (cbDuplex.Checked) ? Duplex.Vertical : Duplex.Simplex;
+            pdfPrintSettings.Collate = cbKompletovat.Checked;
+
+            return pdfPrintSettings;
+        }
+
+        /// <summary>True when the printer, not a PDF file, is the chosen target.</summary>
+        protected bool PrintToPrinter
+        {
+            get { return rbPrinter.Checked; }
         }
 
         private void PrintDokumentFromFile()
@@ -352,7 +369,7 @@ namespace JaldaLia
         public void SetReportFileToPrint(string pathToFile)
         {
             _fileToPrint = pathToFile;
-            _printSource = EnumPrintSource.PathToFile;
+            _printSource = EnumPrintSource.PdfFiles;
         }
 
         public void SetNumberOfCopies(int number)
@@ -389,7 +406,7 @@ namespace JaldaLia
                 case EnumPrintSource.Reports:
                     PrintDocumentFromReports();
                     break;
-                case EnumPrintSource.PathToFile:
+                case EnumPrintSource.PdfFiles:
                     PrintDokumentFromFile();
                     break;
             }

@@ -62,8 +62,8 @@ namespace JaldaLia
                 return myPanelStretZver;
             }
            /// <summary>
-           /// Unlike the other lookups, an insurer not listed here throws, and Allianz deliberately
-           /// maps to null, so callers must handle both outcomes.
+           /// Unlike the other lookups, an insurer not listed here throws, and Allianz and ČSOB
+           /// (no panel) map to null, so callers must handle both outcomes.
            /// </summary>
            PanelNahradniVozidlo FindPanelNahradniVozidlo(EnumPojistovna pojistovna)
             {
@@ -71,6 +71,7 @@ namespace JaldaLia
                 switch (pojistovna)
                 {
                     case EnumPojistovna.ALLIANZ:
+                    case EnumPojistovna.CSOB:
                         myPanelNahradniVozidlo = null;
                         break;
                     case EnumPojistovna.CP:

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
 using JaldaLia.Common;
@@ -194,7 +195,7 @@ namespace JaldaLia
             if (FormIsLoading == false)
             {
                 string selected = (string)cmbVyrobceVozidlaHAV.SelectedValue;
-                mENU_VOZIDLA_MODELBindingSource.DataSource = HelperZnackaModel.GetModely(GetReferenceDbConnection(), selected);
+                mENU_VOZIDLA_MODELBindingSource.DataSource = HelperZnackaModel.GetModely(GetReferenceDbConnection(), selected).ToList();
 
                 // After the list is rebound, the last item is selected and the model parameter is
                 // updated as if the user had picked it.

@@ -246,18 +246,6 @@ namespace JaldaLia
         }
 
         /// <summary>
-        /// Copies every public read-write property of the source onto the target.
-        /// </summary>
-        private static void CopyObjectProperties(object source, object target)
-        {
-            foreach (var property in source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
-            {
-                if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
-                    property.SetValue(target, property.GetValue(source, null), null);
-            }
-        }
-
-        /// <summary>
         /// Switches to the tab page first when one is given (null for the controls above the tabs).
         /// </summary>
         private void FocusControl(TabPage tabPage, Control control)

@@ -28,7 +28,7 @@ namespace JaldaLia
 
             double calculationResult = GetCalculationResult(pojistovna, EnumPojisteni.Povinne);
 
-            HelperRozhodnaDobaPOV helper = new HelperRozhodnaDobaPOV(this._rozhodneDobyPov, pojistovna, this.GetReferenceDbConnection());
+            Helpers.HelperRozhodnaDobaHAV helper = new Helpers.HelperRozhodnaDobaHAV(this._rozhodneDobyPov, pojistovna, this.GetReferenceDbConnection());
             int bonus = helper.BonusMalus();
 
             // A zero premium is still shown, so the panel reads 0 instead of a stale figure, and
@@ -103,7 +103,7 @@ namespace JaldaLia
 
             double calculationResult = GetCalculationResult(pojistovna, EnumPojisteni.Havarijni);
 
-            HelperRozhodnaDobaPOV helper = new HelperRozhodnaDobaPOV(this._rozhodneDobyHav, pojistovna, this.GetReferenceDbConnection());
+            Helpers.HelperRozhodnaDobaHAV helper = new Helpers.HelperRozhodnaDobaHAV(this._rozhodneDobyHav, pojistovna, this.GetReferenceDbConnection());
             int bonus = helper.BonusMalus();
 
             if (calculationResult.Equals(0)) {

@@ -31,20 +31,23 @@ namespace JaldaLia
             mENU_VOZIDLA_UZITITableAdapter.Fill(dsMenuVozidlaUzitiPOV.MENU_VOZIDLA_UZITI);
             mENU_PSCTableAdapter.Fill(dsMenuPSC.MENU_PSC);
 
+            // The vehicle kinds come first: binding the makers raises the maker combo's handler,
+            // which reads the selected kind.
+            mENU_VOZIDLA_SKUPINYTableAdapter.Fill(dsMenuVozidla.MENU_VOZIDLA_SKUPINY);
+
             // Vyrobce vozidla
-            mENU_VOZIDLA_ZNACKABindingSource.DataSource = HelperZnackaModel.GetZnacky(GetReferenceDbConnection());
+            mENU_VOZIDLA_ZNACKABindingSource.DataSource = HelperZnackaModel.GetZnacky(GetReferenceDbConnection()).ToList();
             // The first maker item is "Other"; the model list below is loaded for that maker and
             // its last item is selected.
             cmbVyrobceVozidlaHAV.SelectedIndex = 0; // Other
 
-            mENU_VOZIDLA_MODELBindingSource.DataSource = HelperZnackaModel.GetModely(GetReferenceDbConnection(), (string)cmbVyrobceVozidlaHAV.SelectedValue);
+            mENU_VOZIDLA_MODELBindingSource.DataSource = HelperZnackaModel.GetModely(GetReferenceDbConnection(), (string)cmbVyrobceVozidlaHAV.SelectedValue).ToList();
             SelectLastItem(cmbModelVozidla);
             // The text is not updated here, so loading menus does not overwrite what the user
             // typed.
             UpdateParamModelVozidla(false, true);
 
             // Kategorie vozidla
-            mENU_VOZIDLA_SKUPINYTableAdapter.Fill(dsMenuVozidla.MENU_VOZIDLA_SKUPINY);
             mENU_VOZIDLA_TRATableAdapter.Fill(dsMenuTRA.MENU_VOZIDLA_TRA);
             mENU_VOZIDLA_NAKTableAdapter.Fill(dsMenuNAK.MENU_VOZIDLA_NAK);
             mENU_VOZIDLA_BUSTableAdapter.Fill(dsMenuBUS.MENU_VOZIDLA_BUS);

@@ -542,10 +542,10 @@ namespace JaldaLia
 
             switch (_printSource)
             {
-                case EnumPrintSource.ReportComponent:
+                case EnumPrintSource.Reports:
                     PrintSmlouvaFromReportComponent();
                     break;
-                case EnumPrintSource.File:
+                case EnumPrintSource.PdfFiles:
                     PreviewAndPrintSmlouvaFromFile();
                     break;
             }

@@ -487,8 +487,8 @@ namespace JaldaLia
             var editable = !rbVlastnikStejnyJakoPojistnik.Checked;
             switch (GetTypVlastnika())
             {
-                case EnumPojistnik.PravnickaOsoba:
-                case EnumPojistnik.PravnickaOsobaPodnikatel:
+                case EnumPojistnik.IC:
+                case EnumPojistnik.CizinecIC:
                     gbVlastnikRodneCislo.Visible = true;
                     gbVlastnikCizinecDatumNar.Visible = false;
                     
@@ -509,7 +509,7 @@ namespace JaldaLia
 
                     break;
 
-                case EnumPojistnik.FyzickaOsoba:
+                case EnumPojistnik.RodneCislo:
                     gbVlastnikRodneCislo.Visible = true;
                     gbVlastnikCizinecDatumNar.Visible = false;
                     
@@ -532,7 +532,7 @@ namespace JaldaLia
 
                     break;
 
-                case EnumPojistnik.FyzickaOsobaCizinec:
+                case EnumPojistnik.Cizinec:
                     gbVlastnikRodneCislo.Visible = false;
                     gbVlastnikCizinecDatumNar.Visible = true;
                     
@@ -573,8 +573,8 @@ namespace JaldaLia
             var editable = !rbDrzitelStejnyJakoPojistnik.Checked && !rbDrzitelStejnyJakoVlastnik.Checked;
             switch (GetTypDrzitele())
             {
-                case EnumPojistnik.PravnickaOsoba:
-                case EnumPojistnik.PravnickaOsobaPodnikatel:
+                case EnumPojistnik.IC:
+                case EnumPojistnik.CizinecIC:
                     gbDrzitelRodneCislo.Visible = true;
                     gbDrzitelDatumNarozeni.Visible = false;
 
@@ -595,7 +595,7 @@ namespace JaldaLia
 
                     break;
 
-                case EnumPojistnik.FyzickaOsoba:
+                case EnumPojistnik.RodneCislo:
                     gbDrzitelRodneCislo.Visible = true;
                     gbDrzitelDatumNarozeni.Visible = false;
                     
@@ -617,7 +617,7 @@ namespace JaldaLia
 
                     break;
 
-                case EnumPojistnik.FyzickaOsobaCizinec:
+                case EnumPojistnik.Cizinec:
                     gbDrzitelRodneCislo.Visible = false;
                     gbDrzitelDatumNarozeni.Visible = true;
                     
@@ -654,9 +654,9 @@ namespace JaldaLia
 
         private void SetICMaskByTypPojistnika(EnumPojistnik pojistnik)
         {
-            // Only PravnickaOsoba gets the fixed eight-digit mask. Every other type,
-            // PravnickaOsobaPodnikatel included, clears the mask on all three IC boxes.
-            if (pojistnik == EnumPojistnik.PravnickaOsoba)
+            // Only IC gets the fixed eight-digit mask. Every other type,
+            // CizinecIC included, clears the mask on all three IC boxes.
+            if (pojistnik == EnumPojistnik.IC)
             {
                 txtPojistnikIC.Mask = "00000000";
                 txtVlastnikIC.Mask = "00000000";
@@ -698,7 +698,7 @@ namespace JaldaLia
         private void SetCsobPojistnyZajemVisibility()
         {
             // The CSOB section is visible only for ČSOB Pojišťovna. Every other insurer hides it.
-            gbCsobPojZajem.Visible = _pojistovna == EnumPojistovna.CSOBPojistovna;
+            gbCsobPojZajem.Visible = _pojistovna == EnumPojistovna.CSOB;
         }
 
         private bool SetKoopVybavaVozidlaVisibility()
@@ -706,7 +706,7 @@ namespace JaldaLia
             // All four conditions must hold. A null or zero HAV_SPLATKA hides the Kooperativa
             // equipment section even for a passenger car with collision cover. The return value
             // reports whether the section is shown.
-            if ((_pojistovna == EnumPojistovna.KooperativaPojistovna) &&
+            if ((_pojistovna == EnumPojistovna.KOOPERATIVA) &&
                 _flags.ContainsHavarijni &&
                 _params.ParamDruhVozidlaKod == "OSO" &&
                 Entity.HAV_SPLATKA != null && Entity.HAV_SPLATKA > 0)

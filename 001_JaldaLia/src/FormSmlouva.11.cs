@@ -18,10 +18,10 @@ namespace JaldaLia
 	{
 		private void btnPojistnikCIS3_Click(object sender, EventArgs e)
 		{
-			// FO policyholders are looked up by birth number and all others by IC. The value is
+			// RodneCislo policyholders are looked up by birth number and all others by IC. The value is
 			// trimmed before the lookup.
 			var cisloClovekaProCis =
-				_params.ParamTypPojistnika == Common.EnumPojistnik.FO
+				_params.ParamTypPojistnika == Common.EnumPojistnik.RodneCislo
 					? txtPojistnikRodneCislo.Text
 					: txtPojistnikIC.Text;
 
@@ -175,9 +175,9 @@ namespace JaldaLia
 
 		private void ProcessApiContractSaveFailure(ApiContractSaveResult saveResult, Exception exception)
 		{
-			// InternalError gets a dedicated dialog built from the save result. All other states
+			// Failure gets a dedicated dialog built from the save result. All other states
 			// share the general error dialogs.
-			if (saveResult.ResultState == ApiContractSaveResultState.InternalError)
+			if (saveResult?.ResultState == ApiContractSaveResultState.Failure)
 			{
 				ShowApiContractInternalError(saveResult.GetResult<ContractSaveResult>());
 				return;
@@ -209,20 +209,20 @@ namespace JaldaLia
 
 				switch (result.ResultState)
 				{
-					case ApiContractSaveResultState.ApiError:
+					case ApiContractSaveResultState.GeneralApiError:
 						dialog = new GeneralApiErrorDialog(result.GetResult<GeneralApiErrorResult>());
 						break;
 					case ApiContractSaveResultState.RequestFailure:
 						dialog = new RequestFailureDialog(result.GetResult<GeneralRequestFailureResult>());
 						break;
-					case ApiContractSaveResultState.Timeout:
+					case ApiContractSaveResultState.RequestTimeout:
 						dialog = new RequestTimeoutDialog(result.GetResult<GeneralRequestFailureResult>());
 						break;
 					case ApiContractSaveResultState.PreconditionFailed:
 						dialog = new ContractSavePreconditionFailureDialog(result.GetResult<GeneralApiErrorResult>());
 						break;
 					default:
-						// Any state not listed here throws, including Success and InternalError if
+						// Any state not listed here throws, including Success and Failure if
 						// they ever reach this switch.
 						throw new ArgumentOutOfRangeException();
 				}
@@ -306,7 +306,7 @@ namespace JaldaLia
 
 		private string GetKodVozidlaZelenaKartaApi()
 		{
-			var worker = new HelperKodVozidlaZelenaKarta(Common.EnumPojistovna.KOOP)
+			var worker = new HelperKodVozidlaZelenaKarta(Common.EnumPojistovna.KOOPERATIVA)
 			{
 				Input = _params,
 				Flags = _flags,

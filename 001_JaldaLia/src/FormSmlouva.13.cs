@@ -256,7 +256,7 @@ namespace JaldaLia
             this.tcSmluvniData.SelectedIndex = 0;
             this.tcSmluvniData.Size = new System.Drawing.Size(576, 506);
             this.tcSmluvniData.TabIndex = 0;
-            this.tcSmluvniData.TabIndexChanged += new System.EventHandler(this.tcSmluvniData_TabIndexChanged);
+            this.tcSmluvniData.SelectedIndexChanged += new System.EventHandler(this.tcSmluvniData_TabIndexChanged);
             // tabSmlouva
             this.tabSmlouva.Controls.Add(this.gbKoopVybava);
             this.tabSmlouva.Controls.Add(this.groupBox7);

@@ -21,13 +21,13 @@ namespace JaldaLia
             {
                 // The policyholder's postcode is read from the saved Entity here, unlike the
                 // phone, IC and DIC, which come from the form.
-                case EnumVinkulaceSource.POJISTNIK:
+                case EnumVinkulaceSource.Pojistnik:
                     return GetFormatPSC(Entity.POJISTNIK_ADRESA_PSC);
 
-                case EnumVinkulaceSource.VLASTNIK:
+                case EnumVinkulaceSource.Vlastnik:
                     return GetFormatPSC(Entity.VLASTNIK_ADRESA_PSC);
 
-                case EnumVinkulaceSource.DRZITEL:
+                case EnumVinkulaceSource.Drzitel:
                     return GetFormatPSC(Entity.DRZITEL_ADRESA_PSC);
 
                 default:
@@ -80,13 +80,13 @@ namespace JaldaLia
             var eVinkulaceSource = GetVinkulaceSourceCurrent();
             switch (eVinkulaceSource)
             {
-                case EnumVinkulaceSource.POJISTNIK:
+                case EnumVinkulaceSource.Pojistnik:
                     return txtPojistnikMobilCC.Text + " " + GetFormatPhoneNumberText(txtPojistnikMobil.Text);
 
-                case EnumVinkulaceSource.VLASTNIK:
+                case EnumVinkulaceSource.Vlastnik:
                     return Entity.VLASTNIK_MOBIL_CC + " " + GetFormatPhoneNumberText(Entity.VLASTNIK_MOBIL);
 
-                case EnumVinkulaceSource.DRZITEL:
+                case EnumVinkulaceSource.Drzitel:
                     return Entity.DRZITEL_MOBIL_CC + " " + GetFormatPhoneNumberText(Entity.DRZITEL_MOBIL);
 
                 default:
@@ -107,13 +107,13 @@ namespace JaldaLia
             var eVinkulaceSource = GetVinkulaceSourceCurrent();
             switch (eVinkulaceSource)
             {
-                case EnumVinkulaceSource.POJISTNIK:
+                case EnumVinkulaceSource.Pojistnik:
                     return txtPojistnikIC.Text;
 
-                case EnumVinkulaceSource.VLASTNIK:
+                case EnumVinkulaceSource.Vlastnik:
                     return Entity.VLASTNIK_IC;
 
-                case EnumVinkulaceSource.DRZITEL:
+                case EnumVinkulaceSource.Drzitel:
                     return Entity.DRZITEL_IC;
 
                 default:
@@ -127,13 +127,13 @@ namespace JaldaLia
 
             switch (eVinkulaceSource)
             {
-                case EnumVinkulaceSource.POJISTNIK:
+                case EnumVinkulaceSource.Pojistnik:
                     return GetVinkulaceRodneCisloNeboDatumNarozeniNeboIcPojistnik();
 
-                case EnumVinkulaceSource.VLASTNIK:
+                case EnumVinkulaceSource.Vlastnik:
                     return GetVinkulaceRodneCisloNeboDatumNarozeniNeboIcVlastnik();
 
-                case EnumVinkulaceSource.DRZITEL:
+                case EnumVinkulaceSource.Drzitel:
                     return GetVinkulaceRodneCisloNeboDatumNarozeniNeboIcDrzitel();
 
                 default:
@@ -169,10 +169,10 @@ namespace JaldaLia
         {
             switch (_params.ParamTypPojistnika)
             {
-                case EnumPojistnik.FyzickaOsoba:
+                case EnumPojistnik.RodneCislo:
                     return Entity.POJISTNIK_RODNE_CISLO;
 
-                case EnumPojistnik.PravnickaOsoba:
+                case EnumPojistnik.IC:
                     return Entity.POJISTNIK_IC;
 
                 case EnumPojistnik.Cizinec:
@@ -226,13 +226,13 @@ namespace JaldaLia
             var eVinkulaceSource = GetVinkulaceSourceCurrent();
             switch (eVinkulaceSource)
             {
-                case EnumVinkulaceSource.POJISTNIK:
+                case EnumVinkulaceSource.Pojistnik:
                     return txtPojistnikDIC.Text;
 
-                case EnumVinkulaceSource.VLASTNIK:
+                case EnumVinkulaceSource.Vlastnik:
                     return Entity.VLASTNIK_DIC;
 
-                case EnumVinkulaceSource.DRZITEL:
+                case EnumVinkulaceSource.Drzitel:
                     return Entity.DRZITEL_DIC;
 
                 default:
@@ -258,16 +258,16 @@ namespace JaldaLia
             var eVinkulaceSource = GetVinkulaceSourceCurrent();
             switch (eVinkulaceSource)
             {
-                case EnumVinkulaceSource.POJISTNIK:
+                case EnumVinkulaceSource.Pojistnik:
                     return txtPojistnikOpravnenaOsobaJmeno.Text;
 
-                case EnumVinkulaceSource.VLASTNIK:
+                case EnumVinkulaceSource.Vlastnik:
                     if (!rbVlastnikStejnyJakoPojistnik.Checked)
                         return string.Empty;
 
                     return txtPojistnikOpravnenaOsobaJmeno.Text;
 
-                case EnumVinkulaceSource.DRZITEL:
+                case EnumVinkulaceSource.Drzitel:
                     if (!rbDrzitelStejnyJakoPojistnik.Checked)
                         return string.Empty;
 
@@ -287,16 +287,16 @@ namespace JaldaLia
             var eVinkulaceSource = GetVinkulaceSourceCurrent();
             switch (eVinkulaceSource)
             {
-                case EnumVinkulaceSource.POJISTNIK:
+                case EnumVinkulaceSource.Pojistnik:
                     return txtPojistnikOpravnenaOsobaFunkce.Text;
 
-                case EnumVinkulaceSource.VLASTNIK:
+                case EnumVinkulaceSource.Vlastnik:
                     if (!rbVlastnikStejnyJakoPojistnik.Checked)
                         return string.Empty;
 
                     return txtPojistnikOpravnenaOsobaFunkce.Text;
 
-                case EnumVinkulaceSource.DRZITEL:
+                case EnumVinkulaceSource.Drzitel:
                     if (!rbDrzitelStejnyJakoPojistnik.Checked)
                         return string.Empty;
 
@@ -321,15 +321,15 @@ namespace JaldaLia
 
             switch (eVinkulaceSource)
             {
-                case EnumVinkulaceSource.POJISTNIK:
+                case EnumVinkulaceSource.Pojistnik:
                     rodneCislo = txtPojistnikRodneCislo.Text;
                     break;
 
-                case EnumVinkulaceSource.VLASTNIK:
+                case EnumVinkulaceSource.Vlastnik:
                     rodneCislo = Entity.VLASTNIK_RODNE_CISLO;
                     break;
 
-                case EnumVinkulaceSource.DRZITEL:
+                case EnumVinkulaceSource.Drzitel:
                     rodneCislo = Entity.DRZITEL_RODNE_CISLO;
                     break;
             }
@@ -367,16 +367,16 @@ namespace JaldaLia
                     img = Resources.RAZITKO_CSOB;
                     break;
 
-                case EnumPojistovna.Direct:
+                case EnumPojistovna.DIRECT:
                     img = Resources.RAZITKO_DIRECT;
                     break;
 
-                case EnumPojistovna.Axa:
+                case EnumPojistovna.AXA:
                     img = Resources.RAZITKO_AXA;
                     break;
 
-                case EnumPojistovna.Allianz:
-                case EnumPojistovna.Kooperativa:
+                case EnumPojistovna.ALLIANZ:
+                case EnumPojistovna.KOOPERATIVA:
                     break;
 
                 default:
@@ -412,7 +412,7 @@ namespace JaldaLia
                         SetReportParamsSmlouvaCSOB(ref report, now);
                         break;
 
-                    case EnumPojistovna.Axa:
+                    case EnumPojistovna.AXA:
                         SetReportParamsSmlouvaAxa(ref report, now);
                         break;
                 }
@@ -676,7 +676,7 @@ namespace JaldaLia
             try
             {
                 var myForm = GetFormReports(true);
-                var report = pojisteni == EnumPojisteni.POV ? myForm.rptCestneProhlaseniPOV : myForm.rptCestneProhlaseniHAV;
+                var report = pojisteni == EnumPojisteni.Povinne ? myForm.rptCestneProhlaseniPOV : myForm.rptCestneProhlaseniHAV;
 
                 SetReportParamsCestneProhlaseniRD(ref report, pojisteni);
                 report.Prepare();
@@ -684,12 +684,12 @@ namespace JaldaLia
                 var rw = new ReportWrapper
                 {
                     Report = report,
-                    Title = string.Format("Čestné prohlášení {0}", pojisteni == EnumPojisteni.POV ? "POV" : "HAV")
+                    Title = string.Format("Čestné prohlášení {0}", pojisteni == EnumPojisteni.Povinne ? "POV" : "HAV")
                 };
                 AddReport(rw);
 
                 var export = new PDFExport();
-                var sFileName = string.Format("{0}\\{1}_{2}_cestne_prohlaseni_{3}.pdf", HelperDirectory.GetTodaysWorkingDir(true), _pojistovna, txtCisloSmlouvy.Text, pojisteni == EnumPojisteni.POV ? "POV" : "HAV");
+                var sFileName = string.Format("{0}\\{1}_{2}_cestne_prohlaseni_{3}.pdf", HelperDirectory.GetTodaysWorkingDir(true), _pojistovna, txtCisloSmlouvy.Text, pojisteni == EnumPojisteni.Povinne ? "POV" : "HAV");
                 report.Export(export, sFileName);
 
                 return sFileName;
@@ -717,12 +717,12 @@ namespace JaldaLia
 
                 switch (evVinkulace)
                 {
-                    case EnumVinkulace.ALD:
+                    case EnumVinkulace.ALDAutomotive:
                         report = myForm.rptVinkulaceALD;
                         SetReportParamsVinkulaceALD(ref report);
                         break;
 
-                    case EnumVinkulace.Cetelem:
+                    case EnumVinkulace.CetelemCR:
                         report = myForm.rptVinkulaceCetelem;
                         SetReportParamsVinkulaceCetelem(ref report);
                         break;
@@ -742,12 +742,12 @@ namespace JaldaLia
                         SetReportParamsVinkulaceCSOBUver(ref report);
                         break;
 
-                    case EnumVinkulace.ESSO:
+                    case EnumVinkulace.ESSOX:
                         report = myForm.rptVinkulaceESSOX;
                         SetReportParamsVinkulaceESSOX(ref report);
                         break;
 
-                    case EnumVinkulace.GEMoney:
+                    case EnumVinkulace.GEMoneyAuto:
                         report = myForm.rptVinkulaceGEMoney;
                         SetReportParamsVinkulaceGEMoney(ref report);
                         break;
@@ -757,7 +757,7 @@ namespace JaldaLia
                         SetReportParamsVinkulaceHomeCredit(ref report);
                         break;
 
-                    case EnumVinkulace.Raiffeisen:
+                    case EnumVinkulace.RaiffeisenLeasing:
                         report = myForm.rptVinkulaceRaiffeisen;
                         SetReportParamsVinkulaceReiffeisen(ref report);
                         break;
@@ -767,7 +767,7 @@ namespace JaldaLia
                         SetReportParamsVinkulaceSAutoleasing(ref report);
                         break;
 
-                    case EnumVinkulace.UniCredit:
+                    case EnumVinkulace.UniCreditLeasingCZ:
                         report = myForm.rptVinkulaceUniCredit;
                         SetReportParamsVinkulaceUniCredit(ref report);
                         break;

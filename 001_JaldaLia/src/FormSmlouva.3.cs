@@ -6,19 +6,13 @@ namespace JaldaLia
 	using System.Globalization;
 
 	using JaldaLia.Common;
-	using AutoVIP.Deci;
 	using JaldaLia.Entities;
 	using JaldaLia.Helpers;
-	using AutoVIP.Parametry;
-	using AutoVIP.Pojistovny;
 
-	using AutoVIP_Controls;
 
 	using FastReport;
 
-	using ActiveButtons;
 
-	using AutoVIP_DB_Provider;
 
 	public partial class FormSmlouva : FormBase
 	{
@@ -36,11 +30,11 @@ namespace JaldaLia
 			/*******************/
 			/* Pojistnik */
 
-			this.SetReportObjectParameterValue(ref report, "smlCP_01_pojistnik_prijmeni_firma", GetPrijmeniNeboFirma(EnumPersonType.POJISTNIK));
+			this.SetReportObjectParameterValue(ref report, "smlCP_01_pojistnik_prijmeni_firma", GetPrijmeniNeboFirma(EnumPersonType.Pojistnik));
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_pojistnik_jmeno", this.txtPojistnikJmeno.Text);
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_pojistnik_titul", this.txtPojistnikTitul.Text);
-			this.SetReportObjectParameterValue(ref report, "smlCP_01_pojistnik_rc_ic", GetRodneCisloNeboIcoNeboDatumNarozeni(EnumPersonType.POJISTNIK));
-			this.SetReportObjectParameterValue(ref report, "smlCP_01_pojistnik_dt_narozeni", GetDatumNarozeniCizinceNeboZRodnehoCisla(EnumPersonType.POJISTNIK));
+			this.SetReportObjectParameterValue(ref report, "smlCP_01_pojistnik_rc_ic", GetRodneCisloNeboIcoNeboDatumNarozeni(EnumPersonType.Pojistnik));
+			this.SetReportObjectParameterValue(ref report, "smlCP_01_pojistnik_dt_narozeni", GetDatumNarozeniCizinceNeboZRodnehoCisla(EnumPersonType.Pojistnik));
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_pojistnik_osoba", GetPojistnikOsobaStatusCP());
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_pojistnik_platce_DPH", GetAnoNe(GetComboBool(this.cmbPojistnikPlatceDPH)));
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_pojistnik_ulice", this.txtPojistnikAdresaUlice.Text);
@@ -76,11 +70,11 @@ namespace JaldaLia
 			/*******************/
 			/* Vlastnik */
 
-			this.SetReportObjectParameterValue(ref report, "smlCP_01_vlastnik_prijmeni_firma", GetPrijmeniNeboFirma(EnumPersonType.VLASTNIK));
+			this.SetReportObjectParameterValue(ref report, "smlCP_01_vlastnik_prijmeni_firma", GetPrijmeniNeboFirma(EnumPersonType.Vlastnik));
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_vlastnik_jmeno", Entity.VLASTNIK_JMENO);
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_vlastnik_titul", Entity.VLASTNIK_TITUL);
-			this.SetReportObjectParameterValue(ref report, "smlCP_01_vlastnik_rc_ic", GetRodneCisloNeboIcoNeboDatumNarozeni(EnumPersonType.VLASTNIK));
-			this.SetReportObjectParameterValue(ref report, "smlCP_01_vlastnik_dt_narozeni", GetDatumNarozeniCizinceNeboZRodnehoCisla(EnumPersonType.VLASTNIK));
+			this.SetReportObjectParameterValue(ref report, "smlCP_01_vlastnik_rc_ic", GetRodneCisloNeboIcoNeboDatumNarozeni(EnumPersonType.Vlastnik));
+			this.SetReportObjectParameterValue(ref report, "smlCP_01_vlastnik_dt_narozeni", GetDatumNarozeniCizinceNeboZRodnehoCisla(EnumPersonType.Vlastnik));
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_vlastnik_osoba", GetVlastnikOsobaStatusCP());
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_vlastnik_platce_DPH", GetAnoNe(GetComboBool(this.cmbVlastnikPlatceDPH)));
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_vlastnik_ulice", Entity.VLASTNIK_ADRESA_ULICE);
@@ -96,11 +90,11 @@ namespace JaldaLia
 			/*******************/
 			/* Drzitel */
 
-			this.SetReportObjectParameterValue(ref report, "smlCP_01_drzitel_prijmeni_firma", GetPrijmeniNeboFirma(EnumPersonType.DRZITEL));
+			this.SetReportObjectParameterValue(ref report, "smlCP_01_drzitel_prijmeni_firma", GetPrijmeniNeboFirma(EnumPersonType.Drzitel));
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_drzitel_jmeno", Entity.DRZITEL_JMENO);
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_drzitel_titul", Entity.DRZITEL_TITUL);
-			this.SetReportObjectParameterValue(ref report, "smlCP_01_drzitel_rc_ic", GetRodneCisloNeboIcoNeboDatumNarozeni(EnumPersonType.DRZITEL));
-			this.SetReportObjectParameterValue(ref report, "smlCP_01_drzitel_dt_narozeni", GetDatumNarozeniCizinceNeboZRodnehoCisla(EnumPersonType.DRZITEL));
+			this.SetReportObjectParameterValue(ref report, "smlCP_01_drzitel_rc_ic", GetRodneCisloNeboIcoNeboDatumNarozeni(EnumPersonType.Drzitel));
+			this.SetReportObjectParameterValue(ref report, "smlCP_01_drzitel_dt_narozeni", GetDatumNarozeniCizinceNeboZRodnehoCisla(EnumPersonType.Drzitel));
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_drzitel_osoba", GetDrzitelOsobaStatusCP());
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_drzitel_platce_DPH", GetAnoNe(GetComboBool(this.cmbDrzitelPlatceDPH)));
 			this.SetReportObjectParameterValue(ref report, "smlCP_01_drzitel_ulice", Entity.DRZITEL_ADRESA_ULICE);
@@ -165,7 +159,7 @@ namespace JaldaLia
 				double koefPovUziti = GetKoeficientValue("uziti", povTable);
 				double koefPovPSC = GetKoeficientValue("psc", povTable);
 				double koefPovVDP = GetKoeficientValue("slevapov", povTable);
-				double koefPovBonus = GetBonusKoef(EnumPojistovna.Pvzp, EnumPojisteni.Povinne, _params, this._rozhodneDobyPov, this._rozhodneDobyHav);
+				double koefPovBonus = GetBonusKoef(EnumPojistovna.CP, EnumPojisteni.Povinne, _params, this._rozhodneDobyPov, this._rozhodneDobyHav);
 				// bonusPov holds the bonus coefficient as a whole percentage for the bonus fields;
 				// it stays 0 when liability is not agreed.
 				bonusPov = ConvertFractionToPercentage(koefPovBonus);
@@ -173,8 +167,8 @@ namespace JaldaLia
 				// The two labels test different enum values. Only Exclusive gives "Exklusive AS",
 				// and only Standard gives 10 thousand, so any other limit code prints "STANDARD"
 				// together with 20 thousand.
-				string strLimita = _params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Exclusive ? "Exklusive AS" : "STANDARD";
-				string strOchranaSpoluviny = _params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Standard ? "10 tis. Kč" : "20 tis. Kč";
+				string strLimita = _params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Maximalni ? "Exklusive AS" : "STANDARD";
+				string strOchranaSpoluviny = _params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Minimalni ? "10 tis. Kč" : "20 tis. Kč";
 
 				// Liability premium is the product of the tariff coefficients divided by the bonus
 				// coefficient, so a bonus coefficient below 1 raises the printed figure. Amount
@@ -207,11 +201,11 @@ namespace JaldaLia
 				// The bonus/malus amount is the annual liability premium from the params minus the
 				// insurer's base contract value. It is negative whenever the agreed premium is
 				// below that base.
-				bonusContractPov = _params.PojistneRocniCastkaPOV - GetBaseContractValuePOV(EnumPojistovna.Pvzp);
+				bonusContractPov = _params.PojistneRocniCastkaPOV - GetBaseContractValuePOV(EnumPojistovna.CP);
 				this.SetReportObjectParameterValue(ref report, "smlCP_02_bonus_pov_castka", GetFormatCurrencyText(bonusContractPov));
 				this.SetReportObjectParameterValue(ref report, "smlCP_02_bonus_pov_procenta", string.Format("{0} %", bonusPov));
 
-				SetReportObjectTextVisibility(ref report, "smlCP_01_txt_PovInfo", this._params.ParamTypPojistnika == EnumPojistnik.Fyzicka);
+				SetReportObjectTextVisibility(ref report, "smlCP_01_txt_PovInfo", this._params.ParamTypPojistnika == EnumPojistnik.RodneCislo);
 			}
 
 			// Same default-then-overwrite pattern as for liability, here for comprehensive.
@@ -240,7 +234,7 @@ namespace JaldaLia
 				double koefHavVDP = GetKoeficientValue("slevahav", havTable);
 				double koefHavVDPVinik = GetKoeficientValue("slevapovhav1", havTable);
 				double koefHavVekPojistnika = GetKoeficientValue("vekpojistnika", havTable);
-				double koefHavBonus = GetBonusKoef(EnumPojistovna.Pvzp, EnumPojisteni.Havarijni, _params, this._rozhodneDobyPov, this._rozhodneDobyHav);
+				double koefHavBonus = GetBonusKoef(EnumPojistovna.CP, EnumPojisteni.Havarijni, _params, this._rozhodneDobyPov, this._rozhodneDobyHav);
 				bonusHav = ConvertFractionToPercentage(koefHavBonus);
 
 				// Comprehensive premium multiplies insured amount, koef1, koef2, use, security,
@@ -265,11 +259,11 @@ namespace JaldaLia
 				this.SetReportObjectParameterValue(ref report, "smlCP_02_hav_akcni_sleva_kc", GetFormatCurrencyText(akcniSlevaHav));
 				this.SetReportObjectParameterValue(ref report, "smlCP_02_souhrn_hav_rp", GetFormatCurrencyText(cenaHav));
 				this.SetReportObjectParameterValue(ref report, "smlCP_02_hav_rp", GetFormatCurrencyText(cenaHav));
-				bonusContractHav = _params.PojistneRocniCastkaHAV - GetBaseContractValueHAV(EnumPojistovna.Pvzp);
+				bonusContractHav = _params.PojistneRocniCastkaHAV - GetBaseContractValueHAV(EnumPojistovna.CP);
 				this.SetReportObjectParameterValue(ref report, "smlCP_02_bonus_hav_procenta", string.Format("{0} %", bonusHav));
 				this.SetReportObjectParameterValue(ref report, "smlCP_02_bonus_hav_castka", GetFormatCurrencyText(bonusContractHav));
 
-				SetReportObjectTextVisibility(ref report, "smlCP_02_txt_HavInfo", this._params.ParamTypPojistnika == EnumPojistnik.Fyzicka);
+				SetReportObjectTextVisibility(ref report, "smlCP_02_txt_HavInfo", this._params.ParamTypPojistnika == EnumPojistnik.RodneCislo);
 			}
 
 			this.SetReportObjectParameterValue(ref report, "smlCP_02_cs", GetAnoNe(this._flags.ContainsCelniSklo));
@@ -306,7 +300,7 @@ namespace JaldaLia
 				this.SetReportObjectParameterValue(ref report, "smlCP_02_asistence_rp", "0 Kč");
 				// Special applies when liability is combined with comprehensive or with the
 				// Exclusive limit. Every other case, including no liability at all, gets Klasik.
-				if ((this._flags.ContainsPovinne && this._flags.ContainsHavarijni) || (this._flags.ContainsPovinne && this._params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Exclusive)) {
+				if ((this._flags.ContainsPovinne && this._flags.ContainsHavarijni) || (this._flags.ContainsPovinne && this._params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Maximalni)) {
 					this.SetReportObjectParameterValue(ref report, "smlCP_02_asistence_rozsah", "POHODA Special");
 				} else {
 					this.SetReportObjectParameterValue(ref report, "smlCP_02_asistence_rozsah", "POHODA Klasik");
@@ -321,7 +315,7 @@ namespace JaldaLia
 			// Limited injury cover is "NE" only without comprehensive and with the Standard
 			// liability limit. The summary field smlCP_02_souhrn_uraz_pojis_omez_rozsah repeats
 			// this condition, so both must change together.
-			if (!this._flags.ContainsHavarijni && this._params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Standard)
+			if (!this._flags.ContainsHavarijni && this._params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Minimalni)
 			{
 				this.SetReportObjectParameterValue(ref report, "smlCP_02_uraz_omezeny", "NE");
 				this.SetReportObjectParameterValue(ref report, "smlCP_02_uraz_omezeny_rp", string.Empty);
@@ -399,7 +393,7 @@ namespace JaldaLia
 			this.SetReportObjectParameterValue(ref report, "smlCP_02_souhrn2_uraz_pojis", GetFormatCurrencyText(this._params.PojistneRocniCastkaUraz));
 			this.SetReportObjectParameterValue(ref report, "smlCP_02_souhrn_uraz_poj_ridic_castka", this._flags.ContainsPovinne ? "0 Kč" : Constants.TextNesjednanoShort);
 			this.SetReportObjectParameterValue(ref report, "smlCP_02_souhrn2_uraz_poj_ridic_castka", "0 Kč");/* const */
-			this.SetReportObjectParameterValue(ref report, "smlCP_02_souhrn_uraz_pojis_omez_rozsah", !this._flags.ContainsHavarijni && this._params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Standard ? Constants.TextNesjednanoShort : "0 Kč");
+			this.SetReportObjectParameterValue(ref report, "smlCP_02_souhrn_uraz_pojis_omez_rozsah", !this._flags.ContainsHavarijni && this._params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Minimalni ? Constants.TextNesjednanoShort : "0 Kč");
 			this.SetReportObjectParameterValue(ref report, "smlCP_02_souhrn2_uraz_pojis_omez_rozsah", "0 Kč");
 			this.SetReportObjectParameterValue(ref report, "smlCP_02_souhrn_asistence_sos_castka", GetFormatCurrencyText(this._params.PojistneRocniCastkaAsistencniSluzba));
 			this.SetReportObjectParameterValue(ref report, "smlCP_02_souhrn2_asistence_sos_castka", GetFormatCurrencyText(this._params.PojistneRocniCastkaAsistencniSluzba));
@@ -500,12 +494,12 @@ namespace JaldaLia
 				// zvUjPov1 for any other limit.
 				if (this._flags.ContainsPovinne) 
 				{
-					this.SetReportObjectParameterValue(ref report, "smlCP_02_zvlastni_ujednani_text", this._params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Exclusive ? zvUjPov2 : zvUjPov1);
+					this.SetReportObjectParameterValue(ref report, "smlCP_02_zvlastni_ujednani_text", this._params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Maximalni ? zvUjPov2 : zvUjPov1);
 				}
 
 				// The ID card number and the dispute-resolution note are printed only for natural
 				// persons and municipalities.
-				if (this._params.ParamTypPojistnika == EnumPojistnik.Fyzicka || this._params.ParamTypPojistnika == EnumPojistnik.Obec)
+				if (this._params.ParamTypPojistnika == EnumPojistnik.RodneCislo || this._params.ParamTypPojistnika == EnumPojistnik.IC)
 				{
 					this.SetReportObjectParameterValue(ref report, "smlCP_02_pojistnik_cislo_OP", "č. OP: " + this.txtPojistnikCisloOP.Text);
 					this.SetReportObjectParameterValue(ref report, "smlCP_02_zvlastni_ujednani_spor", "Zvláštní ujednání - možnost řešení sporů\r\nV případě neživotního pojištění mají spotřebitelé možnost řešit spor mimosoudně před Českou obchodní inspekcí, www.coi.cz");

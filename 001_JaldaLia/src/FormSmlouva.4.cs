@@ -222,7 +222,7 @@ namespace JaldaLia
                 // Base × VSPI. For example, 2000 × 1.155 = 2310.
                 int iPojistneRocniCppZakladPlus = SafeConverter.DoubleToInt(dCista_VSPI_sazby * iCista_zaklad);
 
-                HelperBonusKoeficient helperBonus = new HelperBonusKoeficient(_rozhodneDobyPov, _rozhodneDobyHav, EnumPojistovna.CPP, EnumPojisteni.POV) { Flags = _flags, Input = _params, Connection = GetReferenceDbConnection() };
+                HelperBonusKoeficient helperBonus = new HelperBonusKoeficient(_rozhodneDobyPov, _rozhodneDobyHav, EnumPojistovna.CPP, EnumPojisteni.Povinne) { Flags = _flags, Input = _params, Connection = GetReferenceDbConnection() };
                 helperBonus.Perform();
                 double bonusKoeficient = helperBonus.ResultAsDouble();
 
@@ -233,7 +233,7 @@ namespace JaldaLia
                 string strSpeciaPojistne = "V ceně pojistného je bezplatně zahrnuto úrazové pojištění řidiče se základními limity dle příslušných VPPPOV a asistenční služby při poruše i nehodě.";
                 // The special POV limit gets its own included-services text; every other limit
                 // code gets the default text.
-                string strTextPov = _params.ParamLimitKodPOV == EnumPojistnyLimitPOV.SpecialniPOV ? strSpeciaPojistne : strPrvniPojistne;
+                string strTextPov = _params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Minimalni ? strSpeciaPojistne : strPrvniPojistne;
 
                 int vyrobenoVRoce = _params.ParamRokVyrobyVozidla;
 
@@ -241,7 +241,7 @@ namespace JaldaLia
                 const string superName = "SUPERPOV";
 
                 SetReportObjectParameterValue(ref report, "smlCPP_01_pov_limit_text", strTextPov);
-                SetReportObjectParameterValue(ref report, "smlCPP_01_pov_typ", _params.ParamLimitKodPOV == EnumPojistnyLimitPOV.SpecialniPOV ? speciaName : superName);
+                SetReportObjectParameterValue(ref report, "smlCPP_01_pov_typ", _params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Minimalni ? speciaName : superName);
                 SetReportObjectParameterValue(ref report, "smlCPP_01_pov_zakladni_sazba", GetFormatNumberText(iCista_zaklad));
                 SetReportObjectParameterValue(ref report, "smlCPP_01_pov_limit", string.Format("{0} mil. Kč / {1} mil. Kč", iPojisteneCastkaZdravi, iPojisteneCastkaMajetek));
                 // Manipulation use takes precedence. Then vehicles made in 1980 or earlier print
@@ -303,7 +303,7 @@ namespace JaldaLia
                 // policyholder-age and usage coefficients.
                 int iHav_rocni_zaklad = SafeConverter.DoubleToInt(iPojistnaCastkaVypocet * dRizika_stari_vozidla * dRizika_psc * dRizika_vek_pojistnika * dRizika_druh_vozidla);
 
-                HelperBonusKoeficient helperBonus = new HelperBonusKoeficient(_rozhodneDobyPov, _rozhodneDobyHav, EnumPojistovna.CPP, EnumPojisteni.HAV) { Input = _params, Flags = _flags, Connection = GetReferenceDbConnection() };
+                HelperBonusKoeficient helperBonus = new HelperBonusKoeficient(_rozhodneDobyPov, _rozhodneDobyHav, EnumPojistovna.CPP, EnumPojisteni.Havarijni) { Input = _params, Flags = _flags, Connection = GetReferenceDbConnection() };
                 helperBonus.Perform();
                 double bonusKoeficient = helperBonus.ResultAsDouble();
 
@@ -477,17 +477,17 @@ namespace JaldaLia
             // the period premium at 0.
             switch (GetSplatnost(_params.ParamSplatnostKod))
             {
-                case EnumSplatnost.CisloSplatnostiRok:
+                case EnumSplatnost.Rocne:
                     discount_frequency = "sleva za roční platbu";
                     frequency = "roční";
                     iPojistneZaObdobi = _params.PojistneSplatkaCelkova;
                     break;
-                case EnumSplatnost.CisloSplatnostiPololetni:
+                case EnumSplatnost.Pololetne:
                     discount_frequency = "sleva za pololetní platbu";
                     frequency = "pololetní";
                     iPojistneZaObdobi = _params.PojistneSplatkaCelkova * 2;
                     break;
-                case EnumSplatnost.CisloSplatnostiCtvrtletni:
+                case EnumSplatnost.Ctvrtletne:
                     discount_frequency = "žádná";
                     frequency = "čtvrtletní";
                     iPojistneZaObdobi = iRocniPojistneCelkem;

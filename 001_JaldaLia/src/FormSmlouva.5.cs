@@ -4,23 +4,16 @@ using System.Globalization;
 using System.Windows.Forms;
 using JaldaLia.CarInsuranceApi;
 using JaldaLia.CarInsuranceApi.Helpers;
-using JaldaLia.CarInsuranceApi.UserService;
-using JaldaLia.CarInsuranceApi.VehicleDataService;
-using JaldaLia.CarInsuranceApi.ReferenceData;
-using JaldaLia.CarInsuranceApi.PriceQuotationService;
 using JaldaLia.Common;
 using JaldaLia.Controls;
 using JaldaLia.Entities;
 using JaldaLia.Helpers;
-using AutoVIP.QueryResults;
 using FastReport;
 using FastReport.Export.Pdf;
-using CysarexConnectorWireToWire;
 using info.lundin.math;
 using Ionic.Zip;
 using BitFactory.Logging;
 using O2S.Components.PDFView4NET;
-using JaldaLia.CarInsuranceApi.Model.Common;
 
 namespace JaldaLia
 {
@@ -123,7 +116,7 @@ namespace JaldaLia
             // periods and the insurer passed to the helper, not on the vehicle group description
             // used for druh.
             HelperKodVozidlaPOV kodVozidlaPov =
-                new HelperKodVozidlaPOV(_rozhodneDobyPov, EnumPojistovna.Csob)
+                new HelperKodVozidlaPOV(_rozhodneDobyPov, EnumPojistovna.CSOB)
                 {
                     Input = _params,
                     Flags = _flags,
@@ -183,15 +176,12 @@ namespace JaldaLia
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_pojistna_hodnota_obv", this.GetSpotMark(_params.ParamPorizovaciCenaKodHAV == "CAS"));
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_poj_castka_vc_vybavy", this.GetFormatNumberText(_params.ParamPorizovaciCenaHAV));
 
-                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_kasko_bonus", this.GetSpotMark(_rozhodneDobyHav.GetFor(_pojistovna) > 0));
+                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_kasko_bonus", this.GetSpotMark(_rozhodneDobyHav.GetFor(_pojistovna).Value > 0));
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_kasko_malus", string.Empty);
-                // GetFor must return a value here, because .Value on a null nullable throws
-                // InvalidOperationException. The bonus mark above only compares with > 0, and that
-                // comparison is simply false for null.
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_kasko_ve_vysi", _rozhodneDobyHav.GetFor(_pojistovna).Value.ToString(CultureInfo.InvariantCulture));
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_kasko_mini", string.Empty);
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_kasko_dominant", "X");
-                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_kasko_proc", this.RemovePercentageSign(_params.ParamSpoluucastProcentHAV));
+                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_kasko_proc", RemovePercentageSign(_params.ParamSpoluucastProcentHAV));
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_kasko_KC", this.GetFormatNumberText(_params.ParamSpoluucastCastkaHAV));
 
                 koeficientyHav = pw.spCSOB.HAV.Koeficienty;
@@ -203,7 +193,7 @@ namespace JaldaLia
 
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odcizeni_vozidla", "X");
                 // Theft uses the same co-payment percentage and amount as the casco cover.
-                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odcizeni_spoluucast", this.RemovePercentageSign(_params.ParamSpoluucastProcentHAV));
+                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odcizeni_spoluucast", RemovePercentageSign(_params.ParamSpoluucastProcentHAV));
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odcizeni_spoluucast_KC", this.GetFormatNumberText(_params.ParamSpoluucastCastkaHAV));
 
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_zabezp_A", "X");
@@ -234,15 +224,15 @@ namespace JaldaLia
                 // the casco premium it is not cut to whole units before it enters the total.
                 pojistneOdpovednostPov = pojistneOdpovednostPov * pojistneOdpovednostPovKoef * pojistneOdpovednostPovKoef2 * pojistneOdpovednostPovKoef3 * pojistneOdpovednostPovKoef4;
 
-                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odpovednost_bonus", this.GetSpotMark(_rozhodneDobyPov.GetFor(_pojistovna) > 0));
+                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odpovednost_bonus", this.GetSpotMark(_rozhodneDobyPov.GetFor(_pojistovna).Value > 0));
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odpovednost_malus", string.Empty);
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odpovednost_mesicu", _rozhodneDobyPov.GetFor(_pojistovna));
                 
                 int bonusMalusProc = Math.Abs(pw.ppCSOB.BonusMalus);
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odpovednost_tj_proc", string.Format("{0}", string.Empty));
 
-                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_standart", this.GetSpotMark(_params.ParamLimitKodPOV == EnumPojistnyLimitPOV.standard));
-                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_dominant", this.GetSpotMark(_params.ParamLimitKodPOV == EnumPojistnyLimitPOV.dominant));
+                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_standart", this.GetSpotMark(_params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Minimalni));
+                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_dominant", this.GetSpotMark(_params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Maximalni));
 
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_pojistne_odpovednost", this.GetFormatNumberText(pojistneOdpovednostPov));
             }

@@ -190,7 +190,7 @@ namespace JaldaLia
             string vinCSOBleas_zastoupena = string.Empty;
             // The authorised representative is printed only for a natural person. For every other
             // policyholder type the field stays empty.
-            if (_params.ParamTypPojistnika == EnumPojistnik.FyzickaOsoba)
+            if (_params.ParamTypPojistnika == EnumPojistnik.RodneCislo)
             {
                 vinCSOBleas_zastoupena = GetOpravnenaOsobaText();
             }
@@ -235,7 +235,7 @@ namespace JaldaLia
             // The variable keeps the leasing-style name, but it feeds vinCSOBuver_zastoupena, with
             // the same natural-person rule.
             string vinCSOBleas_zastoupena = string.Empty;
-            if (_params.ParamTypPojistnika == EnumPojistnik.FyzickaOsoba)
+            if (_params.ParamTypPojistnika == EnumPojistnik.RodneCislo)
             {
                 vinCSOBleas_zastoupena = GetOpravnenaOsobaText();
             }
@@ -298,7 +298,7 @@ namespace JaldaLia
             // vinkulace GE Money Bank
 
             string vinGeMoney_zatupce = string.Empty;
-            if (_params.ParamTypPojistnika == EnumPojistnik.FyzickaOsoba) vinGeMoney_zatupce = GetOpravnenaOsobaText();
+            if (_params.ParamTypPojistnika == EnumPojistnik.RodneCislo) vinGeMoney_zatupce = GetOpravnenaOsobaText();
 
             SetReportObjectParameterValue(ref report, "vinGeMoney_pojisteny", GetVinkulaceJmenoPrijmeniTitulNeboNazevFirmy());
             SetReportObjectParameterValue(ref report, "vinGeMoney_adresa", GetVinkulacePlnaAdresa());
@@ -329,8 +329,8 @@ namespace JaldaLia
             // Poloviční gives "5" and "5 000". Every other value, including any added to the enum
             // later, falls through to "10" and "10 000". The amount in ParamSpoluucastCastkaHAV is
             // not read here, unlike the form with the vinCetelem_ prefix.
-            SetReportObjectParameterValue(ref report, "vinGeMoney_spoluucast_procenta", em.Equals(EnumSpoluucastHAV.Poloviční) ? "5" : "10");
-            SetReportObjectParameterValue(ref report, "vinGeMoney_spoluucast_kc", em.Equals(EnumSpoluucastHAV.Poloviční) ? "5 000" : "10 000");
+            SetReportObjectParameterValue(ref report, "vinGeMoney_spoluucast_procenta", em.Equals(EnumSpoluucastHAV.Procent5) ? "5" : "10");
+            SetReportObjectParameterValue(ref report, "vinGeMoney_spoluucast_kc", em.Equals(EnumSpoluucastHAV.Procent5) ? "5 000" : "10 000");
 
             SetReportObjectParameterValue(ref report, "vinGeMoney_nazev_poj", Entity.POJISTOVNA);
             SetReportObjectParameterValue(ref report, "vinGeMoney_pocatek_poj", GetVinkulacePocatekPojisteni());

@@ -6,13 +6,11 @@ using System.Windows.Forms;
 
 using JaldaLia.Common;
 using JaldaLia.CarInsuranceApi;
-using JaldaLia.CarInsuranceApi.Contracts;
 using Telerik.OpenAccess;
 using JaldaLia.CarInsuranceApi.Infrastructure;
 using FastReport;
 
 using BitFactory.Logging;
-using JaldaLia.Common.Extensions;
 
 using JaldaLia.CarInsuranceApi.Infrastructure.Capabilities;
 
@@ -75,7 +73,7 @@ namespace JaldaLia
             FormReports fr = GetFormReports(true);
             // Contracts calculated through the API print from the API. All others print from the
             // database.
-            EnumPrintSource printSource = HelperApiCapabilities.IsCalculatedThroughApi(_pojistovna) ? EnumPrintSource.API : EnumPrintSource.DB;
+            EnumPrintSource printSource = HelperApiCapabilities.IsCalculatedThroughApi(_pojistovna) ? EnumPrintSource.PdfFiles : EnumPrintSource.Reports;
             var printContext = ApiPrintReportContext.FromEntitySmlouvy(Entity);
             fr.SetPrintSource(printSource, printContext);
             fr.SetPrintFilePaths(Entity.PATH_TO_PDF_SMLOUVA, Entity.PATH_TO_PDF_ZELENA_KARTA);
@@ -133,7 +131,7 @@ namespace JaldaLia
 
             // Allianz, Uniqa and export plates lock both owner and holder to "same as
             // policyholder".
-            if ((_pojistovna == EnumPojistovna.Allianz) || (_pojistovna == EnumPojistovna.Uniqa) || vyvozniRZ)
+            if ((_pojistovna == EnumPojistovna.ALLIANZ) || (_pojistovna == EnumPojistovna.UNIQA) || vyvozniRZ)
             {
                 SetRadioButtonCheckedAndEnabled(rbVlastnikStejnyJakoPojistnik, true, false);
                 SetRadioButtonCheckedAndEnabled(rbDrzitelStejnyJakoPojistnik, true, false);
@@ -141,14 +139,7 @@ namespace JaldaLia
                 rbVlastnikNovy.Enabled = false;
                 rbDrzitelNovy.Enabled = false;
             }
-            else if (_pojistovna == EnumPojistovna.UNION || _pojistovna == EnumPojistovna.CrestaPojistovna)
-            {
-                SetRadioButtonCheckedAndEnabled(rbVlastnikStejnyJakoPojistnik, true, false);
-
-                rbVlastnikStejnyJakoPojistnik.Enabled = false;
-                rbVlastnikNovy.Enabled = false;
-            }
-            else if (_pojistovna == EnumPojistovna.CSOB || _pojistovna == EnumPojistovna.Maxima)
+            else if (_pojistovna == EnumPojistovna.CSOB)
             {
                 SetRadioButtonCheckedAndEnabled(rbDrzitelStejnyJakoPojistnik, true, false);
 
@@ -173,20 +164,19 @@ namespace JaldaLia
             // button ends up checked and enabled again.
             switch (typPojistnika)
             {
-                case EnumPojistnik.CR:
+                case EnumPojistnik.RodneCislo:
 
                     btnPojistnikCIS3.Visible = true;
                     gbPojistnikDatumNarozeniCizince.Visible = false;
                     gbRodneCislo.Visible = true;
                     gbRodneCislo.BringToFront();
 
-                    // Owner choices are closed for Allianz, Uniqa, CSOB, Maxima, UNION, Cresta or
-                    // an export plate. Holder choices below are closed for the same list minus
-                    // UNION and Cresta.
-                    rbVlastnikNovy.Enabled = _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.CSOB && _pojistovna != EnumPojistovna.Maxima && _pojistovna != EnumPojistovna.UNION && _pojistovna != EnumPojistovna.CrestaPojistovna && !vyvozniRZ;
-                    rbVlastnikStejnyJakoPojistnik.Enabled = _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.CSOB && _pojistovna != EnumPojistovna.Maxima && _pojistovna != EnumPojistovna.UNION && _pojistovna != EnumPojistovna.CrestaPojistovna && !vyvozniRZ;
-                    rbDrzitelNovy.Enabled = _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.CSOB && _pojistovna != EnumPojistovna.Maxima && !vyvozniRZ;
-                    rbDrzitelStejnyJakoVlastnik.Enabled = _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.CSOB && _pojistovna != EnumPojistovna.Maxima && !vyvozniRZ;
+                    // Owner and holder choices are closed for Allianz, Uniqa, CSOB or an export
+                    // plate.
+                    rbVlastnikNovy.Enabled = _pojistovna != EnumPojistovna.ALLIANZ && _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.CSOB && !vyvozniRZ;
+                    rbVlastnikStejnyJakoPojistnik.Enabled = _pojistovna != EnumPojistovna.ALLIANZ && _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.CSOB && !vyvozniRZ;
+                    rbDrzitelNovy.Enabled = _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.ALLIANZ && _pojistovna != EnumPojistovna.CSOB && !vyvozniRZ;
+                    rbDrzitelStejnyJakoVlastnik.Enabled = _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.ALLIANZ && _pojistovna != EnumPojistovna.CSOB && !vyvozniRZ;
 
                     // With an export plate the holder is forced to equal the policyholder.
                     // Otherwise that option is checked but can still be changed.
@@ -200,8 +190,8 @@ namespace JaldaLia
                         SetRadioButtonCheckedAndEnabled(rbDrzitelStejnyJakoPojistnik, true, true);
                     }
 
-                    SetTypVlastnika(EnumPojistnik.CR);
-                    SetTypDrzitele(EnumPojistnik.CR);
+                    SetTypVlastnika(EnumPojistnik.RodneCislo);
+                    SetTypDrzitele(EnumPojistnik.RodneCislo);
 
                     // Policyholder identity fields are required but stay disabled. Only the title
                     // can be edited here.
@@ -236,29 +226,29 @@ namespace JaldaLia
 
                     break;
 
-                // CO and PO share one branch. The CIS3 button shows only for CO, and owner and
-                // holder types are both set to CO even for PO.
-                case EnumPojistnik.CO:
-                case EnumPojistnik.PO:
+                // IC and CizinecIC share one branch. The CIS3 button shows only for IC, and owner and
+                // holder types are both set to IC even for CizinecIC.
+                case EnumPojistnik.IC:
+                case EnumPojistnik.CizinecIC:
 
-                    btnPojistnikCIS3.Visible = (typPojistnika == EnumPojistnik.CO);
+                    btnPojistnikCIS3.Visible = (typPojistnika == EnumPojistnik.IC);
                     gbPojistnikDatumNarozeniCizince.Visible = false;
                     gbRodneCislo.Visible = true;
                     gbRodneCislo.BringToFront();
 
-                    rbDrzitelNovy.Enabled = _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.CSOB && _pojistovna != EnumPojistovna.Maxima && !vyvozniRZ;
-                    // CSOB is left out of this list, so for a CO or PO policyholder at CSOB this
+                    rbDrzitelNovy.Enabled = _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.ALLIANZ && _pojistovna != EnumPojistovna.CSOB && !vyvozniRZ;
+                    // CSOB is left out of this list, so for an IC or CizinecIC policyholder at CSOB this
                     // button stays enabled.
-                    rbDrzitelStejnyJakoPojistnik.Enabled = _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.Maxima && !vyvozniRZ;
-                    rbDrzitelStejnyJakoVlastnik.Enabled = _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.CSOB && _pojistovna != EnumPojistovna.Maxima && !vyvozniRZ;
+                    rbDrzitelStejnyJakoPojistnik.Enabled = _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.ALLIANZ && !vyvozniRZ;
+                    rbDrzitelStejnyJakoVlastnik.Enabled = _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.ALLIANZ && _pojistovna != EnumPojistovna.CSOB && !vyvozniRZ;
 
                     // rbVlastnikNovy is not reassigned in this branch and keeps the value set by
                     // the insurer block.
-                    rbVlastnikStejnyJakoPojistnik.Enabled = _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.CSOB && _pojistovna != EnumPojistovna.Maxima && _pojistovna != EnumPojistovna.UNION && _pojistovna != EnumPojistovna.CrestaPojistovna && !vyvozniRZ;
+                    rbVlastnikStejnyJakoPojistnik.Enabled = _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.ALLIANZ && _pojistovna != EnumPojistovna.CSOB && !vyvozniRZ;
                     
 
-                    SetTypVlastnika(EnumPojistnik.CO);
-                    SetTypDrzitele(EnumPojistnik.CO);
+                    SetTypVlastnika(EnumPojistnik.IC);
+                    SetTypDrzitele(EnumPojistnik.IC);
 
                     SetControlMandatoryAndEnabled(txtPojistnikRodneCislo, false, false);
                     SetControlMandatoryAndEnabled(txtPojistnikJmeno, false, false);
@@ -305,13 +295,13 @@ namespace JaldaLia
                     gbPojistnikDatumNarozeniCizince.Visible = true;
                     gbPojistnikDatumNarozeniCizince.BringToFront();
 
-                    rbDrzitelNovy.Enabled = _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.CSOB && _pojistovna != EnumPojistovna.Maxima && !vyvozniRZ;
-                    // As in the CO/PO branch, CSOB is absent from this list.
-                    rbDrzitelStejnyJakoPojistnik.Enabled = _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.Maxima && !vyvozniRZ;
-                    rbDrzitelStejnyJakoVlastnik.Enabled = _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.CSOB && _pojistovna != EnumPojistovna.Maxima && !vyvozniRZ;
+                    rbDrzitelNovy.Enabled = _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.ALLIANZ && _pojistovna != EnumPojistovna.CSOB && !vyvozniRZ;
+                    // As in the IC/CizinecIC branch, CSOB is absent from this list.
+                    rbDrzitelStejnyJakoPojistnik.Enabled = _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.ALLIANZ && !vyvozniRZ;
+                    rbDrzitelStejnyJakoVlastnik.Enabled = _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.ALLIANZ && _pojistovna != EnumPojistovna.CSOB && !vyvozniRZ;
 
-                    rbVlastnikNovy.Enabled = _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.CSOB && _pojistovna != EnumPojistovna.Maxima && _pojistovna != EnumPojistovna.UNION && _pojistovna != EnumPojistovna.CrestaPojistovna && !vyvozniRZ;
-                    rbVlastnikStejnyJakoPojistnik.Enabled = _pojistovna != EnumPojistovna.Allianz && _pojistovna != EnumPojistovna.Uniqa && _pojistovna != EnumPojistovna.CSOB && _pojistovna != EnumPojistovna.Maxima && _pojistovna != EnumPojistovna.UNION && _pojistovna != EnumPojistovna.CrestaPojistovna && !vyvozniRZ;
+                    rbVlastnikNovy.Enabled = _pojistovna != EnumPojistovna.ALLIANZ && _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.CSOB && !vyvozniRZ;
+                    rbVlastnikStejnyJakoPojistnik.Enabled = _pojistovna != EnumPojistovna.ALLIANZ && _pojistovna != EnumPojistovna.UNIQA && _pojistovna != EnumPojistovna.CSOB && !vyvozniRZ;
                 
                     SetTypVlastnika(EnumPojistnik.Cizinec);
                     SetTypDrzitele(EnumPojistnik.Cizinec);
@@ -394,9 +384,9 @@ namespace JaldaLia
             txtVlastnikAdresaUlice.Enabled = doEnable;
             txtVlastnikAdresaUliceCP.Enabled = doEnable;
 
-            // True only when the policyholder type is CO. A PO or CR policyholder leaves the
+            // True only when the policyholder type is IC. A CizinecIC or RodneCislo policyholder leaves the
             // owner's person fields active and its company fields optional.
-            bool vlastnikCR = (_params.ParamTypPojistnika == EnumPojistnik.CO);
+            bool vlastnikCR = (_params.ParamTypPojistnika == EnumPojistnik.IC);
 
             // The company fields are enabled by the "new owner" radio button alone, whatever
             // doEnable says. Only their mandatory flag follows the policyholder type.
@@ -440,9 +430,9 @@ namespace JaldaLia
             txtDrzitelAdresaUlice.Enabled = doEnable;
             txtDrzitelAdresaUliceCP.Enabled = doEnable;
 
-            // True only when the policyholder type is CO, as in SetControlsEnabledVlastnik. The
+            // True only when the policyholder type is IC, as in SetControlsEnabledVlastnik. The
             // holder's company fields are enabled by rbDrzitelNovy alone, not by doEnable.
-            bool drzitelCR = (_params.ParamTypPojistnika == EnumPojistnik.CO);
+            bool drzitelCR = (_params.ParamTypPojistnika == EnumPojistnik.IC);
 
             SetControlMandatoryAndEnabled(txtDrzitelIC, drzitelCR, rbDrzitelNovy.Checked);
             SetControlMandatoryAndEnabled(cmbDrzitelPravnickaOS, drzitelCR, rbDrzitelNovy.Checked);
@@ -504,9 +494,9 @@ namespace JaldaLia
             AddActiveButton(Constants.CaptionMainMenu, Constants.ToolTipReturnToMainMenu, new EventHandler(NavigateToMainMenu));
             AddActiveButton("Průvodce výpočtem", "Návrat do Průvodce výpočtem", new EventHandler(NavigateToPruvodce));
             AddActiveButton("Uložit smlouvu", "Uložit smlouvu", new EventHandler(ValidateAndSaveContractData));
-            // The lien combos start on EnumVinkulace.ne and EnumVinkulaceSource.PZ.
-            ListEnumToCombo(EnumVinkulace.ne, cmbVinkulaceVeProspech);
-            ListEnumToCombo(EnumVinkulaceSource.PZ, cmbVinkulacePouzitUdaje);
+            // The lien combos start on EnumVinkulace.Unknown and EnumVinkulaceSource.Pojistnik.
+            ListEnumToCombo(EnumVinkulace.Unknown, cmbVinkulaceVeProspech);
+            ListEnumToCombo(EnumVinkulaceSource.Pojistnik, cmbVinkulacePouzitUdaje);
 
             // Needs at least one binding on the label. Indexing an empty DataBindings collection
             // throws.

@@ -1,6 +1,5 @@
 using Cysarex.CarInsuranceApi.Client.Models.Calculation.Inputs;
 using Cysarex.CarInsuranceApi.Client.Models.Calculation.Outputs;
-using Cysarex.CarInsuranceApi.Client.Models.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +7,6 @@ using System.Windows.Forms;
 using JaldaLia.Classes;
 using JaldaLia.Common;
 using JaldaLia.Common.Bonuses;
-using JaldaLia.Common.Exceptions;
 using JaldaLia.Common.Helpers;
 using JaldaLia.CarInsuranceApi.Infrastructure.Capabilities;
 using JaldaLia.Entities;
@@ -272,7 +270,7 @@ namespace JaldaLia
                 }
 
                 // VTP_STAV is 1 for Csob only and 0 for every other insurer.
-                if (_pojistovna == EnumPojistovna.Csob)
+                if (_pojistovna == EnumPojistovna.CSOB)
                 {
                     Entity.VTP_STAV = 1;
                 }
@@ -286,7 +284,7 @@ namespace JaldaLia
                 // with game, natural events or vehicle theft with a positive annual premium, and a
                 // vehicle older than 30 days. It checks KOD_POJISTOVNY, not _pojistovna, and can
                 // only turn photos to required.
-                var axa_vandalismus_podminky_spln = Entity.KOD_POJISTOVNY == EnumPojistovna.Axa.ToString() && _flags.ContainsDoplnkove &&
+                var axa_vandalismus_podminky_spln = Entity.KOD_POJISTOVNY == EnumPojistovna.AXA.ToString() && _flags.ContainsDoplnkove &&
                     ((_flags.ContainsStretSeZveri && _params.PojistneRocniCastkaStretSeZveri > 0) || (_flags.ContainsZivelneUdalosti && _params.PojistneRocniCastkaZivelnaUdalost > 0) || (_flags.ContainsOdcizeniVozidla && _params.PojistneRocniCastkaOdcizeniVozidla > 0))
                     && pocetDniMeziDneskatAOd1RegistraceVozidla > 30;
                 
@@ -318,6 +316,7 @@ namespace JaldaLia
                         {
                             ShowErrorMessage(Constants.ErrorMessageContractNumberReleaseFailed);
                             LogError(string.Format("EntityCISLA_SMLUV nenalezena. Číslo smlouvy: {0} Pojišťovna: {1}",Entity.SMLOUVA_CISLO,_pojistovna.ToString()));
+                            _saveInProgress = false;
                             return;
                         }
 
@@ -415,11 +414,10 @@ namespace JaldaLia
                     }
                 }
 
-                // Vinkulace controls stay disabled for Direct, Kooperativa and Pkad even with
-                // accident cover.
-                var enabled = _pojistovna != EnumPojistovna.Direct
-                            && _pojistovna != EnumPojistovna.Kooperativa
-                            && _pojistovna != EnumPojistovna.Pkad
+                // Vinkulace controls stay disabled for Direct and Kooperativa even with accident
+                // cover.
+                var enabled = _pojistovna != EnumPojistovna.DIRECT
+                            && _pojistovna != EnumPojistovna.KOOPERATIVA
                             ;
 
                 SetVinkulaceControlsEnabled(enabled);
@@ -442,7 +440,7 @@ namespace JaldaLia
             EntitySMLOUVY entity,
             EnumPojistovna pojistovna,
             ObjectDictionary data,
-            Flags flags,
+            Common.Flags flags,
             RozhodnaDobaCollection rozhodnaDobaPOVCollection,
             RozhodnaDobaCollection rozhodnaDobaHAVCollection,
             IEnumerable<ZohlednenaOsoba> zohledneneOsoby,
@@ -512,10 +510,10 @@ namespace JaldaLia
 
             if (!string.IsNullOrEmpty(jmeno))
             {
-                // Without a birth number, and unless the type is Icoprf, the name goes into the
+                // Without a birth number, and unless the type is Cizinec, the name goes into the
                 // company field. A natural person gets "first last", for example "Jan" and "Novák"
                 // give "Jan Novák". A legal person gets the name alone.
-                if (string.IsNullOrEmpty(Entity.POJISTNIK_RODNE_CISLO) && (EnumPojistnik)_params.AsEnum(Constants.ParamTypPojistnika) != EnumPojistnik.Icoprf)
+                if (string.IsNullOrEmpty(Entity.POJISTNIK_RODNE_CISLO) && (EnumPojistnik)_params.AsEnum(Constants.ParamTypPojistnika) != EnumPojistnik.Cizinec)
                 {
                     //Bug 12755 - u pravnických osob nelze vynechat pole vlastník.
                     //Tzn. u pravnických osob, kde je vlastník shodný jako pojistník musíme doplnit do vlastník obchodní název
@@ -563,9 +561,9 @@ namespace JaldaLia
                 }
             }
 
-            // For Icoprf the ID number is free text. Otherwise the mask requires exactly nine
+            // For Cizinec the ID number is free text. Otherwise the mask requires exactly nine
             // digits.
-            if ((EnumPojistnik)_params.AsEnum(Constants.ParamTypPojistnika) == EnumPojistnik.Icoprf)
+            if ((EnumPojistnik)_params.AsEnum(Constants.ParamTypPojistnika) == EnumPojistnik.Cizinec)
             {
                 gbCisloOp.Text = "Číslo průkazu:";
                 txtPojistnikCisloOP.Mask = string.Empty;
@@ -577,7 +575,7 @@ namespace JaldaLia
             }
 
             //Bug 33218
-            if (this._pojistovna == EnumPojistovna.Axa)
+            if (this._pojistovna == EnumPojistovna.AXA)
             {
                 this.cbKorespAdresaStejnaJakoPojistnik.Enabled = false;
                 this.cbKorespAdresaStejnaJakoPojistnik.Checked = true;

@@ -202,15 +202,15 @@ namespace JaldaLia
                 Entity.DRZITEL_DIC = Entity.POJISTNIK_DIC;
                 Entity.DRZITEL_PLATCE_DPH = Entity.POJISTNIK_PLATCE_DPH;
                 // Only the identity fields matching the policyholder type are copied: birth number
-                // for Fo, authorised person for Po and PO_SZ, birth date for Cizinec. Fields of
+                // for RodneCislo, authorised person for IC and CizinecIC, birth date for Cizinec. Fields of
                 // the other types keep their values, and any other enum value copies none of them.
                 switch (_params.ParamTypPojistnika)
                 {
-                    case EnumPojistnik.Fo:
+                    case EnumPojistnik.RodneCislo:
                         Entity.DRZITEL_RODNE_CISLO = Entity.POJISTNIK_RODNE_CISLO;
                         break;
-                    case EnumPojistnik.Po:
-                    case EnumPojistnik.PO_SZ:
+                    case EnumPojistnik.IC:
+                    case EnumPojistnik.CizinecIC:
                         Entity.DRZITEL_OO_TITUL = Entity.POJISTNIK_OO_TITUL;
                         Entity.DRZITEL_OO_JMENO = Entity.POJISTNIK_OO_JMENO;
                         Entity.DRZITEL_OO_PRIJMENI = Entity.POJISTNIK_OO_PRIJMENI;
@@ -263,11 +263,11 @@ namespace JaldaLia
                 EnumPojistnik typVlastnika = GetTypVlastnika();
                 switch (typVlastnika)
                 {
-                    case EnumPojistnik.Fo:
+                    case EnumPojistnik.RodneCislo:
                         Entity.DRZITEL_RODNE_CISLO = Entity.VLASTNIK_RODNE_CISLO;
                         break;
-                    case EnumPojistnik.Po:
-                    case EnumPojistnik.PO_SZ:
+                    case EnumPojistnik.IC:
+                    case EnumPojistnik.CizinecIC:
                         Entity.DRZITEL_OO_TITUL = Entity.VLASTNIK_OO_TITUL;
                         Entity.DRZITEL_OO_JMENO = Entity.VLASTNIK_OO_JMENO;
                         Entity.DRZITEL_OO_PRIJMENI = Entity.VLASTNIK_OO_PRIJMENI;
@@ -580,11 +580,11 @@ namespace JaldaLia
                 Entity.VLASTNIK_PLATCE_DPH = Entity.POJISTNIK_PLATCE_DPH;
                 switch (_params.ParamTypPojistnika)
                 {
-                    case EnumPojistnik.Fo:
+                    case EnumPojistnik.RodneCislo:
                         Entity.VLASTNIK_RODNE_CISLO = Entity.POJISTNIK_RODNE_CISLO;
                         break;
-                    case EnumPojistnik.Po:
-                    case EnumPojistnik.PO_SZ:
+                    case EnumPojistnik.IC:
+                    case EnumPojistnik.CizinecIC:
                         Entity.VLASTNIK_OO_TITUL = Entity.POJISTNIK_OO_TITUL;
                         Entity.VLASTNIK_OO_JMENO = Entity.POJISTNIK_OO_JMENO;
                         Entity.VLASTNIK_OO_PRIJMENI = Entity.POJISTNIK_OO_PRIJMENI;
@@ -595,7 +595,7 @@ namespace JaldaLia
                         break;
                 }
                 SetTypVlastnika(_params.ParamTypPojistnika);
-                cmbDrzitelPlatceDPH.SelectedIndex = cmbPojistnikPlatceDPH.SelectedIndex;
+                cmbVlastnikPlatceDPH.SelectedIndex = cmbPojistnikPlatceDPH.SelectedIndex;
                 OnControlDataRefresh(sender, e);
             }
         }
@@ -648,7 +648,7 @@ namespace JaldaLia
                 // The vehicle-relation field is mandatory only for the insurer value tested here,
                 // and only when holder or owner is entered anew.
                 bool vztahKVozidluMandatory = (rbDrzitelNovy.Checked || rbVlastnikNovy.Checked || (rbVlastnikNovy.Checked && rbDrzitelStejnyJakoVlastnik.Checked)) &&
-                                              this._pojistovna == EnumPojistovna.Kooperativa;
+                                              this._pojistovna == EnumPojistovna.KOOPERATIVA;
                 SetControlMandatory(txtVztahPojistnikaKVozidlu, vztahKVozidluMandatory);
         }
 

@@ -7,8 +7,6 @@ using JaldaLia.Common;
 using JaldaLia.Entities;
 using JaldaLia.Properties;
 using FastReport;
-using FastReport.Export.Image;
-using FastReport.Utils;
 using Telerik.OpenAccess;
 
 namespace JaldaLia
@@ -68,11 +66,11 @@ namespace JaldaLia
 
                 switch (parametrTypPojistnika)
                 {
-                    case EnumPojistnik.FyzickaOsoba:
+                    case EnumPojistnik.RodneCislo:
                         nazevTyp = "RČ";
                         break;
-                    case EnumPojistnik.PravnickaOsoba:
-                    case EnumPojistnik.OSVC:
+                    case EnumPojistnik.IC:
+                    case EnumPojistnik.CizinecIC:
                         nazevTyp = "IČ";
                         break;
                     case EnumPojistnik.Cizinec:
@@ -174,7 +172,7 @@ namespace JaldaLia
 
             if (enable)
             {
-                ListEnumToCombo(EnumVinkulace.NE, cmbVinkulaceVeProspech);
+                ListEnumToCombo(EnumVinkulace.Unknown, cmbVinkulaceVeProspech);
             }
         }
 
@@ -195,7 +193,7 @@ namespace JaldaLia
         private bool IsKuponCppAllowed()
         {
             bool isNePrenesenoKlientemVozidloSpz = !((_params.ContainsKey(Constants.ParamVyvozniRZ) && _params.AsBoolean(Constants.ParamVyvozniRZ)));
-            bool isFyzickaOsoba = _params.ParamTypPojistnika == EnumPojistnik.FyzickaOsoba;
+            bool isFyzickaOsoba = _params.ParamTypPojistnika == EnumPojistnik.RodneCislo;
             bool jePojistneVyssiNez1500 = _params.PojistneRocniCastkaCelkova >= 1800;
             DateTime now = DateTime.Now;
             DateTime dateTo = new DateTime(2015, 4, 10);
@@ -225,7 +223,7 @@ namespace JaldaLia
         /// </summary>
         private double GetBaseContractValuePOV(EnumPojistovna pojistovna)
         {
-            var bonusKoef = GetBonusKoef(pojistovna, EnumPojisteni.PovinneRucenI, _params, _rozhodneDobyPov, _rozhodneDobyHav);
+            var bonusKoef = GetBonusKoef(pojistovna, EnumPojisteni.Povinne, _params, _rozhodneDobyPov, _rozhodneDobyHav);
             var pojistneRocni = _params.PojistneRocniCastkaPOV;
 
             return pojistneRocni / bonusKoef;
@@ -237,7 +235,7 @@ namespace JaldaLia
         /// </summary>
         private double GetBaseContractValueHAV(EnumPojistovna pojistovna)
         {
-            var bonusKoef = GetBonusKoef(pojistovna, EnumPojisteni.HavarijniPojisteni, _params, _rozhodneDobyPov, _rozhodneDobyHav);
+            var bonusKoef = GetBonusKoef(pojistovna, EnumPojisteni.Havarijni, _params, _rozhodneDobyPov, _rozhodneDobyHav);
             var pojistneRocni = _params.PojistneRocniCastkaHAV;
 
             return pojistneRocni / bonusKoef;
@@ -360,7 +358,7 @@ namespace JaldaLia
             _mergeFiles.Add(GenerateReportHlavniSmlouva(ref hlavniSmlouvaReport, now));
 
             //Klientský list Allianz, pokud je HAV a pojišťuje se Allianz
-            if (_flags.ContainsHavarijni && _pojistovna == EnumPojistovna.ALZ &&
+            if (_flags.ContainsHavarijni && _pojistovna == EnumPojistovna.ALLIANZ &&
                 _params.ParamStariVozidlaMesice > 1)
             {
                 _mergeFiles.Add(GenerateReportKlientskyListAllianz(now));
@@ -406,7 +404,7 @@ namespace JaldaLia
                GetComboText(cmbDokladBonusPOV)
                  .Equals("ČESTNÉ PROHL.", StringComparison.CurrentCulture))
             {
-                _mergeFiles.Add(GenerateReportCestneProhlaseniRD(EnumPojisteni.PovinneRucenI, now));
+                _mergeFiles.Add(GenerateReportCestneProhlaseniRD(EnumPojisteni.Povinne, now));
             }
 
             //Čestné prohlášení řidiče pro HAV
@@ -415,7 +413,7 @@ namespace JaldaLia
                GetComboText(cmbDokladBonusHAV)
                  .Equals("ČESTNÉ PROHL.", StringComparison.CurrentCulture))
             {
-                _mergeFiles.Add(GenerateReportCestneProhlaseniRD(EnumPojisteni.HavarijniPojisteni, now));
+                _mergeFiles.Add(GenerateReportCestneProhlaseniRD(EnumPojisteni.Havarijni, now));
             }
 
             //Vinkulace
@@ -530,7 +528,7 @@ namespace JaldaLia
                         osoba = Entity.DRZITEL_NAZEV_FIRMY;
                     }
                     break;
-                case EnumPersonType.PojistnikKontakt:
+                case EnumPersonType.KorespondencniPojistnik:
                     // Without a contact surname, the company name from the policyholder tab is
                     // used instead.
                     if (!string.IsNullOrEmpty(txtPojistnikKorespAdresaPrijmeni.Text))
@@ -561,7 +559,7 @@ namespace JaldaLia
                 case EnumPersonType.Pojistnik:
                     switch (_params.ParamTypPojistnika)
                     {
-                        case EnumPojistnik.FyzickaOsoba:
+                        case EnumPojistnik.RodneCislo:
                             return txtPojistnikRodneCislo.Text;
                         case EnumPojistnik.Cizinec:
                             return dtpPojistnikDatumNarozeniCizince.Value.ToString(Constants.DateFormatSimple);
@@ -570,7 +568,7 @@ namespace JaldaLia
                 case EnumPersonType.Vlastnik:
                     switch (_params.ParamTypPojistnika)
                     {
-                        case EnumPojistnik.FyzickaOsoba:
+                        case EnumPojistnik.RodneCislo:
                             return Entity.VLASTNIK_RODNE_CISLO;
                         case EnumPojistnik.Cizinec:
                             return dtpVlastnikDatumNarozeniCizince.Value.ToString(Constants.DateFormatSimple);
@@ -579,7 +577,7 @@ namespace JaldaLia
                 case EnumPersonType.Drzitel:
                     switch (_params.ParamTypPojistnika)
                     {
-                        case EnumPojistnik.FyzickaOsoba:
+                        case EnumPojistnik.RodneCislo:
                             return Entity.DRZITEL_RODNE_CISLO;
                         case EnumPojistnik.Cizinec:
                             return dtpDrzitelDatumNarozeniCizince.Value.ToString(Constants.DateFormatSimple);
@@ -600,10 +598,10 @@ namespace JaldaLia
                 case EnumPersonType.Pojistnik:
                     switch (_params.ParamTypPojistnika)
                     {
-                        case EnumPojistnik.FyzickaOsoba:
+                        case EnumPojistnik.RodneCislo:
                             return txtPojistnikRodneCislo.Text;
-                        case EnumPojistnik.OSVC:
-                        case EnumPojistnik.PravnickaOsoba:
+                        case EnumPojistnik.CizinecIC:
+                        case EnumPojistnik.IC:
                             return txtPojistnikIC.Text;
                         case EnumPojistnik.Cizinec:
                             return dtpPojistnikDatumNarozeniCizince.Value.ToString(Constants.DateFormatSimple);
@@ -614,10 +612,10 @@ namespace JaldaLia
                     var typVlastnika = GetTypVlastnika();
                     switch (typVlastnika)
                     {
-                        case EnumPojistnik.FyzickaOsoba:
+                        case EnumPojistnik.RodneCislo:
                             return Entity.VLASTNIK_RODNE_CISLO;
-                        case EnumPojistnik.OSVC:
-                        case EnumPojistnik.PravnickaOsoba:
+                        case EnumPojistnik.CizinecIC:
+                        case EnumPojistnik.IC:
                             return Entity.VLASTNIK_IC;
                         case EnumPojistnik.Cizinec:
                             return dtpVlastnikDatumNarozeniCizince.Value.ToString(Constants.DateFormatSimple);
@@ -629,9 +627,9 @@ namespace JaldaLia
                     var typDrzitele = GetTypDrzitele();
                     switch (typDrzitele)
                     {
-                        case EnumPojistnik.FyzickaOsoba:
+                        case EnumPojistnik.RodneCislo:
                             return Entity.DRZITEL_RODNE_CISLO;
-                        case EnumPojistnik.PravnickaOsoba:
+                        case EnumPojistnik.IC:
                             return Entity.DRZITEL_IC;
                         case EnumPojistnik.Cizinec:
                             return dtpDrzitelDatumNarozeniCizince.Value.ToString(Constants.DateFormatSimple);
@@ -644,12 +642,12 @@ namespace JaldaLia
 
         private EnumZpusobPlatby GetZpusobPlatby()
         {
-            // Only index 0 means annual. Every other index, including -1 for no selection, gives
-            // monthly.
+            // Only index 0 means Prevodem. Every other index, including -1 for no selection, gives
+            // Poukazkou.
             if (cmbZpusobPlatby.SelectedIndex == 0)
-                return EnumZpusobPlatby.Rocni;
+                return EnumZpusobPlatby.Prevodem;
 
-            return EnumZpusobPlatby.Mesicni;
+            return EnumZpusobPlatby.Poukazkou;
         }
 
         private string GetCasPocatkuPojisteniText()
@@ -665,7 +663,7 @@ namespace JaldaLia
         private string GetDatumNarozeniCizinceNeboZRodnehoCisla(EnumPersonType osobaTyp)
         {
             var result = string.Empty;
-            if (_params.ParamTypPojistnika == EnumPojistnik.FyzickaOsoba)
+            if (_params.ParamTypPojistnika == EnumPojistnik.RodneCislo)
             {
                 var rc = string.Empty;
                 switch (osobaTyp)

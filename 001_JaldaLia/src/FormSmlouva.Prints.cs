@@ -240,7 +240,7 @@ namespace JaldaLia
             SetReportObjectParameterValue(ref report, "vybava_2_stresni_box", GetSpotMark(cbStresniBox.Checked));
             SetReportObjectParameterValue(ref report, "vybava_2_stresni_nosic", GetSpotMark(cbVybavaStresniNosic.Checked));
             SetReportObjectParameterValue(ref report, "vybava_2_stresni_okno_el", GetSpotMark(cbVybavaStresniOknoElektricke.Checked));
-            SetReportObjectParameterValue(ref report, "vybava_2_stresni_okno_mech", GetSpotMark(cbVybavaStresniOknoElektricke.Checked));
+            SetReportObjectParameterValue(ref report, "vybava_2_stresni_okno_mech", GetSpotMark(cbVybavaStresniOknoMechanicke.Checked));
             SetReportObjectParameterValue(ref report, "vybava_2_tazne_zarizeni", GetSpotMark(cbVybavaTazneZarizeni.Checked));
             SetReportObjectParameterValue(ref report, "vybava_2_tempomat", GetSpotMark(cbVybavaTempomat.Checked));
             SetReportObjectParameterValue(ref report, "vybava_2_xenonove_svetlomety", GetSpotMark(cbVybavaXenony.Checked));
@@ -352,17 +352,17 @@ namespace JaldaLia
             SetReportObjectParameterValue(ref report, "SP_jmeno", GetTitulJmenoPrijmeniNeboFirma(EnumPersonType.Pojistnik));
             SetReportObjectParameterValue(ref report, "SP_rod_cislo", GetRodneCisloNeboIcoNeboDatumNarozeni(EnumPersonType.Pojistnik));
             SetReportObjectParameterValue(ref report, "SP_bytem", GetAdresaPojistnik());
-            // Any value other than EnumPojisteni.POV is treated as HAV here and in the next lines.
+            // Any value other than EnumPojisteni.Povinne is treated as HAV here and in the next lines.
             // The insurer text, the period and the insurance-type sentence therefore always come
             // from the same pair of sources.
-            SetReportObjectParameterValue(ref report, "SP_u_pojistovny", pojisteni == EnumPojisteni.POV ? txtDokladBonusPOV.Text : txtDokladBonusHAV.Text);
+            SetReportObjectParameterValue(ref report, "SP_u_pojistovny", pojisteni == EnumPojisteni.Povinne ? txtDokladBonusPOV.Text : txtDokladBonusHAV.Text);
             // The printed value is the recorded period for the chosen insurance type, turned into
             // text with the default ToString of its type.
-            SetReportObjectParameterValue(ref report, "SP_bonus", pojisteni == EnumPojisteni.POV ? Entity.POV_ROZHODNA_DOBA.ToString() : Entity.HAV_ROZHODNA_DOBA.ToString());
+            SetReportObjectParameterValue(ref report, "SP_bonus", pojisteni == EnumPojisteni.Povinne ? Entity.POV_ROZHODNA_DOBA.ToString() : Entity.HAV_ROZHODNA_DOBA.ToString());
             SetReportObjectParameterValue(ref report, "SP_misto", txtMistoUzavreni.Text);
             SetReportObjectParameterValue(ref report, "SP_dne", DateTime.Today.ToString(Constants.DateFormatSimple));
             SetReportObjectParameterValue(ref report, "SP_autovip_id", GlobalSettings.ApplicationId);
-            SetReportObjectParameterValue(ref report, "SP_Typ_pojisteni", pojisteni == EnumPojisteni.POV ? "Pojištění odpovědnosti za škodu způsobenou provozem vozidla" : "Havarijní pojištění motorového vozidla");
+            SetReportObjectParameterValue(ref report, "SP_Typ_pojisteni", pojisteni == EnumPojisteni.Povinne ? "Pojištění odpovědnosti za škodu způsobenou provozem vozidla" : "Havarijní pojištění motorového vozidla");
         }
 
         #endregion //Set Report Params

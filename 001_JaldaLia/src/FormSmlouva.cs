@@ -3,23 +3,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Telerik.OpenAccess;
-using Cysarex.AVSmlouvy.Pojisteni.Infrastructure.Model;
-using AutoVIP.Dal;
 using JaldaLia.Common;
 using JaldaLia.Controls;
 using BitFactory.Logging;
-using JaldaLia.Common.HelpkaSkoda;
-using JaldaLia.Common.ProductCodes.MapCodes;
 using System.ServiceModel;
-using JaldaLia.Common.Serializace;
-using Bitfactory.Fotovad.Library;
 using JaldaLia.Entities;
-using AutoVIP.Dal.Memu;
-using JaldaLia.CarInsuranceApi.Models;
 using CysarexCalcModel = Cysarex.CarInsuranceApi.Client.Models;
 using Newtonsoft.Json;
 using JaldaLia.CarInsuranceApi.Infrastructure;
-using JaldaLia.CarInsuranceApi.Infrastructure.DTOs;
 using System.Management;
 using System.Xml.Serialization;
 
@@ -440,7 +431,7 @@ namespace JaldaLia
 
             // Index -1 (nothing selected) and index 0 (the first item) both count as no pledge, so
             // the first item is never looked up in the map.
-            if (idx.Equals(-1) || idx.Equals(0)) return EnumVinkulace.Neni;
+            if (idx.Equals(-1) || idx.Equals(0)) return EnumVinkulace.Unknown;
 
             EnumVinkulace curr;
             // The selected item is cast to string and matched against the string values of
@@ -450,7 +441,7 @@ namespace JaldaLia
             {
                 return curr;
             }
-            return EnumVinkulace.Neni;
+            return EnumVinkulace.Unknown;
         }
 
         /// <summary>
@@ -482,7 +473,7 @@ namespace JaldaLia
             // personal name. For owner and keeper it is decided only by whether a company name is
             // filled in, so a company name stored for a policyholder typed as a person is not used
             // here.
-            if (_params.ParamTypPojistnika == EnumPojistnik.Firma)
+            if (_params.ParamTypPojistnika == EnumPojistnik.IC)
             {
                 return Entity.POJISTNIK_NAZEV_FIRMY;
             }

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using JaldaLia.CarInsuranceApi;
 using JaldaLia.Common;
-using JaldaLia.CarInsuranceApi.BusinessModel;
 using JaldaLia.Entities;
 using FastReport;
 using JaldaLia.Controls;
@@ -153,7 +152,7 @@ namespace JaldaLia
             if (_flags.ContainsPovinne)
             {
                 // POV
-                if (_params.ParamLimitKodPOV == EnumPojistnyLimitPOV.POV120mil)
+                if (_params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Maximalni)
                 {
                     // Only the 120mil limit marks the plus variant; every other limit marks the
                     // standard box.
@@ -181,32 +180,32 @@ namespace JaldaLia
                 // Strips the usage and risk loadings to get the base premium for the bonus/malus
                 // line. Example: 6000 / 1.2 / 1.0 = 5000.
                 var prirazkleZaUziti = povCelkem / koefUziti / koefRiziko;
-                var koeficientBonus = GetBonusKoef(EnumPojistovna.Kooperativa, EnumPojisteni.PovinneRucenivKZ, _params, _rozhodneDobyPov, _rozhodneDobyHav);
+                var koeficientBonus = GetBonusKoef(EnumPojistovna.KOOPERATIVA, EnumPojisteni.Povinne, _params, _rozhodneDobyPov, _rozhodneDobyHav);
                 SetReportObjectParameterValue(ref report, "smlAXA01_pov_bonus_malus", "X");
                 SetReportObjectParameterValue(ref report, "smlAXA01_pov_mesice", mesicuBonusPov);
                 SetReportObjectParameterValue(ref report, "smlAXA01_pov_mesice_koef", GetFormatTwoDecimalPoints(koeficientBonus));
-                SetReportObjectParameterValue(ref report, "smlAXA01_pov_mesice_pojistne", GetFormatNumberText(prirazkleZaUziti.DoubleToInt()));
+                SetReportObjectParameterValue(ref report, "smlAXA01_pov_mesice_pojistne", GetFormatNumberText(SafeConverter.DoubleToInt(prirazkleZaUziti)));
                 // Any usage value not listed here throws and aborts the whole fill. A new
                 // EnumUzitiVozidla member must be added here and in the collision switch below.
                 switch (uziti)
                 {
-                    case EnumUzitiVozidla.SOA_RV_TR:
-                    case EnumUzitiVozidla.SOA_RV_TR_HA:
+                    case EnumUzitiVozidla.PravoSPrednostiVJizde:
                         SetReportObjectParameterValue(ref report, "smlAXA01_pov_pravo_prednosti", GetSpotMark(true));
                         break;
-                    case EnumUzitiVozidla.SOA_RV_TRA:
+                    case EnumUzitiVozidla.NebezpecnyNaklad:
                         SetReportObjectParameterValue(ref report, "smlAXA01_pov_nebezp_naklad", GetSpotMark(true));
                         break;
-                    case EnumUzitiVozidla.SOA_RV_TX:
-                    case EnumUzitiVozidla.SOA_RV_TX_HA:
+                    case EnumUzitiVozidla.Taxi:
                         SetReportObjectParameterValue(ref report, "smlAXA01_pov_taxi", GetSpotMark(true));
                         break;
-                    case EnumUzitiVozidla.SOA_RV_BEZ:
-                    case EnumUzitiVozidla.SOA_RV_BEZ_HA:
-                    case EnumUzitiVozidla.SOA_RV_AP:
-                    case EnumUzitiVozidla.SOA_RV_AP_HA:
-                    case EnumUzitiVozidla.SOA_RV_VT:
-                    case EnumUzitiVozidla.SOA_RV_OST:
+                    case EnumUzitiVozidla.OsobniUcely:
+                    case EnumUzitiVozidla.PodnikatelskaCinnost:
+                    case EnumUzitiVozidla.Pujcovny:
+                    case EnumUzitiVozidla.Autoskoly:
+                    case EnumUzitiVozidla.HistorickeVozidlo:
+                    case EnumUzitiVozidla.VozidlaDoRoku1952:
+                    case EnumUzitiVozidla.VozidlaProCisteniKomunikaci:
+                    case EnumUzitiVozidla.OffRaod:
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -217,7 +216,7 @@ namespace JaldaLia
                 SetReportObjectParameterValue(ref report, "smlAXA01_pov_rizikove_uziti", GetSpotMark(koefRiziko > 1));
                 // Example: 1.1 * 1.2 * 1.0 prints as 1.32.
                 SetReportObjectParameterValue(ref report, "smlAXA01_pov_prednost_koef", GetFormatTwoDecimalPoints((koefUziti) * (koefRiziko) * (koefNajeto)));
-                SetReportObjectParameterValue(ref report, "smlAXA01_pov_prednost_pojistne", GetFormatNumberText(povCelkem.DoubleToInt()));
+                SetReportObjectParameterValue(ref report, "smlAXA01_pov_prednost_pojistne", GetFormatNumberText(SafeConverter.DoubleToInt(povCelkem)));
             }
 
             // HAV
@@ -259,25 +258,25 @@ namespace JaldaLia
                 var poleHAV = GetTypPojistneCastkyHAV(_params.ParamPorizovaciCenaKodHAV);
                 // The classic variant is always marked; no other collision variant is filled here.
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_go_klasik", GetSpotMark(true));
-                SetReportObjectParameterValue(ref report, "smlAXA02_hav_obecna_cena", GetSpotMark(poleHAV == EnumPojistnaCastkaHAV.Obecna));
+                SetReportObjectParameterValue(ref report, "smlAXA02_hav_obecna_cena", GetSpotMark(poleHAV == EnumPojistnaCastkaHAV.Casova));
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_nova_cena", GetSpotMark(poleHAV == EnumPojistnaCastkaHAV.Nova));
 
-                SetReportObjectParameterValue(ref report, "smlAXA02_hav_bez_DPH", GetSpotMark(_params.ParamPlatceDphHAV == EnumDPH.Bez));
+                SetReportObjectParameterValue(ref report, "smlAXA02_hav_bez_DPH", GetSpotMark(_params.ParamPlatceDphHAV == EnumDPH.BezDPH));
 
-                SetReportObjectParameterValue(ref report, "smlAXA02_hav_pojistna_castka", GetFormatNumberText(pojistnaCastka.DoubleToInt()));
+                SetReportObjectParameterValue(ref report, "smlAXA02_hav_pojistna_castka", GetFormatNumberText(SafeConverter.DoubleToInt(pojistnaCastka)));
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_zabezp_mech", string.Empty);
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_zabezp_skla", string.Empty);
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_zabezp_alarm", string.Empty);
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_zabezp_vyhledavaci", string.Empty);
-                SetReportObjectParameterValue(ref report, "smlAXA02_hav_pojistna_castka_celkem", GetFormatNumberText(pojistnaCastka.DoubleToInt()));
+                SetReportObjectParameterValue(ref report, "smlAXA02_hav_pojistna_castka_celkem", GetFormatNumberText(SafeConverter.DoubleToInt(pojistnaCastka)));
 
                 var poleSPOL = GetTypSpoluucastiHAV(_params.ParamSpoluucastProcentHAV);
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_spoluucast_2", string.Empty);
-                SetReportObjectParameterValue(ref report, "smlAXA02_hav_spoluucast_5", GetSpotMark(poleSPOL == EnumSpoluucastHAV.S5));
-                SetReportObjectParameterValue(ref report, "smlAXA02_hav_spoluucast_10", GetSpotMark(poleSPOL == EnumSpoluucastHAV.S10));
+                SetReportObjectParameterValue(ref report, "smlAXA02_hav_spoluucast_5", GetSpotMark(poleSPOL == EnumSpoluucastHAV.Procent5));
+                SetReportObjectParameterValue(ref report, "smlAXA02_hav_spoluucast_10", GetSpotMark(poleSPOL == EnumSpoluucastHAV.Procent10));
 
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_sazba", GetFormatTwoDecimalPoints(sazba));
-                SetReportObjectParameterValue(ref report, "smlAXA02_hav_pojistne", GetFormatNumberText(haver.DoubleToInt()));
+                SetReportObjectParameterValue(ref report, "smlAXA02_hav_pojistne", GetFormatNumberText(SafeConverter.DoubleToInt(haver)));
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_bonus", "X");
                 // POV months are passed as the raw value, while these are formatted with the
                 // invariant culture.
@@ -285,26 +284,26 @@ namespace JaldaLia
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_bonus_koef", GetFormatTwoDecimalPoints(koefBonus));
                 // Premium after bonus. Example: 6000 * 0.8 = 4800.
                 var koefBonus_ban = haver * koefBonus;
-                SetReportObjectParameterValue(ref report, "smlAXA02_hav_bonus_pojistne", GetFormatNumberText(koefBonus_ban.DoubleToInt()));
+                SetReportObjectParameterValue(ref report, "smlAXA02_hav_bonus_pojistne", GetFormatNumberText(SafeConverter.DoubleToInt(koefBonus_ban)));
                 switch (uziti)
                 {
-                    case EnumUzitiVozidla.SOA_RV_TR:
-                    case EnumUzitiVozidla.SOA_RV_TR_HA:
+                    case EnumUzitiVozidla.PravoSPrednostiVJizde:
                         SetReportObjectParameterValue(ref report, "smlAXA02_hav_prednost", GetSpotMark(true));
                         break;
-                    case EnumUzitiVozidla.SOA_RV_TRA:
+                    case EnumUzitiVozidla.NebezpecnyNaklad:
                         SetReportObjectParameterValue(ref report, "smlAXA02_hav_nebezp_naklad", GetSpotMark(true));
                         break;
-                    case EnumUzitiVozidla.SOA_RV_TX:
-                    case EnumUzitiVozidla.SOA_RV_TX_HA:
+                    case EnumUzitiVozidla.Taxi:
                         SetReportObjectParameterValue(ref report, "smlAXA02_hav_taxi", GetSpotMark(true));
                         break;
-                    case EnumUzitiVozidla.SOA_RV_BEZ:
-                    case EnumUzitiVozidla.SOA_RV_BEZ_HA:
-                    case EnumUzitiVozidla.SOA_RV_AP:
-                    case EnumUzitiVozidla.SOA_RV_AP_HA:
-                    case EnumUzitiVozidla.SOA_RV_VT:
-                    case EnumUzitiVozidla.SOA_RV_OST:
+                    case EnumUzitiVozidla.OsobniUcely:
+                    case EnumUzitiVozidla.PodnikatelskaCinnost:
+                    case EnumUzitiVozidla.Pujcovny:
+                    case EnumUzitiVozidla.Autoskoly:
+                    case EnumUzitiVozidla.HistorickeVozidlo:
+                    case EnumUzitiVozidla.VozidlaDoRoku1952:
+                    case EnumUzitiVozidla.VozidlaProCisteniKomunikaci:
+                    case EnumUzitiVozidla.OffRaod:
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -314,7 +313,7 @@ namespace JaldaLia
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_prednost_koef", GetFormatTwoDecimalPoints((koefUziti) * (koefRiziko) * (koefNajeto)));
                 // Example: 4800 * 1.2 * 1.0 = 5760. This converted value, not haver, is the
                 // collision part of the total.
-                prednostBan = (koefBonus_ban * koefUziti * koefRiziko).DoubleToInt();
+                prednostBan = SafeConverter.DoubleToInt(koefBonus_ban * koefUziti * koefRiziko);
                 SetReportObjectParameterValue(ref report, "smlAXA02_hav_prednost_pojistne", GetFormatNumberText(prednostBan));
 
                 // The lien section exists only inside collision cover.
@@ -346,10 +345,10 @@ namespace JaldaLia
             {
                 // Both the printed figure and the sum use the Kooperativa variant of the accident
                 // premium.
-                SetReportObjectParameterValue(ref report, "smlAXA02_uraz_prip_pojistne", GetFormatNumberText(_params.RocniPojistneBezSlevyUraz(EnumPojistovna.Kooperativa)));
+                SetReportObjectParameterValue(ref report, "smlAXA02_uraz_prip_pojistne", GetFormatNumberText(_params.RocniPojistneBezSlevyUraz(EnumPojistovna.KOOPERATIVA)));
                 SetReportObjectParameterValue(ref report, "smlAXA02_uraz_prip", "X");
                 SetReportObjectParameterValue(ref report, "smlAXA02_uraz_prip_cestujici", "X");
-                prircelkem += _params.RocniPojistneBezSlevyUraz(EnumPojistovna.Kooperativa);
+                prircelkem += _params.RocniPojistneBezSlevyUraz(EnumPojistovna.KOOPERATIVA);
             }
             if (_params.PojistneRocniCastkaNahradniVozidlo > 0)
             {
@@ -384,9 +383,9 @@ namespace JaldaLia
                 var koefCS = form.spAXA.CS.Koeficienty;
                 // The windscreen premium is the "cs" entry of the coefficient table, converted to
                 // a whole number before printing and summing.
-                premieCS = GetKoeficientValue("cs", koefCS).DoubleToInt();
+                premieCS = SafeConverter.DoubleToInt(GetKoeficientValue("cs", koefCS));
                 SetReportObjectParameterValue(ref report, "smlAXA02_prip_skla", "X");
-                SetReportObjectParameterValue(ref report, "smlAXA02_prip_skla_pojistne", GetFormatNumberText(premieCS.DoubleToInt()));
+                SetReportObjectParameterValue(ref report, "smlAXA02_prip_skla_pojistne", GetFormatNumberText(SafeConverter.DoubleToInt(premieCS)));
                 SetReportObjectParameterValue(ref report, "smlAXA02_prip_indiv_koef", string.Empty);
                 SetReportObjectParameterValue(ref report, "smlAXA02_prip_skla_limit", GetFormatCurrencyText(_params.LimitPlneniCelniSklo));
             }
@@ -421,10 +420,10 @@ namespace JaldaLia
             {
                 // Any other payment method leaves both boxes unmarked. Unlike the usage switches,
                 // there is no default that throws.
-                case EnumZpusobPlatby.Prevod:
+                case EnumZpusobPlatby.Prevodem:
                     SetReportObjectParameterValue(ref report, "smlAXA02_pojistne_prevodem", GetSpotMark(true));
                     break;
-                case EnumZpusobPlatby.PoukazkouNaUhradu:
+                case EnumZpusobPlatby.Poukazkou:
                     SetReportObjectParameterValue(ref report, "smlAXA02_pojistne_poukazkou", GetSpotMark(true));
                     break;
             }
@@ -436,13 +435,13 @@ namespace JaldaLia
             // Frequencies other than these three mark no box.
             switch (typSplatnosti)
             {
-                case EnumSplatnost.Rocni:
+                case EnumSplatnost.Rocne:
                     SetReportObjectParameterValue(ref report, "smlAXA02_pojistne_rocne", GetSpotMark(true));
                     break;
-                case EnumSplatnost.Pololetni:
+                case EnumSplatnost.Pololetne:
                     SetReportObjectParameterValue(ref report, "smlAXA02_pojistne_pololetne", GetSpotMark(true));
                     break;
-                case EnumSplatnost.Ctvrtletni:
+                case EnumSplatnost.Ctvrtletne:
                     SetReportObjectParameterValue(ref report, "smlAXA02_pojistne_ctvrtletne", GetSpotMark(true));
                     break;
             }
@@ -457,7 +456,7 @@ namespace JaldaLia
             // holds exactly "ČESTNÉ PROHL.". The liability months are read for Kooperativa, the
             // collision months for _pojistovna.
             if ((_flags.ContainsPovinne &&
-                 _rozhodneDobyPov.GetFor(EnumPojistovna.Kooperativa).Value > 0 &&
+                 _rozhodneDobyPov.GetFor(EnumPojistovna.KOOPERATIVA).Value > 0 &&
                  GetComboText(cmbDokladBonusPOV).Equals("ČESTNÉ PROHL.", StringComparison.CurrentCulture)) ||
                  (_flags.ContainsHavarijni &&
                   _rozhodneDobyHav.GetFor(_pojistovna).Value > 0 &&

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using JaldaLia.Classes;
 using JaldaLia.Classes.AutoAPI;
 using JaldaLia.Common;
-using JaldaLia.Common.Controls;
 using JaldaLia.Controls.ApiDialogs;
 using JaldaLia.CarInsuranceApi.Actions;
 using JaldaLia.CarInsuranceApi.Infrastructure.Capabilities;
@@ -15,7 +14,6 @@ using JaldaLia.CarInsuranceApi.Mappings;
 using JaldaLia.Entities;
 using JaldaLia.Helpers;
 using JaldaLia.Koeficienty.Vseobecne;
-using AutoVIP.Reporting.ZelenaKarta;
 using BitFactory.Logging;
 using Cysarex.CarInsuranceApi.Client.Models.GreenCards;
 using Newtonsoft.Json;
@@ -94,7 +92,7 @@ namespace JaldaLia
                 // lookup with an exception rather than a message.
                 var pojistovna = (EnumPojistovna)Enum.Parse(typeof(EnumPojistovna), greenCard.Pojistovna);
 
-                if (pojistovna == EnumPojistovna.csob)
+                if (pojistovna == EnumPojistovna.CSOB)
                 {
                     MessageBox.Show(this, @"Tisk opravné zelené karty pro ČSOB není povolen!", @"AutoVIP.NET", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -191,12 +189,12 @@ namespace JaldaLia
         /// <summary>
         /// Maps the insurer code returned by the service to the enum. Both the plain and the
         /// diacritic spellings are accepted, and any unrecognised code, including null, falls back
-        /// to ALL.
+        /// to ALLIANZ.
         /// </summary>
         private static EnumPojistovna GetPojistovnaFromZkratka(string p)
         {
             if (p == "ALL" || p == "ALLIANZ")
-                return EnumPojistovna.ALL;
+                return EnumPojistovna.ALLIANZ;
 
             if (p == "AXA")
                 return EnumPojistovna.AXA;
@@ -208,21 +206,21 @@ namespace JaldaLia
                 return EnumPojistovna.CPP;
 
             if (p == "ČSOB" || p == "CSOB")
-                return EnumPojistovna.csob;
+                return EnumPojistovna.CSOB;
 
             if (p == "KOOP" || p == "KOOPERATIVA")
                 return EnumPojistovna.KOOPERATIVA;
 
             if (p == "DIRECT")
-                return EnumPojistovna.Direct;
+                return EnumPojistovna.DIRECT;
 
             if (p == "GEN" || p == "GENERALI")
-                return EnumPojistovna.GEN;
+                return EnumPojistovna.GENERALI;
 
             if (p == "UNIQA")
                 return EnumPojistovna.UNIQA;
 
-            return EnumPojistovna.ALL;
+            return EnumPojistovna.ALLIANZ;
         }
 
         private void btnTisk_Click(object sender, EventArgs e)
@@ -336,9 +334,9 @@ namespace JaldaLia
         private string GetDruhVozidla()
         {
             var dict = new ObjectDictionary();
-            // The vehicle code lookup always uses the ICK liability limit. Displacement and power
+            // The vehicle code lookup always uses the minimal liability limit. Displacement and power
             // are passed as null when the service did not return them.
-            dict.Update(Constants.ParamLimitKodPOV, EnumPojistnyLimitPOV.ICK.ToString());
+            dict.Update(Constants.ParamLimitKodPOV, EnumPojistnyLimitPOV.Minimalni.ToString());
             dict.Update(Constants.ParamDruhVozidlaKod, GetSkupinaVozidla());
             dict.Update(Constants.ParamObjemMotoru, _vozidloObjem);
             dict.Update(Constants.ParamVykonMotoru, _vozidloKw);
@@ -373,7 +371,7 @@ namespace JaldaLia
 
                 // The result is used only when the worker action itself succeeded and the service
                 // also reported success. Any other outcome shows an error and returns null.
-                if (HardWorkerAction.Success && action.Result.ResultState == ApiGreenCardDataResultState.Successful)
+                if (HardWorkerAction.Success && action.Result.ResultState == ApiGreenCardDataResultState.Success)
                 {
                     var carInsuranceContractResult = action.Result.GetResult<GreenCardData>();
                     return carInsuranceContractResult;
@@ -388,7 +386,7 @@ namespace JaldaLia
         {
             // The null-conditional check lets a null result reach the exception branch below,
             // instead of failing here.
-            if (result?.ResultState == ApiGreenCardDataResultState.AccessForContractDenied)
+            if (result?.ResultState == ApiGreenCardDataResultState.Unauthorized)
             {
                 ShowErrorMessage("Přístup na smlouvu č. " + txtCisloSmlouvy.Text + " není povolen. Pro povolení přístupu na smlouvu kontaktujte prosím Centrálu CYSAREX a.s. na tel. čísle +420 555 123 456");
                 return;
@@ -408,13 +406,13 @@ namespace JaldaLia
                 // exception.
                 switch (result.ResultState)
                 {
-                    case ApiGreenCardDataResultState.ApiUserError:
+                    case ApiGreenCardDataResultState.GeneralApiError:
                         dialog = new GeneralApiErrorDialog(result.GetResult<GeneralApiErrorResult>());
                         break;
-                    case ApiGreenCardDataResultState.RequestFailed:
+                    case ApiGreenCardDataResultState.RequestFailure:
                         dialog = new RequestFailureDialog(result.GetResult<GeneralRequestFailureResult>());
                         break;
-                    case ApiGreenCardDataResultState.RequestTimedOut:
+                    case ApiGreenCardDataResultState.RequestTimeout:
                         dialog = new RequestTimeoutDialog(result.GetResult<GeneralRequestFailureResult>());
                         break;
                     default:

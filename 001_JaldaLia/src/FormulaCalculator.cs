@@ -65,7 +65,7 @@ namespace JaldaLia
             string jmenoKoeficientuTridy = dataReader[Constants.PolickoJmenoTridy].ToString();
 
             Assembly a = Assembly.Load(Constants.AssemblyNameMain);
-            Type t = a.GetType(string.Format("{0}.{1}", Constants.AssemblyNameMain, jmenoKoeficientuTridy));
+            Type t = a.GetType(string.Format("{0}.{1}", typeof(AbstractKoeficientSolver).Namespace, jmenoKoeficientuTridy));
 
             AbstractKoeficientSolver instance;
             if (typeof(IPOVBonusKoeficient).IsAssignableFrom(t))
@@ -141,7 +141,13 @@ namespace JaldaLia
                     }
                 }
 
-                _result = p.Parse(_expression, _hashtable);
+                // The koeficient values are cs-CZ numbers (decimal comma).
+                p.Culture = new System.Globalization.CultureInfo("cs-CZ");
+                foreach (DictionaryEntry de in _hashtable)
+                {
+                    p.Values.Add(de.Key.ToString(), Convert.ToString(de.Value, p.Culture));
+                }
+                _result = p.Parse(_expression);
 
                 if (OnCalculateResultCompleted != null)
                 {

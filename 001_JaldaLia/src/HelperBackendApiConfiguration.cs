@@ -1,6 +1,7 @@
 using JaldaLia.Common;
 using Cysarex.CarInsuranceApi.Client.Environment;
 using System;
+using System.Configuration;
 
 namespace JaldaLia
 {
@@ -43,7 +44,7 @@ namespace JaldaLia
                 Uri developmentApiUrl = GetDevelopmentApiUrl();
 
                 Uri testingApiUrl = new Uri("https://api.carservice.example/carapi/backend/test/api");
-                Uri productionApiUrl = new Uri("https://api.carservice.example/carapi/backend/public/api");
+                Uri productionApiUrl = new Uri(ConfigurationManager.AppSettings["carApi.backendUrl"] ?? "https://api.carservice.example/carapi/backend/public/api");
                 string apiKey = "<API_KEY>";
 
                 _apiConfiguration = new ApiConfiguration(productionApiUrl, testingApiUrl, developmentApiUrl, apiKey, "AutoVIP");

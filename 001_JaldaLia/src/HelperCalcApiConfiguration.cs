@@ -39,7 +39,7 @@ namespace JaldaLia
                 Uri developmentApiUrl = GetDevelopmentApiUrl();
 
                 Uri testingApiUrl = new Uri("https://api.carservice.example/carapi/calc/test/api");
-                Uri productionApiUrl = new Uri("https://api.carservice.example/carapi/calc/public/api");
+                Uri productionApiUrl = new Uri(ConfigurationManager.AppSettings["carApi.calcUrl"] ?? "https://api.carservice.example/carapi/calc/public/api");
                 bool useDevUrl;
 
                 // Convert.ToBoolean throws FormatException for anything other than "true" or

@@ -289,15 +289,15 @@ namespace JaldaLia
             get
             {
                 if (_config.AppSettings == null)
-                    return EnumPrintMode.FastReport;
+                    return EnumPrintMode.DirectToPrinter;
 
                 KeyValueConfigurationElement element = _config.AppSettings.Settings["PrintMode"];
 
-                // A missing or empty PrintMode falls back to FastReport, the same as having no
+                // A missing or empty PrintMode falls back to DirectToPrinter, the same as having no
                 // appSettings at all.
                 if (element == null || string.IsNullOrEmpty(element.Value))
                 {
-                    return EnumPrintMode.FastReport;
+                    return EnumPrintMode.DirectToPrinter;
                 }
 
                 // Parsing ignores case, but a value that names no EnumPrintMode member makes

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Windows.Forms;
 using JaldaLia.Common;
 using JaldaLia.RelayService;
@@ -14,6 +15,7 @@ namespace JaldaLia
     public static class HelperEmail
     {
         private const string ApiKey = "YOUR_RELAY_API_KEY";
+        private const string RelayUrlSettingsKey = "relayService.url";
 
         /// <summary>
         /// Returns false after logging and showing an error box; a null ownerWindow is passed by
@@ -51,7 +53,7 @@ namespace JaldaLia
         /// </summary>
         /// <param name="address">Validní EMAIL adresa</param>
         /// <param name="displayName">Název</param>        
-        public static RelayAddress GetSimpleMailAddress(string address, string displayName)
+        public static RelayAddress GetSimpleMailAddress(string address, string displayName = null)
         {
             return new RelayAddress { EmailAddress = address, DisplayName = displayName };
         }
@@ -66,10 +68,14 @@ namespace JaldaLia
 
         /// <summary>
         /// Binding is configured in code, so app.config endpoint settings are not used for this
-        /// client.
+        /// client; the address comes from the appSettings key relayService.url when it is set.
         /// </summary>
         private static RelayServiceClient GetRelayClient()
         {
+            string relayUrl = ConfigurationManager.AppSettings[RelayUrlSettingsKey];
+            if (string.IsNullOrEmpty(relayUrl))
+                relayUrl = "https://api.relay.example/mailrelay/relayservice.svc";
+
             WSHttpBinding binding = new WSHttpBinding();
             binding.AllowCookies = false;
             binding.UseDefaultWebProxy = true;
@@ -103,12 +109,12 @@ namespace JaldaLia
             reliableSesion.Enabled = false;
 
             WSHttpSecurity security = binding.Security;
-            // Transport security means HTTPS only, with no client credential; the API key travels
-            // in the message.
-            security.Mode = SecurityMode.Transport;
+            // Transport security (HTTPS, no client credential) for an https address, none for a
+            // plain http one; the API key travels in the message.
+            security.Mode = new Uri(relayUrl).Scheme == Uri.UriSchemeHttps ? SecurityMode.Transport : SecurityMode.None;
             security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
-            return new RelayServiceClient(binding, new EndpointAddress("https://api.relay.example/mailrelay/relayservice.svc"))
+            return new RelayServiceClient(binding, new EndpointAddress(relayUrl))
             {
                 Endpoint = { Contract = { ContractType = typeof(IRelayService) } }
             };

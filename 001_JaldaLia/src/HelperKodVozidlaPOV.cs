@@ -41,12 +41,6 @@ namespace JaldaLia
                 result = Input.ContainsKey(Constants.ParamObjemMotoru);
             }
 
-            //novinka pro ZPS, u rezimu P - cislo je "NAK"
-            if (_pojistovna == EnumPojistovna.ZPS && druhVozidlaKod == "NAK")
-            {
-                result = Input.ContainsKey(Constants.ParamVykonMotoru) && Input.ContainsKey(Constants.ParamObjemMotoru);
-            }
-
             return result;
         }
 
@@ -58,7 +52,7 @@ namespace JaldaLia
         public override string GetFromTableClause()
         {
             var limit = (EnumPojistnyLimitPOV)Enum.Parse(typeof(EnumPojistnyLimitPOV), Input[Constants.ParamLimitKodPOV].ToString());
-            return TableNameSolver.TableName(EnumKoeficient.KodVozidla, EnumPojisteni.POV, _pojistovna, limit);
+            return TableNameSolver.TableName(EnumKoeficient.Castka, EnumPojisteni.Povinne, _pojistovna, limit);
         }
 
         public override string GetWhereClause()
@@ -80,7 +74,7 @@ namespace JaldaLia
                 case "MOT":
                 case "OSO":
                     result.Append(Constants.SQLAndSpace);
-                    result.Append(string.Format(_pojistovna == EnumPojistovna.ZPS ? Constants.SQLRozmeziVykon : Constants.SQLRozmeziKubatura,
+                    result.Append(string.Format(Constants.SQLRozmeziKubatura,
                                                 Input.AsString(Constants.ParamObjemMotoru)));
                     break;
 
@@ -95,31 +89,7 @@ namespace JaldaLia
                     break;
             }
 
-            //novinka pro ZPS, u rezimu P - cislo nakladu je "NAK"
-            if (_pojistovna == EnumPojistovna.ZPS && druhVozidlaKod == "NAK")
-            {
-                result.Append(Constants.SQLAndSpace);
-                result.Append(string.Format(Constants.SQLRozmeziKubatura, Input.AsString(Constants.ParamObjemMotoru)));
-
-                result.Append(Constants.SQLAndSpace);
-                result.Append(string.Format(Constants.SQLRozmeziVykon, Input.AsString(Constants.ParamVykonMotoru)));
-            }
-
             return result.ToString();
-        }
-
-        public override void Perform()
-        {
-            // special case CYSAREX
-            var druhVozidlaKod = Input.AsString(Constants.ParamDruhVozidlaKod);
-            if (druhVozidlaKod == "OSO" && _pojistovna == EnumPojistovna.CYSAREX)
-            {
-                Result = "3";
-            }
-            else
-            {
-                base.Perform();
-            }
         }
 
         protected override bool GetSuccessStatus()

@@ -26,11 +26,11 @@ namespace JaldaLia
 
             switch (druhVozidlaKod)
             {
-                case Constants.DruhVozNAK:
-                case Constants.DruhVozTRA:
-                case Constants.DruhVozPRA:
-                case Constants.DruhVozBUS:
-                case Constants.DruhVozPRI:
+                case Constants.VozidlovaSkupinaNakladni:
+                case Constants.VozidlovaSkupinaTraktory:
+                case Constants.VozidlovaSkupinaPracovniStroje:
+                case Constants.VozidlovaSkupinaAutobusy:
+                case Constants.VozidlovaSkupinaPripojna:
                     result = Input.ContainsKey(Constants.ParamVozidlovaPodskupinaKodPOV);
                     break;
             }
@@ -38,8 +38,8 @@ namespace JaldaLia
             if (!result)
                 return false;
 
-            if (druhVozidlaKod == Constants.DruhVozMOT ||
-                druhVozidlaKod == Constants.DruhVozOSO)
+            if (druhVozidlaKod == Constants.VozidlovaSkupinaMotocykly ||
+                druhVozidlaKod == Constants.VozidlovaSkupinaOsobni)
                 result = Input.ContainsKey(Constants.ParamObjemMotoru);
 
             return result;
@@ -54,7 +54,7 @@ namespace JaldaLia
         {
             var limit = (EnumPojistnyLimitPOV)Enum.Parse(typeof(EnumPojistnyLimitPOV), Input[Constants.ParamLimitKodPOV].ToString());
             return
-                TableNameSolver.TableName(EnumKoeficient.Castka, EnumPojisteni.POV, _pojistovna, limit);
+                TableNameSolver.TableName(EnumKoeficient.Castka, EnumPojisteni.Povinne, _pojistovna, limit);
         }
 
         public override string GetWhereClause()
@@ -77,23 +77,17 @@ namespace JaldaLia
 
             switch (druhVozidlaKod)
             {
-                case Constants.DruhVozMOT:
-                case Constants.DruhVozOSO:
+                case Constants.VozidlovaSkupinaMotocykly:
+                case Constants.VozidlovaSkupinaOsobni:
                     whereClause.Append(Constants.SQLAndSpace);
-                    if (_pojistovna == EnumPojistovna.Megascope)
-                    {
-                        whereClause.Append(string.Format(Constants.SQLRozmeziVykon,
-                                                 Input.AsString(Constants.ParamVykonMotoru)));
-                        break;
-                    }
                     whereClause.Append(string.Format(Constants.SQLRozmeziKubatura,
                                                  Input.AsString(Constants.ParamObjemMotoru)));
                     break;
-                case Constants.DruhVozNAK:
-                case Constants.DruhVozTRA:
-                case Constants.DruhVozPRA:
-                case Constants.DruhVozBUS:
-                case Constants.DruhVozPRI:
+                case Constants.VozidlovaSkupinaNakladni:
+                case Constants.VozidlovaSkupinaTraktory:
+                case Constants.VozidlovaSkupinaPracovniStroje:
+                case Constants.VozidlovaSkupinaAutobusy:
+                case Constants.VozidlovaSkupinaPripojna:
                     whereClause.Append(Constants.SQLAndSpace);
                     whereClause.Append(string.Format(Constants.SQLFormatEqualsString,
                                                      Constants.PolickoVozidlovaPodskupina,

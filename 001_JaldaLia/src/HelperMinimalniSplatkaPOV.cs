@@ -30,11 +30,11 @@ namespace JaldaLia
 
             switch (druhVozidlaKod)
             {
-                case Constants.DruhVozNAK:
-                case Constants.DruhVozTRA:
-                case Constants.DruhVozPRA:
-                case Constants.DruhVozBUS:
-                case Constants.DruhVozPRI:
+                case Constants.VozidlovaSkupinaNakladni:
+                case Constants.VozidlovaSkupinaTraktory:
+                case Constants.VozidlovaSkupinaPracovniStroje:
+                case Constants.VozidlovaSkupinaAutobusy:
+                case Constants.VozidlovaSkupinaPripojna:
                     result = Input.ContainsKey(Constants.ParamVozidlovaPodskupinaKodPOV);
                     break;
             }
@@ -44,9 +44,9 @@ namespace JaldaLia
 
             switch (druhVozidlaKod)
             {
-                case Constants.DruhVozMOT:
-                case Constants.DruhVozOSO:
-                case Constants.DruhVozNAK:
+                case Constants.VozidlovaSkupinaMotocykly:
+                case Constants.VozidlovaSkupinaOsobni:
+                case Constants.VozidlovaSkupinaNakladni:
                     result = Input.ContainsKey(Constants.ParamVykonMotoru);
                     break;
             }
@@ -54,7 +54,7 @@ namespace JaldaLia
             if (!result)
                 return false;
 
-            if (druhVozidlaKod == Constants.DruhVozMOT)
+            if (druhVozidlaKod == Constants.VozidlovaSkupinaMotocykly)
                 result = Input.ContainsKey(Constants.ParamObjemMotoru);
 
             return result;
@@ -69,7 +69,7 @@ namespace JaldaLia
         {
             var limit = (EnumPojistnyLimitPOV)Enum.Parse(typeof(EnumPojistnyLimitPOV), Input[Constants.ParamLimitKodPOV].ToString());
             return
-                TableNameSolver.TableName(EnumKoeficient.Castka, EnumPojisteni.POV, _pojistovna, limit);
+                TableNameSolver.TableName(EnumKoeficient.Castka, EnumPojisteni.Povinne, _pojistovna, limit);
         }
 
 
@@ -93,12 +93,12 @@ namespace JaldaLia
 
             switch (druhVozidlaKod)
             {
-                case Constants.DruhVozMOT:
-                case Constants.DruhVozOSO:
+                case Constants.VozidlovaSkupinaMotocykly:
+                case Constants.VozidlovaSkupinaOsobni:
                     whereClause.Append(Constants.SQLAndSpace);
                     whereClause.Append(string.Format(Constants.SQLRozmeziKubatura,
                                                      Input.AsString(Constants.ParamObjemMotoru)));
-                    if (_pojistovna == EnumPojistovna.Kooperativa)
+                    if (_pojistovna == EnumPojistovna.KOOPERATIVA)
                     {
                         whereClause.Append(Constants.SQLAndSpace);
                         whereClause.Append(string.Format(Constants.SQLRozmeziVykon,
@@ -106,22 +106,22 @@ namespace JaldaLia
                     }
 
                     break;
-                case Constants.DruhVozNAK:
+                case Constants.VozidlovaSkupinaNakladni:
                     whereClause.Append(Constants.SQLAndSpace);
                     whereClause.Append(string.Format(Constants.SQLFormatEqualsString,
                                                      Constants.PolickoVozidlovaPodskupina,
                                                      Input.AsString(Constants.ParamVozidlovaPodskupinaKodPOV)));
-                    if (_pojistovna == EnumPojistovna.Kooperativa)
+                    if (_pojistovna == EnumPojistovna.KOOPERATIVA)
                     {
                         whereClause.Append(Constants.SQLAndSpace);
                         whereClause.Append(string.Format(Constants.SQLRozmeziVykon,
                                                          Input.AsString(Constants.ParamVykonMotoru)));
                     }
                     break;
-                case Constants.DruhVozTRA:
-                case Constants.DruhVozPRA:
-                case Constants.DruhVozBUS:
-                case Constants.DruhVozPRI:
+                case Constants.VozidlovaSkupinaTraktory:
+                case Constants.VozidlovaSkupinaPracovniStroje:
+                case Constants.VozidlovaSkupinaAutobusy:
+                case Constants.VozidlovaSkupinaPripojna:
                     whereClause.Append(Constants.SQLAndSpace);
                     whereClause.Append(string.Format(Constants.SQLFormatEqualsString,
                                                      Constants.PolickoVozidlovaPodskupina,

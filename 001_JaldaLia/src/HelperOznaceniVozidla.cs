@@ -29,11 +29,11 @@ namespace JaldaLia
             var druhVozidlaKod = Input.AsString(Constants.ParamDruhVozidlaKod);
             switch (druhVozidlaKod)
             {
-                case Constants.DruhVozNAK:
-                case Constants.DruhVozTRA:
-                case Constants.DruhVozPRA:
-                case Constants.DruhVozBUS:
-                case Constants.DruhVozPRI:
+                case Constants.VozidlovaSkupinaNakladni:
+                case Constants.VozidlovaSkupinaTraktory:
+                case Constants.VozidlovaSkupinaPracovniStroje:
+                case Constants.VozidlovaSkupinaAutobusy:
+                case Constants.VozidlovaSkupinaPripojna:
                     result = Input.ContainsKey(Constants.ParamVozidlovaPodskupinaKodPOV);
                     break;
             }
@@ -41,7 +41,7 @@ namespace JaldaLia
             if (!result)
                 return false;
 
-            if (druhVozidlaKod == Constants.DruhVozMOT)
+            if (druhVozidlaKod == Constants.VozidlovaSkupinaMotocykly)
                 result = Input.ContainsKey(Constants.ParamObjemMotoru);
 
             if (!result)
@@ -60,7 +60,7 @@ namespace JaldaLia
             return
                 string.Format("CASTKA_POV_{0}_{1}",
                               _pojistovna,
-                              Input.ParamLimitKodPOV == EnumPojistnyLimitPOV.MIN
+                              Input.ParamLimitKodPOV == EnumPojistnyLimitPOV.Minimalni
                                   ? "MIN"
                                   : "MAX");
         }
@@ -86,17 +86,17 @@ namespace JaldaLia
 
             switch (druhVozidlaKod)
             {
-                case Constants.DruhVozMOT:
-                case Constants.DruhVozOSO:
+                case Constants.VozidlovaSkupinaMotocykly:
+                case Constants.VozidlovaSkupinaOsobni:
                     whereClause.Append(Constants.SQLAndSpace);
                     whereClause.Append(string.Format(Constants.SQLRozmeziKubatura,
                                                      Input.AsString(Constants.ParamObjemMotoru)));
                     break;
-                case Constants.DruhVozNAK:
-                case Constants.DruhVozTRA:
-                case Constants.DruhVozPRA:
-                case Constants.DruhVozBUS:
-                case Constants.DruhVozPRI:
+                case Constants.VozidlovaSkupinaNakladni:
+                case Constants.VozidlovaSkupinaTraktory:
+                case Constants.VozidlovaSkupinaPracovniStroje:
+                case Constants.VozidlovaSkupinaAutobusy:
+                case Constants.VozidlovaSkupinaPripojna:
                     whereClause.Append(Constants.SQLAndSpace);
                     whereClause.Append(string.Format(Constants.SQLFormatEqualsString,
                                                      Constants.PolickoVozidlovaPodskupina,

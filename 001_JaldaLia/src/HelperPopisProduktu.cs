@@ -37,22 +37,22 @@ internal class HelperPopisProduktu : AbstractKoeficientSolver
         stringBuilder.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoKodPojistovny, _pojistovna));
         stringBuilder.Append(Constants.SQLAndSpace);
         stringBuilder.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoTypPojisteni, _pojisteni.GetStringValue()));
-        // For POV the row also has to match the MIN or MAX type. Only MinimalniPovinnost maps to
+        // For POV the row also has to match the MIN or MAX type. Only Minimalni maps to
         // MIN; every other limit maps to MAX.
-        if (_pojisteni.Equals(EnumPojisteni.POV))
+        if (_pojisteni.Equals(EnumPojisteni.Povinne))
         {
             // Enum.Parse throws if the ParamLimitKodPOV input is missing or is not a member name
             // of EnumPojistnyLimitPOV.
             EnumPojistnyLimitPOV enumPojistnyLimitPOV = (EnumPojistnyLimitPOV)Enum.Parse(typeof(EnumPojistnyLimitPOV), Input.AsString(Constants.ParamLimitKodPOV));
             stringBuilder.Append(Constants.SQLAndSpace);
-            stringBuilder.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoTyp, enumPojistnyLimitPOV.Equals(EnumPojistnyLimitPOV.MinimalniPovinnost) ? "MIN" : "MAX"));
+            stringBuilder.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoTyp, enumPojistnyLimitPOV.Equals(EnumPojistnyLimitPOV.Minimalni) ? "MIN" : "MAX"));
         }
-        // For HAV only Vypouklodpovednost selects MIN; every other deductible selects MAX.
-        if (_pojisteni.Equals(EnumPojisteni.HAV))
+        // For HAV only Procent5 selects MIN; every other deductible selects MAX.
+        if (_pojisteni.Equals(EnumPojisteni.Havarijni))
         {
             EnumSpoluucastHAV enumSpoluucastHAV = (EnumSpoluucastHAV)Enum.Parse(typeof(EnumSpoluucastHAV), Input.AsString(Constants.ParamSpoluucastHAV));
             stringBuilder.Append(Constants.SQLAndSpace);
-            stringBuilder.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoTyp, enumSpoluucastHAV.Equals(EnumSpoluucastHAV.Vypouklodpovednost) ? "MIN" : "MAX"));
+            stringBuilder.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoTyp, enumSpoluucastHAV.Equals(EnumSpoluucastHAV.Procent5) ? "MIN" : "MAX"));
         }
         return stringBuilder.ToString();
     }

@@ -132,9 +132,9 @@ internal class HelperRegistraceAutovip
         ConfigLogger.Instance.LogInfo("Začínám kontrolu registrace AutoVIP.");
         if (ValidateConfigData())
         {
-            return EnumRegistrationResult.OK;
+            return EnumRegistrationResult.ConfigValid;
         }
-        return EnumRegistrationResult.Fail;
+        return EnumRegistrationResult.ConfigInvalid;
     }
 
     /// <summary>
@@ -180,11 +180,11 @@ internal class HelperRegistraceAutovip
             // the stored token.
             if (licenceInfo.PristupCIS3)
             {
-                HelperAccessCIS3.SetLoginCredentials(value: true, licenceInfo.AccessTokenCIS3);
+                HelperAccessCIS3.SetLoginCredentials(hasAccess: true, licenceInfo.AccessTokenCIS3);
             }
             else
             {
-                HelperAccessCIS3.SetLoginCredentials(value: false, null);
+                HelperAccessCIS3.SetLoginCredentials(hasAccess: false, null);
             }
             return true;
         }

@@ -65,7 +65,7 @@ namespace JaldaLia
                     // Any limit other than _30 selects the CPP maximum column. Enum.Parse throws
                     // if the value is not an enum name.
                     var limitKodPov = (EnumPojistnyLimitPOV)Enum.Parse(typeof(EnumPojistnyLimitPOV), Input[Constants.ParamLimitKodPOV].ToString());
-                    if (!limitKodPov.Equals(EnumPojistnyLimitPOV._30))
+                    if (!limitKodPov.Equals(EnumPojistnyLimitPOV.Minimalni))
                     {
                         return Constants.PolickoCppMaxPOV;
                     }

@@ -67,12 +67,24 @@ internal class HelperSplashScreen
     public void RunWorkerAction(HardWorkerAction action)
     {
         _action = action;
+        Run(new HardWorker(_splashScreen, _action));
+    }
+
+    /// <summary>
+    /// Runs the actions one after another under one splash, as RunWorkerAction runs one.
+    /// </summary>
+    public void RunWorkerActionList(List<HardWorkerAction> actions)
+    {
+        Run(new HardWorker(_splashScreen, actions));
+    }
+
+    private void Run(HardWorker obj)
+    {
         Thread thread = new Thread(ShowSplashScreen)
         {
             IsBackground = true
         };
         thread.Start();
-        HardWorker obj = new HardWorker(_splashScreen, _action);
         try
         {
             obj.ProgressChanged += delegate(object o, HardWorkerEventArgs ex)
@@ -83,7 +95,19 @@ internal class HelperSplashScreen
             {
                 _done = true;
             };
-            obj.DoHardWork();
+            // The calling thread is blocked while the work runs, so nothing may be posted back to
+            // it: without its window context, replies of asynchronous requests (Mono's web client
+            // continues on the captured context) complete on the thread pool.
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                obj.DoHardWork();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
         }
         catch (Exception)
         {
@@ -91,14 +115,5 @@ internal class HelperSplashScreen
             // Sets _done before rethrowing so the splash closes.
             throw;
         }
-    }
-
-    /// <summary>
-    /// This only shows the splash. The actions are not run, and nothing sets _done here.
-    /// </summary>
-    public void RunWorkerActionList(List<HardWorkerAction> actions)
-    {
-        Thread thread = new Thread(ShowSplashScreen);
-        thread.Start();
     }
 }

@@ -41,17 +41,11 @@ namespace JaldaLia
             var tableName = string.Empty;
             switch (_pojisteni)
             {
-                case Common.EnumPojisteni.POV:
+                case Common.EnumPojisteni.Povinne:
                     tableName = Common.Constants.TabulkaSplatkyPOV;
                     break;
-                case Common.EnumPojisteni.HAV:
+                case Common.EnumPojisteni.Havarijni:
                     tableName = Common.Constants.TabulkaSplatkyHAV;
-                    break;
-                case Common.EnumPojisteni.CAS:
-                    tableName = Common.Constants.TabulkaSplatkyPOV;
-                    break;
-                case Common.EnumPojisteni.UCO:
-                    tableName = Common.Constants.TabulkaSplatkyPOV;
                     break;
             }
             return tableName;

@@ -25,25 +25,25 @@ internal class HelperVekPojistnika
         int result = 0;
         switch (_pojistovna)
         {
-        case EnumPojistovna.Allianz:
+        case EnumPojistovna.ALLIANZ:
             result = HelperDateTime.WholeYearsBetweenNowAndThen(datumNarozeni);
             break;
-        case EnumPojistovna.Benak:
+        case EnumPojistovna.CP:
             result = HelperDateTime.YearsBetweenNowAndThen(datumNarozeni);
             break;
         case EnumPojistovna.UNIQA:
             result = HelperDateTime.WholeYearsBetweenNowAndThen(datumNarozeni);
             break;
-        case EnumPojistovna.Kooperativa:
+        case EnumPojistovna.KOOPERATIVA:
             result = HelperDateTime.WholeYearsBetweenNowAndThen(datumNarozeni);
             break;
         case EnumPojistovna.CSOB:
             result = HelperDateTime.YearsBetweenNowAndThen(datumNarozeni);
             break;
-        case EnumPojistovna.Direct:
+        case EnumPojistovna.DIRECT:
             result = HelperDateTime.DIRECTYearsBetweenNowAndThen(datumNarozeni);
             break;
-        case EnumPojistovna.Generali:
+        case EnumPojistovna.GENERALI:
             result = HelperDateTime.WholeYearsBetweenNowAndThen(datumNarozeni);
             break;
         }

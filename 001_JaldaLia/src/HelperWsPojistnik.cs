@@ -15,7 +15,7 @@ namespace JaldaLia
         /// <param name="icRc">Идентификационное число физ.лица, юр.лица или ФОВЗП в зависимости от параметра <c>typ</c></param>
         /// <param name="typ">Тип клиента</param>
         /// <returns>Информацию о клиенте типа <see cref="AvipPojisteny"/></returns>
-        /// <exception cref="System.ArgumentException">Выбрасывает, когда <code>icRc</code> равно <c>null</c> или пуст, при условии, что иначе будет выполнен запрос по его значению к серверу Гладиатора для получения информации о клиенте. Также метод выбрасывает это исключение, когда <code>typ</code> равно <code>EnumPojistnik.Cinizec</code> или <code>EnumPojistnik.UnknownCinizec</code></exception>
+        /// <exception cref="System.ArgumentException">Выбрасывает, когда <code>icRc</code> равно <c>null</c> или пуст, при условии, что иначе будет выполнен запрос по его значению к серверу Гладиатора для получения информации о клиенте. Также метод выбрасывает это исключение, когда <code>typ</code> равно <code>EnumPojistnik.Cizinec</code> или <code>EnumPojistnik.CizinecIC</code></exception>
         /// <exception cref="System.Exception">Может выбрасывать любое исключение, в связи с проблемами в сети или тем, что сервер Гладиатора например не запущен, или же, что запрашиваемых данных нет и проч.</exception>
         public AvipPojisteny GetPojistnikData(string icRc, EnumPojistnik typ)
         {
@@ -24,7 +24,7 @@ namespace JaldaLia
                 throw new System.ArgumentException("Argument icRc is null or empty", "icRc");
             }
 
-            if (typ == EnumPojistnik.Cinizec || typ == EnumPojistnik.UnknownCinizec)
+            if (typ == EnumPojistnik.Cizinec || typ == EnumPojistnik.CizinecIC)
             {
                 throw new System.ArgumentException("Pro cinizce nelze zjistit informace");
             }
@@ -32,9 +32,9 @@ namespace JaldaLia
             var ws = new ServicesAutoVIPClient();
             
             // Поиск по ИЧО выполняется только для типа По
-            bool isIco = typ == EnumPojistnik.Po;
+            bool isIco = typ == EnumPojistnik.IC;
 
-            AvipPojisteny result = ws.ReceiveDataPojistenyAvip(icRc, isIco);
+            AvipPojisteny result = ws.ReceiveDataPojistenyAvip(icRc, !isIco);
 
             return result;
         }

@@ -24,7 +24,7 @@ namespace JaldaLia
         /// </summary>
         public override void Perform()
         {
-            var worker = new HelperSleva(null, EnumPojistovna.AXA, EnumPojisteni.CS, Constants.HodnotaSlevaCelkova)
+            var worker = new HelperSleva(null, EnumPojistovna.AXA, EnumPojisteni.CelniSklo, Constants.HodnotaSlevaCelkova)
                              {
                                  Input = this.Input,
                                  Flags = this.Flags,

@@ -10,7 +10,7 @@ namespace JaldaLia
         public override string GetSelectFieldsClause()
         {
             var spoluucast = (EnumSpoluucastHAV)Input.AsEnum(Constants.ParamSpoluucastHAV);
-            string castkaNavic = spoluucast.Equals(EnumSpoluucastHAV.KM5000) ? "5" : "10";
+            string castkaNavic = spoluucast.Equals(EnumSpoluucastHAV.Procent5) ? "5" : "10";
 
             string result = string.Format("{0}_{1}", EnumPojistovna.AXA, castkaNavic);
             return result;

@@ -31,7 +31,7 @@ namespace JaldaLia
 
         public override void Perform()
         {
-            HelperSleva helperSleva = new HelperSleva(null, EnumPojistovna.AXA, EnumPojisteni.HAV, Constants.HodnotaSlevaCelkova)
+            HelperSleva helperSleva = new HelperSleva(null, EnumPojistovna.AXA, EnumPojisteni.Havarijni, Constants.HodnotaSlevaCelkova)
             {
                 Input = Input,
                 Flags = Flags,
@@ -41,7 +41,7 @@ namespace JaldaLia
             double slevaCelkova = helperSleva.ResultAsDouble();
 
             // Bug #1076
-            HelperSleva helperSlevaContainsHavarijni = new HelperSleva(null, EnumPojistovna.AXA, EnumPojisteni.HAV, Constants.HodnotaSlevaHavarijni)
+            HelperSleva helperSlevaContainsHavarijni = new HelperSleva(null, EnumPojistovna.AXA, EnumPojisteni.Havarijni, Constants.HodnotaSlevaHavarijni)
             {
                 Input = Input,
                 Connection = Connection
@@ -52,7 +52,7 @@ namespace JaldaLia
             double slevaHavarijniPlusPovinne = 1d;
             if (VybranoPovinnePlusHavarijni(EnumPojistovna.AXA))
             {
-                HelperSleva helperSlevaPovinneHavarijni = new HelperSleva(null, EnumPojistovna.AXA, EnumPojisteni.HAV, Constants.HodnotaSlevaPovinnePlusHavarijni)
+                HelperSleva helperSlevaPovinneHavarijni = new HelperSleva(null, EnumPojistovna.AXA, EnumPojisteni.Havarijni, Constants.HodnotaSlevaPovinnePlusHavarijni)
                 {
                     Input = Input,
                     Connection = Connection

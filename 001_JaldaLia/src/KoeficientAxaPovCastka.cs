@@ -75,13 +75,13 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return new HelperRozhodnaDobaPOV(_rozhodneDobyPov, EnumPojistovna.AXA, Connection).FieldName();
+            return new Helpers.HelperRozhodnaDobaHAV(_rozhodneDobyPov, EnumPojistovna.AXA, Connection).FieldName();
         }
 
         public override string GetFromTableClause()
         {
             var limit = (EnumPojistnyLimitPOV)System.Enum.Parse(typeof(EnumPojistnyLimitPOV), Input[Constants.ParamLimitKodPOV].ToString());
-            return TableNameSolver.TableName(EnumKoeficient.POV, EnumPojisteni.Povinne, EnumPojistovna.AXA, limit);
+            return TableNameSolver.TableName(EnumKoeficient.Castka, EnumPojisteni.Povinne, EnumPojistovna.AXA, limit);
         }
 
         public override string GetWhereClause()

@@ -4,7 +4,7 @@ namespace JaldaLia
     {
         public override bool CheckPrecondition()
         {
-            return Input.ContainsKey(Input.GetLimitParamNameCelniSklo(Common.EnumPojistovna.CS)) && Input.ContainsKey(Common.Constants.ParamDruhVozidlaKod);
+            return Input.ContainsKey(Input.GetLimitParamNameCelniSklo(Common.EnumPojistovna.CP)) && Input.ContainsKey(Common.Constants.ParamDruhVozidlaKod);
         }
 
         public override void Perform()
@@ -36,12 +36,12 @@ namespace JaldaLia
 
         public override string GetFromTableClause()
         {
-            return $"KOEF_CS_{Common.EnumPojistovna.CS}";
+            return $"KOEF_CS_{Common.EnumPojistovna.CP}";
         }
 
         public override string GetWhereClause()
         {
-            return string.Format(Common.Constants.SQLFormatEquals, Common.Constants.PolickoLimitCelniSklo, Input.LimitCelniSklo(Common.EnumPojistovna.CS));
+            return string.Format(Common.Constants.SQLFormatEquals, Common.Constants.PolickoLimitCelniSklo, Input.LimitCelniSklo(Common.EnumPojistovna.CP));
         }
 
         protected override bool GetSuccessStatus()

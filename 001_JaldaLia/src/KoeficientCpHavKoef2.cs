@@ -6,7 +6,7 @@ namespace JaldaLia
     {
         private int GetVekPojistnika()
         {
-            var helperVekPojistnika = new HelperVekPojistnika(Common.EnumPojistovna.CS);
+            var helperVekPojistnika = new HelperVekPojistnika(Common.EnumPojistovna.CP);
             if (!Input.ContainsKey(Common.Constants.ParamRodneCislo))
             {
                 return helperVekPojistnika.Vek(Input.AsDateTime(Common.Constants.ParamCizinecDatumNarozeni));

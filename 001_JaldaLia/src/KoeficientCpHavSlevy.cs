@@ -12,13 +12,13 @@ namespace JaldaLia
 
         public override void Perform()
         {
-            var slevaCelkova = new HelperSleva(null, Common.EnumPojistovna.CS, Common.EnumPojisteni.HAV, Common.Constants.HodnotaSlevaCelkova);
+            var slevaCelkova = new HelperSleva(null, Common.EnumPojistovna.CP, Common.EnumPojisteni.Havarijni, Common.Constants.HodnotaSlevaCelkova);
             slevaCelkova.Input = Input;
             slevaCelkova.Connection = Connection;
             slevaCelkova.Perform();
             var sleva1 = slevaCelkova.ResultAsDouble();
 
-            var slevaHav = new HelperSleva(null, Common.EnumPojistovna.CS, Common.EnumPojisteni.HAV, Common.Constants.HodnotaSlevaHavarijni);
+            var slevaHav = new HelperSleva(null, Common.EnumPojistovna.CP, Common.EnumPojisteni.Havarijni, Common.Constants.HodnotaSlevaHavarijni);
             slevaHav.Input = Input;
             slevaHav.Connection = Connection;
             slevaHav.Perform();
@@ -29,9 +29,9 @@ namespace JaldaLia
             var slevaPovezaneVozidloTotal = 1.0;
 
             //vybrano POV+HAV
-            if (VybranoPovinnePlusHavarijni(Common.EnumPojistovna.CS))
+            if (VybranoPovinnePlusHavarijni(Common.EnumPojistovna.CP))
             {
-                var slevaPovinnePlusHavarijni = new HelperSleva(null, Common.EnumPojistovna.CS, Common.EnumPojisteni.HAV, Common.Constants.HodnotaSlevaPovinnePlusHavarijni);
+                var slevaPovinnePlusHavarijni = new HelperSleva(null, Common.EnumPojistovna.CP, Common.EnumPojisteni.Havarijni, Common.Constants.HodnotaSlevaPovinnePlusHavarijni);
                 slevaPovinnePlusHavarijni.Input = Input;
                 slevaPovinnePlusHavarijni.Connection = Connection;
                 slevaPovinnePlusHavarijni.Perform();

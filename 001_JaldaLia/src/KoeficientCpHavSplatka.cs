@@ -9,7 +9,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return string.Format(Common.Constants.TextFormatKoefField, Common.EnumPojistovna.CS);
+            return string.Format(Common.Constants.TextFormatKoefField, Common.EnumPojistovna.CP);
         }
 
         public override string GetFromTableClause()

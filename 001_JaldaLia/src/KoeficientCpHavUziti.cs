@@ -9,7 +9,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return $"KOEF_{Common.EnumPojistovna.CS}";
+            return $"KOEF_{Common.EnumPojistovna.CP}";
         }
 
         public override string GetFromTableClause()

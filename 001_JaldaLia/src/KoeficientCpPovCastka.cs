@@ -53,7 +53,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            var helper = new HelperRozhodnaDobaPOV(_rozhodneDobyPov, EnumPojistovna.CP, Connection);
+            var helper = new Helpers.HelperRozhodnaDobaHAV(_rozhodneDobyPov, EnumPojistovna.CP, Connection);
             return helper.FieldName();
         }
 
@@ -62,7 +62,7 @@ namespace JaldaLia
             EnumPojistnyLimitPOV limit =
                 ((EnumPojistnyLimitPOV)System.Enum.Parse(typeof(EnumPojistnyLimitPOV), Input[Constants.ParamLimitKodPOV].ToString()));
 
-            return TableNameSolver.TableName(EnumKoeficient.CP, EnumPojisteni.NONE, EnumPojistovna.CP, limit);
+            return TableNameSolver.TableName(EnumKoeficient.Castka, EnumPojisteni.Povinne, EnumPojistovna.CP, limit);
         }
 
         public override string GetWhereClause()

@@ -9,7 +9,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return $"HAV_{Common.EnumPojistovna.HAV}";
+            return $"HAV_{Common.EnumPojistovna.CPP}";
         }
 
         public override string GetFromTableClause()

@@ -25,9 +25,9 @@ namespace JaldaLia
         public override string GetSelectFieldsClause()
         {
             var spoluucast = (Common.EnumSpoluucastHAV)Input.AsEnum(Common.Constants.ParamSpoluucastHAV);
-            var prefix = spoluucast.Equals(Common.EnumSpoluucastHAV.Nejedna) ? "5" : "10";
+            var prefix = spoluucast.Equals(Common.EnumSpoluucastHAV.Procent5) ? "5" : "10";
 
-            return $"{Common.EnumPojistovna.HAV}_{prefix}";
+            return $"{Common.EnumPojistovna.CPP}_{prefix}";
         }
 
         public override string GetFromTableClause()

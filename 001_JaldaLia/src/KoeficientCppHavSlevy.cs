@@ -19,7 +19,7 @@ namespace JaldaLia
 
         public override void Perform()
         {
-            var slevaHav = new HelperSleva(null, Common.EnumPojistovna.HAV, Common.EnumPojisteni.HAV, Common.Constants.HodnotaSlevaCelkova);
+            var slevaHav = new HelperSleva(null, Common.EnumPojistovna.CPP, Common.EnumPojisteni.Havarijni, Common.Constants.HodnotaSlevaCelkova);
             slevaHav.Input = Input;
             slevaHav.Connection = Connection;
             slevaHav.Perform();
@@ -36,9 +36,9 @@ namespace JaldaLia
             var sleva3 = 1.0;
 
             //vybrano POV+HAV
-            if (VybranoPovinnePlusHavarijni(Common.EnumPojistovna.HAV))
+            if (VybranoPovinnePlusHavarijni(Common.EnumPojistovna.CPP))
             {
-                var slevaPovinnePlusHavarijni = new HelperSleva(null, Common.EnumPojistovna.HAV, Common.EnumPojisteni.HAV, Common.Constants.HodnotaSlevaPovinnePlusHavarijni);
+                var slevaPovinnePlusHavarijni = new HelperSleva(null, Common.EnumPojistovna.CPP, Common.EnumPojisteni.Havarijni, Common.Constants.HodnotaSlevaPovinnePlusHavarijni);
                 slevaPovinnePlusHavarijni.Input = Input;
                 slevaPovinnePlusHavarijni.Connection = Connection;
                 slevaPovinnePlusHavarijni.Perform();

@@ -9,7 +9,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return $"KOEF_{Common.EnumPojistovna.HAV}";
+            return $"KOEF_{Common.EnumPojistovna.CPP}";
         }
 
         public override string GetFromTableClause()

@@ -4,7 +4,7 @@ namespace JaldaLia
     {
         private int GetVekPojistnika()
         {
-            var helperVekPojistnika = new HelperVekPojistnika(Common.EnumPojistovna.HAV);
+            var helperVekPojistnika = new HelperVekPojistnika(Common.EnumPojistovna.CPP);
             if (!Input.ContainsKey(Common.Constants.ParamRodneCislo))
             {
                 return helperVekPojistnika.Vek(Input.AsDateTime(Common.Constants.ParamCizinecDatumNarozeni));
@@ -31,7 +31,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return $"KOEF_{Common.EnumPojistovna.HAV}";
+            return $"KOEF_{Common.EnumPojistovna.CPP}";
         }
 
         public override string GetFromTableClause()

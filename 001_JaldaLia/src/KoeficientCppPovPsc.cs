@@ -17,7 +17,7 @@ namespace JaldaLia
             if (Input.AsString(Constants.ParamPsc) == "99999")
             {
                 EnumPojistnik pojistnik = (EnumPojistnik)Input.AsEnum(Constants.ParamTypPojistnika);
-                return (pojistnik == EnumPojistnik.FO || pojistnik == EnumPojistnik.FOP) && Input.AsBoolean(Constants.ParamVyvozniRZ);
+                return pojistnik == EnumPojistnik.RodneCislo && Input.AsBoolean(Constants.ParamVyvozniRZ);
             }
             // 3. jinak vratit true
             return true;
@@ -25,7 +25,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return string.Format("POV_{0}", (EnumPojistovna)EnumPojistovna.Povinne);
+            return string.Format("POV_{0}", (EnumPojistovna)EnumPojistovna.CPP);
         }
 
         public override string GetFromTableClause()

@@ -17,7 +17,7 @@ namespace JaldaLia
             // Only _30 uses the MIN column. Any other limit uses MAX. An unknown name makes
             // Enum.Parse throw.
             var limitKodPov = (EnumPojistnyLimitPOV)System.Enum.Parse(typeof(EnumPojistnyLimitPOV), Input[Constants.ParamLimitKodPOV].ToString());
-            if (!limitKodPov.Equals(EnumPojistnyLimitPOV._30))
+            if (!limitKodPov.Equals(EnumPojistnyLimitPOV.Minimalni))
             {
                 return "KOEF_CPP_MAX";
             }

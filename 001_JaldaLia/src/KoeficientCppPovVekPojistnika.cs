@@ -6,7 +6,7 @@ namespace JaldaLia
     {
         private int GetVekPojistnika()
         {
-            HelperVekPojistnika helperVekPojistnika = new HelperVekPojistnika(EnumPojistovna.Povinne);
+            HelperVekPojistnika helperVekPojistnika = new HelperVekPojistnika(EnumPojistovna.CPP);
             if (Input.ContainsKey(Constants.ParamRodneCislo))
             {
                 return helperVekPojistnika.Vek(Input.AsString(Constants.ParamRodneCislo));
@@ -33,7 +33,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return string.Format("KOEF_{0}", (EnumPojistovna)EnumPojistovna.Povinne);
+            return string.Format("KOEF_{0}", (EnumPojistovna)EnumPojistovna.CPP);
         }
 
         public override string GetFromTableClause()

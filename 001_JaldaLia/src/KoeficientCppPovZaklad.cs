@@ -15,7 +15,7 @@ namespace JaldaLia
 
         public override bool CheckPrecondition()
         {
-            bool b = _rozhodneDobyPov.Contains(EnumPojistovna.KOOPERATIVA) && Input.ContainsKey(Constants.ParamLimitKodPOV) && Input.ContainsKey(Constants.ParamDruhVozidlaKod);
+            bool b = _rozhodneDobyPov.Contains(EnumPojistovna.CPP) && Input.ContainsKey(Constants.ParamLimitKodPOV) && Input.ContainsKey(Constants.ParamDruhVozidlaKod);
 
             if (!b)
                 return false;
@@ -62,7 +62,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            var helper = new HelperRozhodnaDobaPOV(_rozhodneDobyPov, EnumPojistovna.KOOPERATIVA, Connection);
+            var helper = new Helpers.HelperRozhodnaDobaHAV(_rozhodneDobyPov, EnumPojistovna.CPP, Connection);
             return helper.FieldName();
         }
 
@@ -71,7 +71,7 @@ namespace JaldaLia
             EnumPojistnyLimitPOV limit =
                 ((EnumPojistnyLimitPOV)System.Enum.Parse(typeof(EnumPojistnyLimitPOV), Input[Constants.ParamLimitKodPOV].ToString()));
             
-            return TableNameSolver.TableName(EnumKoeficient.CP, EnumPojisteni.NONE, EnumPojistovna.KOOPERATIVA, limit);
+            return TableNameSolver.TableName(EnumKoeficient.Castka, EnumPojisteni.Povinne, EnumPojistovna.CPP, limit);
         }
 
         public override string GetWhereClause()

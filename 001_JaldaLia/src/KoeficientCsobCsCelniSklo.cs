@@ -7,7 +7,7 @@ namespace JaldaLia
     {
         public override bool CheckPrecondition()
         {
-            return Input.ContainsKey(Input.GetLimitParamNameCelniSklo(EnumPojistovna.Csob))
+            return Input.ContainsKey(Input.GetLimitParamNameCelniSklo(EnumPojistovna.CSOB))
                 && Input.ContainsKey(Constants.ParamDruhVozidlaKod);
         }
 
@@ -38,12 +38,12 @@ namespace JaldaLia
 
         public override string GetFromTableClause()
         {
-            return string.Format("KOEF_CS_{0}", EnumPojistovna.Csob);
+            return string.Format("KOEF_CS_{0}", EnumPojistovna.CSOB);
         }
 
         public override string GetWhereClause()
         {
-            return string.Format(Constants.SQLFormatEquals, Constants.PolickoLimitCelniSklo, Input.LimitCelniSklo(EnumPojistovna.Csob));
+            return string.Format(Constants.SQLFormatEquals, Constants.PolickoLimitCelniSklo, Input.LimitCelniSklo(EnumPojistovna.CSOB));
         }
 
         protected override bool GetSuccessStatus()

@@ -17,7 +17,7 @@ namespace JaldaLia
             var a = "1";
             if (Flags.ContainsPovinne || Flags.ContainsHavarijni)
             {
-                var sleva = new HelperSleva(null, EnumPojistovna.Csob, EnumPojisteni.Cestovni, Constants.HodnotaSlevaCelkova)
+                var sleva = new HelperSleva(null, EnumPojistovna.CSOB, EnumPojisteni.CelniSklo, Constants.HodnotaSlevaCelkova)
                                  {
                                      Input = Input,
                                      Flags = Flags,
@@ -28,9 +28,9 @@ namespace JaldaLia
 
             }
             var b = "1";
-            if (VybranoPovinnePlusHavarijni(EnumPojistovna.Csob))
+            if (VybranoPovinnePlusHavarijni(EnumPojistovna.CSOB))
             {
-                var sleva2 = new HelperSleva(null, EnumPojistovna.Csob, EnumPojisteni.Cestovni, Constants.HodnotaSlevaPovinnePlusHavarijni)
+                var sleva2 = new HelperSleva(null, EnumPojistovna.CSOB, EnumPojisteni.CelniSklo, Constants.HodnotaSlevaPovinnePlusHavarijni)
                 {
                     Input = Input,
                     Flags = Flags,

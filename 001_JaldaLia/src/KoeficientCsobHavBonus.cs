@@ -14,12 +14,12 @@ namespace JaldaLia
 
         public override bool CheckPrecondition()
         {
-            return (_rozhodneDobyHav != null) && _rozhodneDobyHav.Contains(EnumPojistovna.Csob);
+            return (_rozhodneDobyHav != null) && _rozhodneDobyHav.Contains(EnumPojistovna.CSOB);
         }
 
         public override string GetSelectFieldsClause()
         {
-            return string.Format("KOEF_{0}", EnumPojistovna.Csob);
+            return string.Format("KOEF_{0}", EnumPojistovna.CSOB);
         }
 
         public override string GetFromTableClause()
@@ -29,7 +29,7 @@ namespace JaldaLia
 
         public override string GetWhereClause()
         {
-            var rozdoba = _rozhodneDobyHav.GetFor(EnumPojistovna.Csob);
+            var rozdoba = _rozhodneDobyHav.GetFor(EnumPojistovna.CSOB);
             var val = rozdoba.Value < 0 ? 0 : rozdoba.Value;
             return string.Format(Constants.SQLRozmeziMesice, val);
         }

@@ -11,7 +11,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return string.Format("HAV_{0}_HAVARKA", EnumPojistovna.Csob);
+            return string.Format("HAV_{0}_HAVARKA", EnumPojistovna.CSOB);
         }
 
         public override string GetFromTableClause()

@@ -25,8 +25,8 @@ namespace JaldaLia
         public override string GetSelectFieldsClause()
         {
             var e = (EnumSpoluucastHAV) Input.AsEnum(Constants.ParamSpoluucastHAV);
-            var spoluucast = e.Equals(EnumSpoluucastHAV.Minimalni) ? "5" : "10";
-            return string.Format("{0}_HAV_{1}", EnumPojistovna.Csob, spoluucast);
+            var spoluucast = e.Equals(EnumSpoluucastHAV.Procent5) ? "5" : "10";
+            return string.Format("{0}_HAV_{1}", EnumPojistovna.CSOB, spoluucast);
         }
 
         public override string GetFromTableClause()

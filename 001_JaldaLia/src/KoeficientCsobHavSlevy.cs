@@ -13,7 +13,7 @@ namespace JaldaLia
 
         public override void Perform()
         {
-            var a = new HelperSleva(null, EnumPojistovna.Csob, EnumPojisteni.Havarijni, Constants.HodnotaSlevaCelkova)
+            var a = new HelperSleva(null, EnumPojistovna.CSOB, EnumPojisteni.Havarijni, Constants.HodnotaSlevaCelkova)
                 {
                     Input = Input,
                     Flags = Flags,
@@ -22,7 +22,7 @@ namespace JaldaLia
             a.Perform();
             double slevacelkova = a.ResultAsDouble();
             Hashtable.Add("slevacelkova", slevacelkova);
-            var b = new HelperSleva(null, EnumPojistovna.Csob, EnumPojisteni.Havarijni, Constants.HodnotaSlevaHavarijni)
+            var b = new HelperSleva(null, EnumPojistovna.CSOB, EnumPojisteni.Havarijni, Constants.HodnotaSlevaHavarijni)
                 {
                     Input = Input,
                     Flags = Flags,
@@ -32,9 +32,9 @@ namespace JaldaLia
             double slevahav = b.ResultAsDouble();
             // PLUS POVINNE HAVARIJNI ///////////////////////
             double slevapovhav = 1;
-            if (VybranoPovinnePlusHavarijni(EnumPojistovna.Csob))
+            if (VybranoPovinnePlusHavarijni(EnumPojistovna.CSOB))
             {
-                var csab = new HelperSleva(null, EnumPojistovna.Csob, EnumPojisteni.Havarijni, Constants.HodnotaSlevaPovinnePlusHavarijni)
+                var csab = new HelperSleva(null, EnumPojistovna.CSOB, EnumPojisteni.Havarijni, Constants.HodnotaSlevaPovinnePlusHavarijni)
                     {
                         Input = Input,
                         Flags = Flags,

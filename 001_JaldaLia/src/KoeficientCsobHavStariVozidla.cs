@@ -12,7 +12,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return string.Format("KOEF_{0}_KASKO", EnumPojistovna.Csob);
+            return string.Format("KOEF_{0}_KASKO", EnumPojistovna.CSOB);
         }
 
         public override string GetFromTableClause()

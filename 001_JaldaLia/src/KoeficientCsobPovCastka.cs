@@ -40,7 +40,7 @@ namespace JaldaLia
         {
             var druhVozidla = Input.AsString(Constants.ParamDruhVozidlaKod);
             var popisTrikolky = Input.AsString(Constants.ParamPopisTrikolkyPOV);
-            return druhVozidla == Constants.DruhVozOSO || druhVozidla == Constants.DruhVozTRI && !string.IsNullOrEmpty(popisTrikolky) && popisTrikolky != Constants.DruhVozPopisTriDo400KG;
+            return druhVozidla == Constants.VozidlovaSkupinaOsobni || druhVozidla == Constants.VozidlovaSkupinaTrikolky && !string.IsNullOrEmpty(popisTrikolky) && popisTrikolky != "do 400 kg";
         }
 
         private bool CanCalculateOsobniVozidlo()
@@ -57,17 +57,17 @@ namespace JaldaLia
 
             switch (druhVozidlaKod)
             {
-                case Constants.DruhVozTRI:
+                case Constants.VozidlovaSkupinaTrikolky:
                     var popisTrikolky = Input.AsString(Constants.ParamPopisTrikolkyPOV);
                     if (string.IsNullOrEmpty(popisTrikolky))
                         return false;
-                    var druhVozDruh = popisTrikolky == Constants.DruhVozPopisTriDo400KG ? Constants.DruhVozMOT : Constants.DruhVozOSO;
-                    return druhVozDruh == Constants.DruhVozMOT && Input.ContainsKey(Constants.ParamObjemMotoru);
-                case Constants.DruhVozNAK:
-                case Constants.DruhVozTRA:
-                case Constants.DruhVozPRA:
-                case Constants.DruhVozBUS:
-                case Constants.DruhVozPRI:
+                    var druhVozDruh = popisTrikolky == "do 400 kg" ? Constants.VozidlovaSkupinaMotocykly : Constants.VozidlovaSkupinaOsobni;
+                    return druhVozDruh == Constants.VozidlovaSkupinaMotocykly && Input.ContainsKey(Constants.ParamObjemMotoru);
+                case Constants.VozidlovaSkupinaNakladni:
+                case Constants.VozidlovaSkupinaTraktory:
+                case Constants.VozidlovaSkupinaPracovniStroje:
+                case Constants.VozidlovaSkupinaAutobusy:
+                case Constants.VozidlovaSkupinaPripojna:
                     result = Input.ContainsKey(Constants.ParamVozidlovaPodskupinaKodPOV);
                     break;
 
@@ -76,7 +76,7 @@ namespace JaldaLia
             if (!result)
                 return false;
 
-            if (druhVozidlaKod == Constants.DruhVozMOT)
+            if (druhVozidlaKod == Constants.VozidlovaSkupinaMotocykly)
                 result = Input.ContainsKey(Constants.ParamObjemMotoru);
 
             return result;
@@ -84,7 +84,7 @@ namespace JaldaLia
 
         private int KodBonus()
         {
-            var helper = new HelperRozhodnaDobaPOV(_rozhodneDobyPov, EnumPojistovna.CSOB, Connection);
+            var helper = new Helpers.HelperRozhodnaDobaHAV(_rozhodneDobyPov, EnumPojistovna.CSOB, Connection);
             var selectedDate = helper.GetMaxOrCurrent();
 
             var helperSQLite = new HelperSQLite(Connection);
@@ -204,7 +204,7 @@ namespace JaldaLia
             if (!result)
                 return false;
 
-            if (Input.AsString(Constants.ParamDruhVozidlaKod) == Constants.DruhVozTRI)
+            if (Input.AsString(Constants.ParamDruhVozidlaKod) == Constants.VozidlovaSkupinaTrikolky)
             {
                 if (!Input.ContainsKey(Constants.ParamObjemMotoru))
                     return false;
@@ -231,14 +231,14 @@ namespace JaldaLia
         public override string GetSelectFieldsClause()
         {
             return
-                new HelperRozhodnaDobaPOV(_rozhodneDobyPov, EnumPojistovna.CSOB, Connection).FieldName();
+                new Helpers.HelperRozhodnaDobaHAV(_rozhodneDobyPov, EnumPojistovna.CSOB, Connection).FieldName();
         }
 
         public override string GetFromTableClause()
         {
             ResolveLimit();
             return
-                TableNameSolver.TableName(EnumKoeficient.Castka, EnumPojisteni.POV, EnumPojistovna.CSOB, _limit);
+                TableNameSolver.TableName(EnumKoeficient.Castka, EnumPojisteni.Povinne, EnumPojistovna.CSOB, _limit);
         }
 
 
@@ -249,10 +249,10 @@ namespace JaldaLia
 
             switch (druhVozidlaKod)
             {
-                case Constants.DruhVozTRI:
+                case Constants.VozidlovaSkupinaTrikolky:
                     var popisTrikolky = Input.AsString(Constants.ParamPopisTrikolkyPOV);
 
-                    var druhVozDruh = popisTrikolky == Constants.DruhVozPopisTriDo400KG ? Constants.DruhVozMOT : Constants.DruhVozOSO;
+                    var druhVozDruh = popisTrikolky == "do 400 kg" ? Constants.VozidlovaSkupinaMotocykly : Constants.VozidlovaSkupinaOsobni;
                     whereClause.Append(string.Format(Constants.SQLFormatEqualsString,
                                                      Constants.PolickoVozidlovaSkupina,
                                                      druhVozDruh));
@@ -281,17 +281,17 @@ namespace JaldaLia
 
             switch (druhVozidlaKod)
             {
-                case Constants.DruhVozMOT:
-                case Constants.DruhVozOSO:
+                case Constants.VozidlovaSkupinaMotocykly:
+                case Constants.VozidlovaSkupinaOsobni:
                     whereClause.Append(Constants.SQLAndSpace);
                     whereClause.Append(string.Format(Constants.SQLRozmeziKubatura,
                                                      Input.AsString(Constants.ParamObjemMotoru)));
                     break;
-                case Constants.DruhVozNAK:
-                case Constants.DruhVozTRA:
-                case Constants.DruhVozPRA:
-                case Constants.DruhVozBUS:
-                case Constants.DruhVozPRI:
+                case Constants.VozidlovaSkupinaNakladni:
+                case Constants.VozidlovaSkupinaTraktory:
+                case Constants.VozidlovaSkupinaPracovniStroje:
+                case Constants.VozidlovaSkupinaAutobusy:
+                case Constants.VozidlovaSkupinaPripojna:
                     whereClause.Append(Constants.SQLAndSpace);
                     whereClause.Append(string.Format(Constants.SQLFormatEqualsString,
                                                      Constants.PolickoVozidlovaPodskupina,

@@ -28,7 +28,7 @@ namespace JaldaLia
         {
             Result = "1";
             var limit = (EnumPojistnyLimitPOV)System.Enum.Parse(typeof(EnumPojistnyLimitPOV), Input[Constants.ParamLimitKodPOV].ToString());
-            if (limit == EnumPojistnyLimitPOV.Povinne_100000000 && Input.AsString(Constants.ParamDruhVozidlaKod).Equals("OSO"))
+            if (limit == EnumPojistnyLimitPOV.Maximalni && Input.AsString(Constants.ParamDruhVozidlaKod).Equals("OSO"))
             {
                 Result = "1.05";
             }

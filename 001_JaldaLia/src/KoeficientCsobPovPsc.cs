@@ -11,7 +11,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return string.Format("POV_{0}", EnumPojistovna.Csob);
+            return string.Format("POV_{0}", EnumPojistovna.CSOB);
         }
 
         public override string GetFromTableClause()

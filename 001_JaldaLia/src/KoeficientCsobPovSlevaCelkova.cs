@@ -21,7 +21,7 @@ namespace JaldaLia
 
         public override void Perform()
         {
-            var a = new HelperSleva(_rozhodneDobyPov, EnumPojistovna.Csob, EnumPojisteni.Povinne, Constants.HodnotaSlevaCelkova)
+            var a = new HelperSleva(_rozhodneDobyPov, EnumPojistovna.CSOB, EnumPojisteni.Povinne, Constants.HodnotaSlevaCelkova)
                 {
                     Input = Input,
                     Flags = Flags,
@@ -32,9 +32,9 @@ namespace JaldaLia
             Hashtable.Add("slevacelkova1", slevacelkova1);
             // PLUS POVINNE HAVARIJNI ///////////////////////
             double slevapovhav = 1;
-            if (VybranoPovinnePlusHavarijni(EnumPojistovna.Csob))
+            if (VybranoPovinnePlusHavarijni(EnumPojistovna.CSOB))
             {
-                var csab = new HelperSleva(_rozhodneDobyPov, EnumPojistovna.Csob, EnumPojisteni.Povinne, Constants.HodnotaSlevaPovinnePlusHavarijni)
+                var csab = new HelperSleva(_rozhodneDobyPov, EnumPojistovna.CSOB, EnumPojisteni.Povinne, Constants.HodnotaSlevaPovinnePlusHavarijni)
                     {
                         Input = Input,
                         Flags = Flags,

@@ -11,7 +11,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return string.Format(Constants.TextFormatKoefField, EnumPojistovna.Csob);
+            return string.Format(Constants.TextFormatKoefField, EnumPojistovna.CSOB);
         }
 
         public override string GetFromTableClause()

@@ -24,10 +24,10 @@ namespace JaldaLia
                 return false;
 
             var druhVozidla = Input.AsString(Constants.ParamDruhVozidlaKod);
-            if (!HelperParamSazbyHAV.ContainsHavSazbyParam(Input) && (druhVozidla == Constants.DruhVozOSO || druhVozidla == Constants.DruhVozSAN || druhVozidla == Constants.DruhVozNAK))
+            if (!HelperParamSazbyHAV.ContainsHavSazbyParam(Input) && (druhVozidla == Constants.VozidlovaSkupinaOsobni || druhVozidla == Constants.VozidlovaSkupinaSanitni || druhVozidla == Constants.VozidlovaSkupinaNakladni))
                 return false;
 
-            if (druhVozidla == Constants.DruhVozOSO && !Input.ContainsKey(Constants.ParamModelVozidla))
+            if (druhVozidla == Constants.VozidlovaSkupinaOsobni && !Input.ContainsKey(Constants.ParamModelVozidla))
                 return false;
 
             return true;
@@ -49,13 +49,13 @@ namespace JaldaLia
             whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoVozidlovaSkupina, Input.AsString(Constants.ParamDruhVozidlaKod)));
 
             var druhVozidla = Input.AsString(Constants.ParamDruhVozidlaKod);
-            if (druhVozidla != "OBY" && druhVozidla != Constants.DruhVozTRI && druhVozidla != "NAV")
+            if (druhVozidla != "OBY" && druhVozidla != Constants.VozidlovaSkupinaTrikolky && druhVozidla != "NAV")
             {
                 whereClause.Append(Constants.SQLAndSpace);
                 whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoPopis, HelperParamSazbyHAV.GetHavSazbyParamValue(Input)));
             }
 
-            if (druhVozidla == Constants.DruhVozOSO)
+            if (druhVozidla == Constants.VozidlovaSkupinaOsobni)
             {
                 whereClause.Append(Constants.SQLAndSpace);
                 whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoModel, Input.AsString(Constants.ParamModelVozidla)));

@@ -7,7 +7,7 @@ internal class TableNameSolver
 {
     /// <summary>
     /// Parts are joined by the separator in this order: koeficient, pojisteni, pojistovna, then the
-    /// limit. The limit is appended only when it is not SpravedlivyVysledek.
+    /// limit. The limit is appended only when it is not Neurcity.
     /// </summary>
     public static string TableName(EnumKoeficient koeficient, EnumPojisteni pojisteni, EnumPojistovna pojistovna, EnumPojistnyLimitPOV limit)
     {
@@ -17,7 +17,7 @@ internal class TableNameSolver
         stringBuilder.Append(pojisteni.GetStringValue());
         stringBuilder.Append(Constants.TableNameSeparator);
         stringBuilder.Append(pojistovna);
-        if (limit != EnumPojistnyLimitPOV.SpravedlivyVysledek)
+        if (limit != EnumPojistnyLimitPOV.Neurcity)
         {
             stringBuilder.Append(Constants.TableNameSeparator);
             stringBuilder.Append(limit.GetStringValue());

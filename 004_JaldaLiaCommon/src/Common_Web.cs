@@ -23,6 +23,12 @@ namespace JaldaLia.Common
 	{
 		Undefined,
 		Hide,
-		Close
+		Close,
+		/// <summary>The form closes and the form it returns to is opened anew, so it shows fresh data.</summary>
+		ReloadParent,
+		/// <summary>The form goes on to the next step and closes.</summary>
+		AddNavigateForward,
+		/// <summary>The form goes back to the form it came from and stays hidden, to be returned to.</summary>
+		AddNavigateToParent
 	}
 }

@@ -38,7 +38,7 @@ namespace BitFactory.Logging
 
         public void LogWarning(object message) { Log(LogSeverity.Warning, message); }
 
-        public void LogWarning(string format, params object[] args) { Log(LogSeverity.Warning, string.Format(format, args)); }
+        public void LogWarning(string format, params object[] args) { Log(LogSeverity.Warning, args.Length > 0 ? string.Format(format, args) : format); }
 
         public void LogError(object message) { Log(LogSeverity.Error, message); }
     }

@@ -64,7 +64,7 @@ namespace JaldaLia.Actions
                     yield return HelperEmail.GetSimpleMailAddress("dotazmakler@ceskapojistovna.cz");
                 }
 
-                if (_pojistovna == EnumPojistovna.Koop && _dokumentType == EnumEmailDokumentType.VTP)
+                if (_pojistovna == EnumPojistovna.KOOPERATIVA && _dokumentType == EnumEmailDokumentType.VTP)
                 {
                     yield return HelperEmail.GetSimpleMailAddress("agent1@insurer.example");
                 }
@@ -73,13 +73,13 @@ namespace JaldaLia.Actions
                 // and no broker copy.
                 if (_pojistovna != EnumPojistovna.CSOB || _dokumentType != EnumEmailDokumentType.VTP)
                 {
-                    if (_pojistovna != EnumPojistovna.Uniqa || _dokumentType == EnumEmailDokumentType.VTP)
+                    if (_pojistovna != EnumPojistovna.UNIQA || _dokumentType == EnumEmailDokumentType.VTP)
                     {
                         // Allianz, CP and any insurer not listed end the sequence here, so the
                         // final broker address is never reached for them.
                         switch (_pojistovna)
                         {
-                            case EnumPojistovna.Allianz:
+                            case EnumPojistovna.ALLIANZ:
                                 yield break;
                             case EnumPojistovna.CP:
                                 yield break;
@@ -89,16 +89,16 @@ namespace JaldaLia.Actions
                             case EnumPojistovna.CSOB:
                                 yield return HelperEmail.GetSimpleMailAddress("osknp-typovanips@csobpoj.cz");
                                 break;
-                            case EnumPojistovna.D:
+                            case EnumPojistovna.DIRECT:
                                 yield return HelperEmail.GetSimpleMailAddress("info@direct.cz");
                                 break;
-                            case EnumPojistovna.Axa:
+                            case EnumPojistovna.AXA:
                                 yield return HelperEmail.GetSimpleMailAddress("nezivot.foto@axa.cz");
                                 break;
-                            case EnumPojistovna.GN:
+                            case EnumPojistovna.GENERALI:
                                 yield return HelperEmail.GetSimpleMailAddress("makleri.ostrava@generali.cz");
                                 break;
-                            case EnumPojistovna.Uniqa:
+                            case EnumPojistovna.UNIQA:
                                 yield return HelperEmail.GetSimpleMailAddress("sps.vozidla@uniqa.cz");
                                 break;
                             default:
@@ -153,7 +153,7 @@ namespace JaldaLia.Actions
 
                 case EnumEmailDokumentType.VTP:
                     // Only Uniqa VTP messages get the indexing prefix in the subject.
-                    return _pojistovna == EnumPojistovna.Uniqa ? string.Format("Indexovat jako TP PS {0}", _cisloSmlouvy) : _cisloSmlouvy;
+                    return _pojistovna == EnumPojistovna.UNIQA ? string.Format("Indexovat jako TP PS {0}", _cisloSmlouvy) : _cisloSmlouvy;
 
                 default:
                     return _cisloSmlouvy;

@@ -143,19 +143,19 @@ namespace JaldaLia.Bonuses
                     "ActionBonusMalusRequest - " + JsonConvert.SerializeObject(result));
                 switch (result.ResultState)
                 {
-                    case ApiBonusSearchResultState.BusinessFailure:
+                    case ApiBonusSearchResultState.GeneralApiError:
                         {
                             dialog = new GeneralApiErrorDialog(
                                 result.GetResult<GeneralApiErrorResult>());
                             break;
                         }
-                    case ApiBonusSearchResultState.ValidationFailure:
+                    case ApiBonusSearchResultState.RequestFailure:
                         {
                             dialog = new RequestFailureDialog(
                                 result.GetResult<GeneralRequestFailureResult>());
                             break;
                         }
-                    case ApiBonusSearchResultState.Timeout:
+                    case ApiBonusSearchResultState.RequestTimeout:
                         {
                             dialog = new RequestTimeoutDialog(
                                 result.GetResult<GeneralRequestFailureResult>());
@@ -208,7 +208,7 @@ namespace JaldaLia.Bonuses
             else
             {
                 // Without a CSOB result, CSOB is set to 0 here and later may be overwritten with
-                // the WUSTENROT value.
+                // the KOOPERATIVA value.
                 if (!_remoteRdc.Contains(EnumPojistovna.CSOB))
                 {
                     localRdcPov.SetFor(EnumPojistovna.CSOB, 0, !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CSOB));
@@ -242,34 +242,34 @@ namespace JaldaLia.Bonuses
                     }
                 }
 
-                // KOMERCNI and CPP take the CSOB value when present, otherwise the WUSTENROT
+                // CP and CPP take the CSOB value when present, otherwise the KOOPERATIVA
                 // value.
                 if (_remoteRdc.Contains(EnumPojistovna.CSOB))
                 {
-                    localRdcPov.SetFor(EnumPojistovna.KOMERCNI, _remoteRdc.GetFor(EnumPojistovna.CSOB), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOMERCNI));
-                    localRdcHav.SetFor(EnumPojistovna.KOMERCNI, _remoteRdc.GetFor(EnumPojistovna.CSOB), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOMERCNI));
+                    localRdcPov.SetFor(EnumPojistovna.CP, _remoteRdc.GetFor(EnumPojistovna.CSOB), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CP));
+                    localRdcHav.SetFor(EnumPojistovna.CP, _remoteRdc.GetFor(EnumPojistovna.CSOB), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CP));
 
                     localRdcPov.SetFor(EnumPojistovna.CPP, _remoteRdc.GetFor(EnumPojistovna.CSOB), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CPP));
                     localRdcHav.SetFor(EnumPojistovna.CPP, _remoteRdc.GetFor(EnumPojistovna.CSOB), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CPP));
                 }
                 else
                 {
-                    localRdcPov.SetFor(EnumPojistovna.KOMERCNI, _remoteRdc.GetFor(EnumPojistovna.WUSTENROT), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.WUSTENROT));
-                    localRdcHav.SetFor(EnumPojistovna.KOMERCNI, _remoteRdc.GetFor(EnumPojistovna.WUSTENROT), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.WUSTENROT));
+                    localRdcPov.SetFor(EnumPojistovna.CP, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOOPERATIVA));
+                    localRdcHav.SetFor(EnumPojistovna.CP, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOOPERATIVA));
 
-                    localRdcPov.SetFor(EnumPojistovna.CPP, _remoteRdc.GetFor(EnumPojistovna.WUSTENROT), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CPP));
-                    localRdcHav.SetFor(EnumPojistovna.CPP, _remoteRdc.GetFor(EnumPojistovna.WUSTENROT), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CPP));
+                    localRdcPov.SetFor(EnumPojistovna.CPP, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CPP));
+                    localRdcHav.SetFor(EnumPojistovna.CPP, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CPP));
                 }
                 if (!_remoteRdc.Contains(EnumPojistovna.CSOB))
                 {
-                    localRdcPov.SetFor(EnumPojistovna.CSOB, _remoteRdc.GetFor(EnumPojistovna.WUSTENROT), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.WUSTENROT));
-                    localRdcHav.SetFor(EnumPojistovna.CSOB, _remoteRdc.GetFor(EnumPojistovna.WUSTENROT), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.WUSTENROT));
+                    localRdcPov.SetFor(EnumPojistovna.CSOB, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOOPERATIVA));
+                    localRdcHav.SetFor(EnumPojistovna.CSOB, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOOPERATIVA));
                 }
 
-                if (_remoteRdc.Contains(EnumPojistovna.WUSTENROT))
+                if (_remoteRdc.Contains(EnumPojistovna.KOOPERATIVA))
                 {
-                    localRdcPov.SetFor(EnumPojistovna.WUSTENROT, _remoteRdc.GetFor(EnumPojistovna.WUSTENROT), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.WUSTENROT));
-                    localRdcHav.SetFor(EnumPojistovna.WUSTENROT, _remoteRdc.GetFor(EnumPojistovna.WUSTENROT), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.WUSTENROT));
+                    localRdcPov.SetFor(EnumPojistovna.KOOPERATIVA, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOOPERATIVA));
+                    localRdcHav.SetFor(EnumPojistovna.KOOPERATIVA, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOOPERATIVA));
                 }
 
                 if (_remoteRdc.Contains(EnumPojistovna.UNIQA))
@@ -278,27 +278,27 @@ namespace JaldaLia.Bonuses
                     localRdcHav.SetFor(EnumPojistovna.UNIQA, _remoteRdc.GetFor(EnumPojistovna.UNIQA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.UNIQA));
                 }
 
-                // HDI is always set from the remote collection, even when no HDI result arrived.
-                localRdcPov.SetFor(EnumPojistovna.HDI, _remoteRdc.GetFor(EnumPojistovna.HDI), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.HDI));
-                localRdcHav.SetFor(EnumPojistovna.HDI, _remoteRdc.GetFor(EnumPojistovna.HDI), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.HDI));
+                // GENERALI is always set from the remote collection, even when no GENERALI result arrived.
+                localRdcPov.SetFor(EnumPojistovna.GENERALI, _remoteRdc.GetFor(EnumPojistovna.GENERALI), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.GENERALI));
+                localRdcHav.SetFor(EnumPojistovna.GENERALI, _remoteRdc.GetFor(EnumPojistovna.GENERALI), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.GENERALI));
 
-                // A direct KOMERCNI result overrides the value copied above; without it the
+                // A direct CP result overrides the value copied above; without it the
                 // existing entry is marked as manual.
-                if (_remoteRdc.Contains(EnumPojistovna.KOMERCNI))
+                if (_remoteRdc.Contains(EnumPojistovna.CP))
                 {
-                    localRdcPov.SetFor(EnumPojistovna.KOMERCNI, _remoteRdc.GetFor(EnumPojistovna.KOMERCNI), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOMERCNI));
-                    localRdcHav.SetFor(EnumPojistovna.KOMERCNI, _remoteRdc.GetFor(EnumPojistovna.KOMERCNI), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOMERCNI));
+                    localRdcPov.SetFor(EnumPojistovna.CP, _remoteRdc.GetFor(EnumPojistovna.CP), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CP));
+                    localRdcHav.SetFor(EnumPojistovna.CP, _remoteRdc.GetFor(EnumPojistovna.CP), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CP));
                 }
                 else
                 {
-                    if (localRdcPov.Contains(EnumPojistovna.KOMERCNI))
+                    if (localRdcPov.Contains(EnumPojistovna.CP))
                     {
-                        localRdcPov.GetFor(EnumPojistovna.KOMERCNI).Manualne = true;
+                        localRdcPov.GetFor(EnumPojistovna.CP).Manualne = true;
                     }
 
-                    if (localRdcHav.Contains(EnumPojistovna.KOMERCNI))
+                    if (localRdcHav.Contains(EnumPojistovna.CP))
                     {
-                        localRdcHav.GetFor(EnumPojistovna.KOMERCNI).Manualne = true;
+                        localRdcHav.GetFor(EnumPojistovna.CP).Manualne = true;
                     }
                 }
             } // else isPartialRequest

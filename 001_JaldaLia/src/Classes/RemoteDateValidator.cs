@@ -46,7 +46,7 @@ namespace JaldaLia.Classes
             HelperSplashScreen helperSplashScreen = new HelperSplashScreen();
             // The success flag is ignored; the outcome is judged only by whether RemoteNow was
             // set.
-            var isSucccess = helperSplashScreen.RunWorkerAction(action);
+            helperSplashScreen.RunWorkerAction(action);
 
             return action.RemoteNow;
         }

@@ -111,11 +111,11 @@ namespace JaldaLia.Forms
             // Checked, so such a person is still returned.
             switch (typPojistnika)
             {
-                case EnumPojistnik.Standard:
+                case EnumPojistnik.RodneCislo:
                     chckFO.Visible = false;
                     break;
 
-                case EnumPojistnik.Ostatni:
+                case EnumPojistnik.IC:
                     if (pravnickaOsoba)
                     {
                         chckManzelka.Visible = false;
@@ -130,11 +130,11 @@ namespace JaldaLia.Forms
                     }
                     break;
 
-                case EnumPojistnik.OSVC:
+                case EnumPojistnik.Cizinec:
                     chckFO.Visible = false;
                     break;
 
-                case EnumPojistnik.Firma:
+                case EnumPojistnik.CizinecIC:
                     chckManzelka.Visible = false;
                     chckOSVC.Visible = false;
                     chckFO.Visible = false;

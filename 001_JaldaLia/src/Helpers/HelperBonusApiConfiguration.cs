@@ -1,5 +1,6 @@
 using Cysarex.CarInsuranceApi.Client.Environment;
 using System;
+using System.Configuration;
 
 namespace JaldaLia.Helpers
 {
@@ -22,7 +23,7 @@ namespace JaldaLia.Helpers
         {
             if (_bonusApiConfiguration == null)
             {
-                Uri bonusApiUrl = new Uri("https://api.carservice.example/carapi/bonus/api");
+                Uri bonusApiUrl = new Uri(ConfigurationManager.AppSettings["carApi.bonusUrl"] ?? "https://api.carservice.example/carapi/bonus/api");
                 string apiKey = "<BONUS_API_KEY>";
 
                 _bonusApiConfiguration = new BonusApiConfiguration(bonusApiUrl, apiKey, "AutoVIP");

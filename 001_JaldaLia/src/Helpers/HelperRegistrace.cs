@@ -20,13 +20,13 @@ namespace JaldaLia.Helpers
 			Common.EnumRegistrationResult vnpRegistrationResult = hrvnp.Verify();
 			BitFactory.Logging.ConfigLogger.Instance.LogInfo($"Výsledek lokální kontroly registrace VNP = {vnpRegistrationResult}");
 
-			if (registrationResult == Common.EnumRegistrationResult.RegistrationFound ||
-			    vnpRegistrationResult == Common.EnumRegistrationResult.RegistrationFound)
+			if (registrationResult == Common.EnumRegistrationResult.ConfigValid ||
+			    vnpRegistrationResult == Common.EnumRegistrationResult.ConfigValid)
 			{
 				// Either registration that passes its remote check is enough to return true.
 				bool result = false;
 
-				if (registrationResult == Common.EnumRegistrationResult.RegistrationFound)
+				if (registrationResult == Common.EnumRegistrationResult.ConfigValid)
 				{
 					BitFactory.Logging.ConfigLogger.Instance.LogInfo("Kontrola registrace AutoVIP.NET přes internet");
 					// Both remote checks run even after the first succeeds, so a rejected VNP
@@ -37,7 +37,7 @@ namespace JaldaLia.Helpers
 					}
 				}
 
-				if (vnpRegistrationResult == Common.EnumRegistrationResult.RegistrationFound)
+				if (vnpRegistrationResult == Common.EnumRegistrationResult.ConfigValid)
 				{
 					BitFactory.Logging.ConfigLogger.Instance.LogInfo("Kontrola registrace VNP přes internet");
 					if (hrvnp.VerifyRemote())
@@ -55,7 +55,7 @@ namespace JaldaLia.Helpers
 			BitFactory.Logging.ConfigLogger.Instance.LogInfo($"Výsledek manuálního registračního procesu {manualRegistrationResult}");
 
 			// Only a manual registration confirmed with OK counts as success.
-			return manualRegistrationResult == Common.EnumRegistrationResult.RegistrationFound;
+			return manualRegistrationResult == Common.EnumRegistrationResult.ConfigValid;
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace JaldaLia.Helpers
 
 				// Any dialog result other than OK, including closing the window, is treated as not
 				// registered.
-				return frmreg.DialogResult == DialogResult.OK ? Common.EnumRegistrationResult.RegistrationFound : Common.EnumRegistrationResult.RegistrationNotFound;
+				return frmreg.DialogResult == DialogResult.OK ? Common.EnumRegistrationResult.ConfigValid : Common.EnumRegistrationResult.ConfigInvalid;
 			}
 		}
 	}

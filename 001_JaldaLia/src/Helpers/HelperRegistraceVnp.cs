@@ -16,14 +16,14 @@ namespace JaldaLia.Helpers
 			// manual registration.
 			if (config == null || !config.IsValid())
 			{
-				return Common.EnumRegistrationResult.RegistrationNotFound;
+				return Common.EnumRegistrationResult.ConfigInvalid;
 			}
 
-			return Common.EnumRegistrationResult.RegistrationFound;
+			return Common.EnumRegistrationResult.ConfigValid;
 		}
 
 		/// <summary>
-		/// Call only after Verify returned RegistrationFound; config is dereferenced without a null
+		/// Call only after Verify returned ConfigValid; config is dereferenced without a null
 		/// check.
 		/// </summary>
 		public bool VerifyRemote()
@@ -40,7 +40,7 @@ namespace JaldaLia.Helpers
 				return false;
 			}
 
-			if (result.LicenseState == VnpLicenseState.LicenseOk)
+			if (result.LicenseState == VnpLicenseState.Valid)
 			{
 				BitFactory.Logging.ConfigLogger.Instance.LogInfo("Vzdálená kontrola registrace VNP proběhla v pořádku");
 				return true;
@@ -48,7 +48,7 @@ namespace JaldaLia.Helpers
 
 			BitFactory.Logging.ConfigLogger.Instance.LogWarning($"Vzdálená kontrola registrace VNP selhala s výsledkem {result.LicenseState} - {result.LicenseState}. Registrační údaje VNP budou smazány.");
 
-			// Any state other than LicenseOk wipes the stored VNP registration before the user is
+			// Any state other than Valid wipes the stored VNP registration before the user is
 			// warned.
 			HelperVnpConfiguration.ClearConfiguration();
 			MessageBox.Show(

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using Cysarex.CarInsuranceApi.Client.Environment;
 
 namespace JaldaLia.Helpers
@@ -14,7 +15,7 @@ namespace JaldaLia.Helpers
 		{
 			if (_vinCheckConfiguration == null)
 			{
-				var uri = new Uri("https://api.carinsurance.example/carapi/vininfo/api");
+				var uri = new Uri(ConfigurationManager.AppSettings["carApi.vinCheckUrl"] ?? "https://api.carinsurance.example/carapi/vininfo/api");
 
 				_vinCheckConfiguration = new VinCheckApiConfiguration(uri, "VINCHECK_API_KEY_PLACEHOLDER", "AutoVIP");
 			}

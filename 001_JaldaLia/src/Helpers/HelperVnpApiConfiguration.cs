@@ -43,7 +43,7 @@ namespace JaldaLia.Helpers
 			{
 				var developmentApiUrl = GetDevelopmentApiUrl();
 				var testApiUri = new Uri("https://api.carinsurance.example/carapi/vnp/test/api");
-				var productionApiUri = new Uri("https://api.carinsurance.example/carapi/vnp/public/api");
+				var productionApiUri = new Uri(ConfigurationManager.AppSettings["carApi.vnpUrl"] ?? "https://api.carinsurance.example/carapi/vnp/public/api");
 
 				string settingUseDevApiUrl = ConfigurationManager.AppSettings["carApi.vnp.useDevUrl"];
 				if (!string.IsNullOrEmpty(settingUseDevApiUrl))

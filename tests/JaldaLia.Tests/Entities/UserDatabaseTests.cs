@@ -10,6 +10,8 @@ using Xunit;
 
 namespace JaldaLia.Tests.Entities
 {
+    // in the collection of the program tests, which use the same user database file
+    [Collection("StandInServer")]
     public class UserDatabaseTests : IDisposable
     {
         private readonly string _file = Path.Combine(Path.GetTempPath(), "userdata-" + Guid.NewGuid().ToString("N"));

@@ -59,7 +59,7 @@ namespace JaldaLia.Classes.AutoAPI
             {
                 switch (result.ResultState)
                 {
-                    case ApiVnpSubcontractStornoResultState.UnsuccessfullRequest:
+                    case ApiVnpSubcontractStornoResultState.Failure:
                         // An unsuccessful request can carry either a general request failure or
                         // the service's own storno result, so the payload type is checked before
                         // it is read.
@@ -72,10 +72,10 @@ namespace JaldaLia.Classes.AutoAPI
                             dialog = GetConcreteFailureDialog(result.GetResult<Cysarex.CarInsuranceApi.Client.Models.Contracts.Results.ContractStornoResult>(), result.StatusCode, result.Uri);
                         }
                         break;
-                    case ApiVnpSubcontractStornoResultState.UnprocessableEntity:
+                    case ApiVnpSubcontractStornoResultState.GeneralApiError:
                         dialog = new GeneralApiErrorDialog(result.GetResult<GeneralApiErrorResult>());
                         break;
-                    case ApiVnpSubcontractStornoResultState.RequestFailureResult:
+                    case ApiVnpSubcontractStornoResultState.RequestFailure:
                         dialog = new RequestFailureDialog(result.GetResult<GeneralRequestFailureResult>());
                         break;
                     case ApiVnpSubcontractStornoResultState.RequestTimeout:

@@ -62,14 +62,14 @@ namespace JaldaLia.Classes.AutoAPI
                 // Result must not be null when no exception was captured.
                 switch (result.ResultState)
                 {
-                    case ApiVnpSubContractSyncResultState.Error:
+                    case ApiVnpSubContractSyncResultState.Failure:
                         {
                             // Error results carry a request failure body that is rebuilt into an
                             // API error dialog together with status code and URI.
                             requestAgainDialog = GetConcreteFailureDialog(result.GetResult<GeneralRequestFailureResult>(), result.StatusCode, result.Uri);
                             break;
                         }
-                    case ApiVnpSubContractSyncResultState.BusinessFailure:
+                    case ApiVnpSubContractSyncResultState.GeneralApiError:
                         {
                             requestAgainDialog = new GeneralApiErrorDialog(
                                 result.GetResult<GeneralApiErrorResult>());
@@ -77,13 +77,13 @@ namespace JaldaLia.Classes.AutoAPI
 
 
                         }
-                    case ApiVnpSubContractSyncResultState.ValidationFailure:
+                    case ApiVnpSubContractSyncResultState.RequestFailure:
                         {
                             requestAgainDialog = new RequestFailureDialog(
                                 result.GetResult<GeneralRequestFailureResult>());
                             break;
                         }
-                    case ApiVnpSubContractSyncResultState.Timeout:
+                    case ApiVnpSubContractSyncResultState.RequestTimeout:
                         {
                             requestAgainDialog = new RequestTimeoutDialog(
                                 result.GetResult<GeneralRequestFailureResult>());

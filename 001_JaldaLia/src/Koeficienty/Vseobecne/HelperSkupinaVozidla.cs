@@ -31,7 +31,7 @@ namespace JaldaLia.Koeficienty.Vseobecne
         public override string GetFromTableClause()
         {
             // The limit is fixed to _30 here, so the group comes from that table only.
-            return TableNameSolver.TableName(EnumKoeficient.POV, EnumPojisteni.Povinne, _pojistovna, EnumPojistnyLimitPOV._30);
+            return TableNameSolver.TableName(EnumKoeficient.Castka, EnumPojisteni.Povinne, _pojistovna, EnumPojistnyLimitPOV.Minimalni);
         }
 
         public override string GetWhereClause()

@@ -20,7 +20,7 @@ namespace JaldaLia.Koeficienty.CPP.HAV
         /// <returns>Возраст пользователя в годах</returns>
         private int GetVekPojistnika()
         {
-            HelperVekPojistnika helper = new HelperVekPojistnika(EnumPojistovna.CPPHAV);
+            HelperVekPojistnika helper = new HelperVekPojistnika(EnumPojistovna.CPP);
             if (this.Input.ContainsKey(Constants.ParamRodneCislo))
             {
                 return helper.Vek(this.Input.AsString(Constants.ParamRodneCislo));

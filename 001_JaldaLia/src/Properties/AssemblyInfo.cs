@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The tests run the program's own (internal) actions and helpers.
+[assembly: InternalsVisibleTo("JaldaLia.Tests")]
