@@ -25,7 +25,6 @@ namespace JaldaLia
         private static SQLiteConnection _referenceDbConnection;
 
         private FormPool _formPool;
-        private readonly List<Control> _mandatoryControls = new List<Control>();
         private object _entity;
         private bool _closingByProgram;
         private bool _exitApplication;
@@ -114,6 +113,8 @@ namespace JaldaLia
         protected FormSeznamVNP GetFormSeznamVNP(bool createWhenNeeded) { return GetForm<FormSeznamVNP>(createWhenNeeded); }
 
         protected FormSeznamZadanek GetFormSeznamZadanek(bool createWhenNeeded) { return GetForm<FormSeznamZadanek>(createWhenNeeded); }
+
+        protected FormTiskZeleneKarty GetFormTiskZeleneKarty(bool createWhenNeeded) { return GetForm<FormTiskZeleneKarty>(createWhenNeeded); }
 
         protected void CloseFormPruvodce()
         {
@@ -335,10 +336,12 @@ namespace JaldaLia
 
         #region Mandatory fields
 
+        /// <summary>
+        /// A mandatory field carries Tag "1", as the designer marks the fields mandatory from the start.
+        /// </summary>
         protected void SetControlMandatory(Control control, bool mandatory)
         {
-            _mandatoryControls.Remove(control);
-            if (mandatory) _mandatoryControls.Add(control);
+            control.Tag = mandatory ? "1" : null;
             control.BackColor = mandatory ? GlobalSettings.BarvaPolickaPovinna : SystemColors.Window;
             errorProvider1.SetError(control, string.Empty);
         }
@@ -354,7 +357,7 @@ namespace JaldaLia
         /// </summary>
         protected bool CheckAllMandatoryFieldsValues()
         {
-            foreach (Control control in _mandatoryControls)
+            foreach (Control control in MandatoryControls(this))
             {
                 ComboBox combo = control as ComboBox;
                 bool empty = combo != null ? combo.SelectedIndex < 0 && combo.Text.Trim().Length == 0 : control.Text.Trim().Length == 0;
@@ -370,6 +373,15 @@ namespace JaldaLia
                 return false;
             }
             return true;
+        }
+
+        private static IEnumerable<Control> MandatoryControls(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if ("1".Equals(control.Tag)) yield return control;
+                foreach (Control child in MandatoryControls(control)) yield return child;
+            }
         }
 
         protected void ShowMandatoryFieldValueNotification(string message)

@@ -89,6 +89,25 @@ namespace JaldaLia
                 _formDebug.Dispose();
         }
 
+        /// <summary>
+        /// Ctrl+Shift+D opens the formula debug window beside the wizard; it tells the wizard
+        /// when it has closed.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData != (Keys.Control | Keys.Shift | Keys.D))
+                return base.ProcessCmdKey(ref msg, keyData);
+
+            if (_formDebug == null)
+            {
+                _formDebug = new FormDebug();
+                _formDebug.FormClosed += OnNotifyDebugFormClosed;
+            }
+
+            _formDebug.Show();
+            return true;
+        }
+
         private ActionVinCheckOnline GetApiVinCheckOnlineAction(string vin)
         {
             return new ActionVinCheckOnline(HelperCalcApiConfiguration.GetEnvironmentConfiguration(), HelperVinCheckApiConfiguration.GetApiConfiguration(), vin);

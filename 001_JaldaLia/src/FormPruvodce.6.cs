@@ -63,6 +63,14 @@ namespace JaldaLia
                 return;
             }
 
+            ShowFormSmluvniData(pojistovna);
+        }
+
+        /// <summary>
+        /// Carries the wizard's data into the contract form once the date checks have passed.
+        /// </summary>
+        private void ShowFormSmluvniData(EnumPojistovna pojistovna)
+        {
             if (!VerifyPojistnikMinimumAge())
             {
                 ShowErrorMessage("Pojistník ještě nepřekročil hranici dospělosti" + " anebo zadané datum narození/rodné číslo je neplatné.");
@@ -822,6 +830,14 @@ namespace JaldaLia
                 return;
             }
 
+            CalculateThroughApi();
+        }
+
+        /// <summary>
+        /// The calculation once the inputs have passed their checks.
+        /// </summary>
+        private void CalculateThroughApi()
+        {
             string jmenoPojistnikaNeboFirmyApi = this.GetJmenoPojistnikaNeboFirmyApi();
 
             if (jmenoPojistnikaNeboFirmyApi == null)
@@ -874,7 +890,7 @@ namespace JaldaLia
                         _rozhodneDobyPov.ResumeAllEvetns();
                     }
                 }
-                else if (calculationAction.Result.ResultState != ApiCalculationResultState.Success)
+                else if (calculationAction.Result?.ResultState != ApiCalculationResultState.Success)
                 {
                     ShowApiCalculationError(calculationAction.Result, calculationAction.Exception);
                 }

@@ -829,7 +829,7 @@ namespace JaldaLia
             {
                 panelPOV.ApiResetRozhodneDoby();
             }
-            PanelPOV panelHAV = FindPanelPOV(pojistovna);
+            PanelHAV panelHAV = FindPanelHAV(pojistovna);
             if (panelHAV != null)
             {
                 panelHAV.ApiResetRozhodneDoby();

@@ -559,7 +559,7 @@ namespace JaldaLia
                 {
                     // An aborted request is not reported as an error here; every other
                     // failure state shows the error dialog with the result and exception.
-                    if(action.Result.ResultState != VinCheckResultState.Aborted)
+                    if(action.Result?.ResultState != VinCheckResultState.Aborted)
                         ShowApiVinCheckError(action.Result, action.Exception);
                 }
             }

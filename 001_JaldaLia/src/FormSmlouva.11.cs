@@ -39,13 +39,14 @@ namespace JaldaLia
 
 			var pojistnikData = action.PojistnikData;
 
-			txtPojistnikDIC.Text = pojistnikData.POJISTNIK_DIC;
+			// The masked fields get empty text for a missing value (Mono's MaskedTextBox does not take null).
+			txtPojistnikDIC.Text = pojistnikData.POJISTNIK_DIC ?? string.Empty;
 			// A non-empty DIC selects the first item and a missing DIC selects the second.
 			cmbPojistnikPlatceDPH.SelectedIndex = string.IsNullOrEmpty(pojistnikData.POJISTNIK_DIC) ? 1 : 0;
 			txtPojistnikBanka1.Text = pojistnikData.POJISTNIK_BANKA_1;
 			txtPojistnikBanka2.Text = pojistnikData.POJISTNIK_BANKA_2;
 			txtPojistnikBanka3.Text = pojistnikData.POJISTNIK_BANKA_3;
-			txtPojistnikEmail.Text = pojistnikData.POJISTNIK_EMAIL;
+			txtPojistnikEmail.Text = pojistnikData.POJISTNIK_EMAIL ?? string.Empty;
 			if (string.IsNullOrEmpty(pojistnikData.POJISTNIK_MOBIL_CC))
 			{
 				// A missing mobile country code defaults to 420.
@@ -55,7 +56,7 @@ namespace JaldaLia
 			{
 				txtPojistnikMobilCC.Text = pojistnikData.POJISTNIK_MOBIL_CC;
 			}
-			txtPojistnikMobil.Text = pojistnikData.POJISTNIK_MOBIL;
+			txtPojistnikMobil.Text = pojistnikData.POJISTNIK_MOBIL ?? string.Empty;
 			txtPojistnikOpravnenaOsobaTitul.Text = pojistnikData.POJISTNIK_OO_TITUL;
 			txtPojistnikOpravnenaOsobaJmeno.Text = pojistnikData.POJISTNIK_OO_JMENO;
 			txtPojistnikOpravnenaOsobaPrijmeni.Text = pojistnikData.POJISTNIK_OO_PRIJMENI;
@@ -76,7 +77,7 @@ namespace JaldaLia
 			txtPojistnikKorespAdresaPrijmeni.Text = pojistnikData.KORESP_ADRESA_PRIJMENI;
 			txtPojistnikKorespAdresaUlice.Text = korespAdresaUlice[0];
 			txtPojistnikKorespAdresaUliceCP.Text = korespAdresaUlice[1];
-			txtPojistnikKorespAdresaTelefon.Text = pojistnikData.KORESP_ADRESA_TELEFON;
+			txtPojistnikKorespAdresaTelefon.Text = pojistnikData.KORESP_ADRESA_TELEFON ?? string.Empty;
 
 			// With no correspondence address, or one whose street and number match the
 			// policyholder's, the checkbox is set and the policyholder street is copied. Only a
@@ -91,7 +92,7 @@ namespace JaldaLia
 				|| txtPojistnikAdresaUliceCP.Text != txtPojistnikKorespAdresaUliceCP.Text)
 			{
 				cbKorespAdresaStejnaJakoPojistnik.Checked = false;
-				txtPojistnikKorespAdresaPSC.Text = pojistnikData.KORESP_ADRESA_PSC;
+				txtPojistnikKorespAdresaPSC.Text = pojistnikData.KORESP_ADRESA_PSC ?? string.Empty;
 				txtPojistnikKorespAdresaMesto.Text = pojistnikData.KORESP_ADRESA_MESTO;
 			}
 			else

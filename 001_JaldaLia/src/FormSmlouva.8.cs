@@ -184,6 +184,14 @@ namespace JaldaLia
                 }
             }
 
+            SaveContractData(sender, e);
+        }
+
+        /// <summary>
+        /// Saves the contract once the checks of ValidateAndSaveContractData have passed.
+        /// </summary>
+        private void SaveContractData(object sender, EventArgs e)
+        {
             bool jeProVypocetPouzitAPI = HelperApiCapabilities.IsCalculatedThroughApi(_pojistovna);
 
             // In the test version these messages are shown but the save still runs.

@@ -31,7 +31,7 @@ namespace JaldaLia.Common
 			// The search is lowercased and given a trailing %, so it is a case-insensitive prefix
 			// match. LIKE wildcards typed in the search text are not escaped. Empty or null text
 			// matches every row whose city, company or street is not null.
-			var pSearchTextValue = string.IsNullOrEmpty(searchText) ? "%%" : string.Format("{0}%", searchText.ToLower());
+			object pSearchTextValue = string.IsNullOrEmpty(searchText) ? "%%" : string.Format("{0}%", searchText.ToLower());
 
 			SQLiteCommand cmd = dbConnection.CreateCommand();
 			// Rows without SORT go last, after 999999.

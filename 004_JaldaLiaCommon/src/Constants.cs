@@ -882,11 +882,7 @@ namespace JaldaLia.Common
 		public static readonly string DownloadContractFileSplathText = "Probíhá stahování PDF smlouvy...";
 		public static readonly string DownloadGreenCardFileSplathText = "Probíhá stahování PDF zelené karty...";
 		public static readonly string ParamAllianzCebiaPobocka = "ParamAllianzCebiaPobocka";
-		/// <summary>
-		/// Same key value as ParamAllianzCebiaPobocka on the line above, so both fields write to
-		/// the same entry in the parameter collection.
-		/// </summary>
-		public static readonly string ParamGeneraliCalculationId = "ParamAllianzCebiaPobocka";
+		public static readonly string ParamGeneraliCalculationId = "GENERALI.CalculationId";
 		/// <summary>
 		/// Keys using a dotted prefix, which keeps them apart from the general Param keys.
 		/// </summary>

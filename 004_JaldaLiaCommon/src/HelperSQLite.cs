@@ -34,7 +34,8 @@ namespace JaldaLia.Common
         public event RowRead OnRowRead;
 
         /// <summary>
-        /// The columns of the first row joined with ';' (e.g. "1001;1500"), or null when there is no row.
+        /// The columns of the first row joined with ';' (e.g. "1001;1500"), or an empty string when there
+        /// is no row (the solvers' success rules test for it).
         /// </summary>
         public string GetSingleRowSQLResult(string sql)
         {
@@ -42,7 +43,7 @@ namespace JaldaLia.Common
             if (UseCache && SqlReferenceDbCache.TryGet(sql, out result))
                 return result;
 
-            result = null;
+            result = string.Empty;
             using (var command = new SQLiteCommand(sql, _connection))
             using (SQLiteDataReader reader = command.ExecuteReader())
             {

@@ -11,7 +11,7 @@ namespace JaldaLia.Common
         private readonly Dictionary<string, object> _items = new Dictionary<string, object>();
 
         /// <summary>
-        /// Raised by Update and Remove unless the caller asks for no event.
+        /// Raised by Update and Remove when the caller asks for the event (the short overloads do not).
         /// </summary>
         public event ParamChangeHandler OnChange;
 
@@ -41,7 +41,7 @@ namespace JaldaLia.Common
 
         public void Update(string key, object value)
         {
-            Update(key, value, true);
+            Update(key, value, false);
         }
 
         public void Update(string key, object value, bool triggerEvent)
@@ -53,7 +53,7 @@ namespace JaldaLia.Common
 
         public void Remove(string key)
         {
-            Remove(key, true);
+            Remove(key, false);
         }
 
         public void Remove(string key, bool triggerEvent)

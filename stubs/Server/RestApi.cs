@@ -386,7 +386,9 @@ namespace Server
 
             c.Cislo = $"{DateTime.Now:yyyy}{++_store.Seq:D6}";
             c.Guid = Guid.NewGuid();
-            _store.Contracts.Add(new StoredContract { EvidencniCislo = ctx.ClientAppInfo?.EvidencniCislo, RegistracniCislo = ctx.ClientAppInfo?.RegistracniCislo, Saved = DateTime.Now, Contract = c });
+            // kept as the query parameters are read (Q): an empty evidence number is none
+            string evc = ctx.ClientAppInfo?.EvidencniCislo;
+            _store.Contracts.Add(new StoredContract { EvidencniCislo = evc == "" ? null : evc, RegistracniCislo = ctx.ClientAppInfo?.RegistracniCislo, Saved = DateTime.Now, Contract = c });
             Save();
             return Json(200, new ContractSaveResult { State = ContractSaveState.OK, ContractNumber = c.Cislo, ContractGuid = c.Guid, ClientRequestId = req.RequestId, ExternalRequestId = Guid.NewGuid().ToString() });
         }

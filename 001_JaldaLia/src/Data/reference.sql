@@ -194,3 +194,11 @@ CREATE TABLE CASTKA_ODCIZ_CP AS SELECT * FROM t_dop;
 CREATE TABLE CASTKA_HLOD_ALLIANZ AS SELECT * FROM t_dop;
 CREATE TABLE CASTKA_HLOD_KOOPERATIVA AS SELECT * FROM t_dop;
 CREATE TABLE CASTKA_HLOD_GENERALI AS SELECT * FROM t_dop;
+
+-- Vehicle-inspection branches offered for an Allianz contract (FormAllianzCebia); rows without SORT come last.
+CREATE TABLE CEBIA_VINFOTO_POBOCKY (ID INTEGER PRIMARY KEY, MESTO TEXT, FIRMA TEXT, ULICE TEXT, KONTAKT TEXT, SORT INTEGER);
+INSERT INTO CEBIA_VINFOTO_POBOCKY VALUES
+ (1, 'Praha', 'Prohlídky vozidel Praha s.r.o.', 'Dlouhá 1', '200 000 001', 1),
+ (2, 'Brno', 'Prohlídky vozidel Brno s.r.o.', 'Krátká 2', '500 000 002', 2),
+ (3, 'Ostrava', 'Autoservis Ostrava s.r.o.', 'Nová 3', '590 000 003', NULL),
+ (4, 'České Budějovice', 'Autoservis Jih s.r.o.', 'Polní 4', '380 000 004', NULL);

@@ -1,17 +1,13 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using JaldaLia.Entities;
 using Xunit;
 
 namespace JaldaLia.Tests.Entities
 {
-    // in the collection of the program tests, which use the same user database file
-    [Collection("StandInServer")]
     public class UserDatabaseTests : IDisposable
     {
         private readonly string _file = Path.Combine(Path.GetTempPath(), "userdata-" + Guid.NewGuid().ToString("N"));
@@ -41,22 +37,14 @@ namespace JaldaLia.Tests.Entities
         [Fact]
         public void EnsureDbCreatesTheTablesOnAnEmptyDatabaseAndASecondRunChangesNothing()
         {
-            string file = new SQLiteConnectionStringBuilder(ConfigurationManager.ConnectionStrings["UserData"].ConnectionString).DataSource;
-            File.Delete(file);
-            List<string> first = null, second = null;
-            Thread thread = new Thread(() =>
-            {
-                DbUpgrader.EnsureDb(ContextFactory.ObtainContext(), false);
-                first = Query(file, "SELECT name, sql FROM sqlite_master WHERE type = 'table' AND name <> 'sqlite_sequence' ORDER BY name");
-                DbUpgrader.EnsureDb(ContextFactory.ObtainContext(), false);
-                second = Query(file, "SELECT name, sql FROM sqlite_master WHERE type = 'table' AND name <> 'sqlite_sequence' ORDER BY name");
-            });
-            thread.Start();
-            thread.Join();
+            string tables = "SELECT name, sql FROM sqlite_master WHERE type = 'table' AND name <> 'sqlite_sequence' ORDER BY name";
+            DbUpgrader.EnsureDb(new EntitiesModel("data source=" + _file), false);
+            List<string> first = Query(_file, tables);
+            DbUpgrader.EnsureDb(new EntitiesModel("data source=" + _file), false);
 
             Assert.Equal(new[] { "CISLA_SMLUV", "SMLOUVY", "VNP", "VNPAPI", "VNPAPI_ARCHIV", "VNP_ARCHIV", "VNP_POJISTENY", "ZADANKY" }, first.Select(t => t.Split(' ')[0]));
-            Assert.Equal(266, Query(file, "PRAGMA table_info(SMLOUVY)").Count);
-            Assert.Equal(first, second);
+            Assert.Equal(266, Query(_file, "PRAGMA table_info(SMLOUVY)").Count);
+            Assert.Equal(first, Query(_file, tables));
         }
 
         [Fact]

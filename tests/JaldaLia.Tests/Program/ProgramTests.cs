@@ -28,7 +28,7 @@ namespace JaldaLia.Tests.Program
         private static void Run(HardWorkerAction action) => new HelperSplashScreen().RunWorkerAction(action);
 
         // Runs a start-up step while a timer on this thread closes the dialogs it opens (message boxes, FormRegistrace: as Cancel).
-        private static T CloseDialogs<T>(Func<T> step, Action<Form> seen = null)
+        internal static T CloseDialogs<T>(Func<T> step, Action<Form> seen = null)
         {
             using (var timer = new Timer { Interval = 200 })
             {
@@ -80,16 +80,6 @@ namespace JaldaLia.Tests.Program
 
             Assert.False(CloseDialogs(HelperRegistrace.ValidateRegistration));
             Assert.False(HelperVnpConfiguration.GetConfiguration().IsValid());
-        }
-
-        [Fact]
-        public void RegistrationCheckWithoutRegistrationOpensTheRegistrationDialogAndItsCancelEndsUnregistered()
-        {
-            HelperVnpConfiguration.ClearConfiguration();
-            Form dialog = null;
-
-            Assert.False(CloseDialogs(HelperRegistrace.ValidateRegistration, f => dialog = f));
-            Assert.IsType<FormRegistrace>(dialog);
         }
 
         [Fact]

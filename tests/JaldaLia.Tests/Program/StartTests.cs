@@ -19,19 +19,7 @@ namespace JaldaLia.Tests.Program
         {
             HelperVnpConfiguration.ClearConfiguration();
             var dialogs = new List<Form>();
-            using (var timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired).ToList())
-                    {
-                        dialogs.Add(form);
-                        form.Close();
-                    }
-                };
-                timer.Start();
-                global::JaldaLia.Program.Main();
-            }
+            ProgramTests.CloseDialogs(() => { global::JaldaLia.Program.Main(); return 0; }, dialogs.Add);
 
             Assert.IsType<FormRegistrace>(dialogs.First());
             Assert.Empty(Application.OpenForms.OfType<FormHlavniNabidka>());

@@ -26,6 +26,15 @@ namespace JaldaLia.Tests.Program
         /// longer reads the test App.config. Let the take-over happen before any test and put the
         /// application configuration back, so every test reads App.config.
         /// </summary>
+        /// <summary>
+        /// The reference database exists before any test opens it (an open on a missing file leaves an empty one).
+        /// </summary>
+        [ModuleInitializer]
+        internal static void CreateReferenceDatabase()
+        {
+            ReferenceDatabase.EnsureCreated();
+        }
+
         [ModuleInitializer]
         internal static void KeepAppConfig()
         {
