@@ -4,7 +4,8 @@
 # under Mono in the working folder ./work (its c:\avipnet\... paths become plain names there).
 set -euo pipefail
 cd "$(dirname "$0")"
-export LANG=cs_CZ.UTF-8 DOTNET_CLI_UI_LANGUAGE=en DOTNET_NOLOGO=1
+# MONO_WINFORMS_XIM_STYLE: Mono's X11 input-method setup races when the splash runs its own UI thread.
+export LANG=cs_CZ.UTF-8 DOTNET_CLI_UI_LANGUAGE=en DOTNET_NOLOGO=1 MONO_WINFORMS_XIM_STYLE=disabled
 
 dotnet build stubs/Server/Server.csproj
 dotnet build 001_JaldaLia/JaldaLia.csproj
