@@ -89,19 +89,8 @@ namespace JaldaLia.Tests.Screens
                     menu = Application.OpenForms.Cast<Form>().Last(f => f.Visible);
                 }
                 Application.DoEvents();
-                using (var timer = new Timer { Interval = 200 })
-                {
-                    timer.Tick += (s, e) =>
-                    {
-                        foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired).ToList())
-                        {
-                            seen.Add(form is FormReportPreviewPdf ? PdfText(form) : form.Text + ": " + form.GetType().GetField("msgbox_text", Private)?.GetValue(form));
-                            form.Close();
-                        }
-                    };
-                    timer.Start();
-                    job(Visible<T>());
-                }
+                ProgramTests.CloseDialogs(() => { job(Visible<T>()); return 0; },
+                    form => seen.Add(form is FormReportPreviewPdf ? PdfText(form) : form.Text + ": " + form.GetType().GetField("msgbox_text", Private)?.GetValue(form)));
             }
             finally
             {
