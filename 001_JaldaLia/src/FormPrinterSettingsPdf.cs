@@ -24,6 +24,15 @@ namespace JaldaLia
             get { return PrintButtonClicked && PrintToPrinter; }
         }
 
+        /// <summary>
+        /// True when the dialog was closed with Print and a PDF file is the chosen target: the
+        /// caller saves a copy of the document where the user picks.
+        /// </summary>
+        public bool DoSave
+        {
+            get { return PrintButtonClicked && !PrintToPrinter; }
+        }
+
         public PrinterSettings PrinterSettings
         {
             get { return GetPdfPrinterSettings(); }

@@ -488,15 +488,15 @@ namespace JaldaLia
                 txtVozidloHmotnost_Leave(this, new EventArgs());
 
                 // palivo
-                cmbPalivo.SelectedValue = entity.VOZIDLO_DRUH_PALIVA_KOD;
+                if (entity.VOZIDLO_DRUH_PALIVA_KOD != null) cmbPalivo.SelectedValue = entity.VOZIDLO_DRUH_PALIVA_KOD;
                 cmbPalivo_SelectionChangeCommitted(this, new EventArgs());
 
                 // typ karoserie
-                cmbProvedeniKaroserie.SelectedValue = entity.VOZIDLO_PROVEDENI_KAROSERIE;
+                if (entity.VOZIDLO_PROVEDENI_KAROSERIE != null) cmbProvedeniKaroserie.SelectedValue = entity.VOZIDLO_PROVEDENI_KAROSERIE;
                 cmbProvedeniKaroserie_SelectedIndexChanged(this, new EventArgs());
 
                 // puvod
-                cmbPuvodVozidla.SelectedValue = entity.VOZIDLO_PUVOD;
+                if (entity.VOZIDLO_PUVOD != null) cmbPuvodVozidla.SelectedValue = entity.VOZIDLO_PUVOD;
                 cmbProvedeniKaroserie_SelectedIndexChanged(this, new EventArgs());
             }
             /// <summary>

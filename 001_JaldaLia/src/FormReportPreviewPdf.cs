@@ -213,6 +213,7 @@ namespace JaldaLia
             using (var printerSettingsForm = new FormPrinterSettingsPdf(_pojistovna, _isSmlouva))
             {
                 printerSettingsForm.ShowDialog(this);
+                if (printerSettingsForm.DoSave) btnSave_Click(this, EventArgs.Empty);
                 // Null means the user did not confirm printing; the caller then skips it.
                 return printerSettingsForm.DoPrint ? printerSettingsForm.PrinterSettings : null;
             }

@@ -54,8 +54,8 @@ namespace JaldaLia
                 ver.Revision < 1000 ? "0" + ver.Revision : ver.Revision.ToString());
 
             // The reference database file is named after the assembly version, so each build opens
-            // its own data file. Its connections stay out of any ambient transaction (under Mono one
-            // was seen left on the thread after the back-office calls; an enlisted read locks the file).
+            // its own data file. Its connections stay out of any ambient transaction (under Mono the
+            // mail relay's client leaves one on the thread; an enlisted read locks the file).
             InternalConnectionStringReferenceDb = string.Format("data source=C:\\avipnet\\data\\AVIP-{0}.DAT;enlist=false", fileVersion);
 
             // This writes the computed string into the in-memory Settings, so code that reads

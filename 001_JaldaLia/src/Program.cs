@@ -25,6 +25,7 @@ namespace JaldaLia
             Thread.CurrentThread.CurrentUICulture = culture;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            HelperDirectory.CreateTempFolder();
 
             EntitiesModel entitiesModel = GlobalSettings.GetEntitiesModelInstance();
             DbUpgrader.EnsureDb(entitiesModel, false);

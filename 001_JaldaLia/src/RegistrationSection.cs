@@ -24,7 +24,7 @@ namespace JaldaLia
         /// Typed as bool, so a value that cannot be converted to bool fails when the section is
         /// read rather than being stored as text.
         /// </summary>
-        static ConfigurationProperty pristupVNP = new ConfigurationProperty("PristupVNP", typeof(bool), null, ConfigurationPropertyOptions.None);
+        static ConfigurationProperty pristupVNP = new ConfigurationProperty("PristupVNP", typeof(bool), false, ConfigurationPropertyOptions.None);
         static ConfigurationProperty overovaciKlicVNP = new ConfigurationProperty("OverovaciKlicVNP", typeof(string), null, ConfigurationPropertyOptions.None);
         static ConfigurationProperty datumRegistraceVNP = new ConfigurationProperty("DatumRegistraceVNP", typeof(string), null, ConfigurationPropertyOptions.None);
 

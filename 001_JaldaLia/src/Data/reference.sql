@@ -83,7 +83,7 @@ INSERT INTO t_poj VALUES ('ALLIANZ', 'Allianz pojišťovna, a.s.'), ('CP', 'Čes
  ('CPP', 'Česká podnikatelská pojišťovna, a.s.'), ('CSOB', 'ČSOB Pojišťovna, a.s.'),
  ('KOOPERATIVA', 'Kooperativa pojišťovna, a.s.'), ('DIRECT', 'DIRECT pojišťovna, a.s.'),
  ('AXA', 'AXA pojišťovna a.s.'), ('GENERALI', 'Generali Pojišťovna a.s.'), ('UNIQA', 'UNIQA pojišťovna, a.s.');
-INSERT INTO POJISTOVNY SELECT KOD, JMENO, JMENO, '', '', 'Praha', '', '', '', '', 35000000, 100000000, 35000000, 100000000,
+INSERT INTO POJISTOVNY SELECT KOD, JMENO, JMENO, '', '', 'Praha', '', '', '', '', 35, 100, 35, 100,
  '', '', '', 0, 0 FROM t_poj;
 
 CREATE TABLE REFERENCE_POPIS_PRODUKTU AS SELECT KOD AS KOD_POJISTOVNY, TYP_POJISTENI, TYP, POPIS FROM POJISTOVNY,

@@ -27,7 +27,7 @@ namespace JaldaLia.Forms
             StartPosition = FormStartPosition.CenterParent;
 
             txtHledat = new TextBox { Name = "txtHledat", Dock = DockStyle.Top };
-            lbPobocky = new ListBox { Name = "lbPobocky", Dock = DockStyle.Fill, IntegralHeight = false };
+            lbPobocky = new ListBox { Name = "lbPobocky", Dock = DockStyle.Fill, IntegralHeight = false, FormattingEnabled = true };
             var btnPotvrdit = new Button { Name = "btnPotvrdit", Text = "Potvrdit", Dock = DockStyle.Bottom };
 
             txtHledat.TextChanged += (sender, e) => LoadPobocky();

@@ -220,16 +220,21 @@ namespace JaldaLia.Tests.ContractForm
         }
 
         [Fact]
-        public void AnAllianzContractNeedingAnInspectionSendsTheBranchChosen()
+        public void AnAllianzContractShowsItsLimitsAndSendsTheInspectionBranchChosen()
         {
             var form = OpenContract(EnumPojistovna.ALLIANZ, EnumPojisteni.Povinne, EnumPojisteni.Havarijni);
+            Assert.Equal("majetek 35.mil.Kč, zdraví 35.mil.Kč", Named<Label>(form, "lblInfoPojistovnaLimity").Text);
+            string branch = null;
             Save(form, dialog =>
             {
                 Named<TextBox>(dialog, "txtHledat").Text = "brn";
-                Named<ListBox>(dialog, "lbPobocky").SelectedIndex = 0;
+                var pobocky = Named<ListBox>(dialog, "lbPobocky");
+                branch = pobocky.GetItemText(pobocky.Items[0]);
+                pobocky.SelectedIndex = 0;
                 Named<Button>(dialog, "btnPotvrdit").PerformClick();
             });
 
+            Assert.Equal("Brno, Krátká 2, Prohlídky vozidel Brno s.r.o. (500 000 002)", branch);
             var additional = AtServer(form.Entity.GUID)["Contract"]["AdditionalParams"];
             Assert.Equal("Brno", (string)additional["Cebia.Mesto"]);
             Assert.Equal("Krátká 2", (string)additional["Cebia.Ulice"]);

@@ -14,17 +14,18 @@ namespace JaldaLia.Tests.Entities
 
         public void Dispose() { File.Delete(_file); }
 
-        // a context as ContextFactory makes one, on a database that DbUpgrader has brought up to date
+        // a context as ContextFactory makes one (out of any ambient transaction, as the program's connection strings),
+        // on a database that DbUpgrader has brought up to date
         private EntitiesModel Context()
         {
-            EntitiesModel context = new EntitiesModel("data source=" + _file);
+            EntitiesModel context = new EntitiesModel("data source=" + _file + ";enlist=false");
             DbUpgrader.EnsureDb(context, false);
             return context;
         }
 
         private static List<string> Query(string file, string sql)
         {
-            using (SQLiteConnection connection = new SQLiteConnection("data source=" + file))
+            using (SQLiteConnection connection = new SQLiteConnection("data source=" + file + ";enlist=false"))
             using (SQLiteCommand command = new SQLiteCommand(sql, connection.OpenAndReturn()))
             using (SQLiteDataReader reader = command.ExecuteReader())
             {
@@ -38,9 +39,9 @@ namespace JaldaLia.Tests.Entities
         public void EnsureDbCreatesTheTablesOnAnEmptyDatabaseAndASecondRunChangesNothing()
         {
             string tables = "SELECT name, sql FROM sqlite_master WHERE type = 'table' AND name <> 'sqlite_sequence' ORDER BY name";
-            DbUpgrader.EnsureDb(new EntitiesModel("data source=" + _file), false);
+            DbUpgrader.EnsureDb(new EntitiesModel("data source=" + _file + ";enlist=false"), false);
             List<string> first = Query(_file, tables);
-            DbUpgrader.EnsureDb(new EntitiesModel("data source=" + _file), false);
+            DbUpgrader.EnsureDb(new EntitiesModel("data source=" + _file + ";enlist=false"), false);
 
             Assert.Equal(new[] { "CISLA_SMLUV", "SMLOUVY", "VNP", "VNPAPI", "VNPAPI_ARCHIV", "VNP_ARCHIV", "VNP_POJISTENY", "ZADANKY" }, first.Select(t => t.Split(' ')[0]));
             Assert.Equal(266, Query(_file, "PRAGMA table_info(SMLOUVY)").Count);

@@ -61,30 +61,49 @@ namespace JaldaLia.Tests.Printing
             loadAndSave(new FormReportPreviewPdf(new MemoryStream(bytes)), "CopyFileStreamToFile");
         }
 
-        [Fact]
-        public void PrintDialogHandsThePreviewThePrinterAndPagesAndCopiesChosen()
+        // The print button's first step as the user answers it: the dialog, its choices made and Tisk pressed, then a save dialog
+        // (if one opens) given saveAs; gives the settings the document is printed with.
+        private static PrinterSettings Print(FormReportPreviewPdf preview, Action<Form> choose, string saveAs = null)
         {
-            using (var preview = new FormReportPreviewPdf(ExportPdf("CP_1234567890_smlouva.pdf")))
+            var answered = new List<Form>();
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    var dialog = Application.OpenForms.OfType<FormPrinterSettingsPdf>().FirstOrDefault();
+                    var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !answered.Contains(f));
                     if (dialog == null)
                         return;
-                    timer.Stop();
+                    answered.Add(dialog);
+                    if (dialog is FormPrinterSettingsPdf)
+                    {
+                        choose(dialog);
+                        Named<Button>(dialog, "btnPrint").PerformClick();
+                        return;
+                    }
+                    dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = saveAs;
+                    ((Button)dialog.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                return (PrinterSettings)typeof(FormReportPreviewPdf).GetMethod("GetPrinterSettings", Private).Invoke(preview, null);
+            }
+        }
+
+        [Fact]
+        public void PrintDialogHandsThePreviewThePrinterAndPagesAndCopiesChosenOrSavesACopyAsPdf()
+        {
+            string path = ExportPdf("CP_1234567890_smlouva.pdf");
+            using (var preview = new FormReportPreviewPdf(path))
+            {
+                preview.Show();
+                var settings = Print(preview, dialog =>
+                {
                     // the print-to-file queue CI sets up (.ci/run), as the dialog lists the installed printers
                     var printers = Named<ComboBox>(dialog, "cmbPrinter");
                     printers.SelectedIndex = printers.Items.IndexOf(Queue);
                     Named<RadioButton>(dialog, "rbPrintPageRange").Checked = true;
                     Named<MaskedTextBox>(dialog, "txtPrintPageFrom").Text = "2";
                     Named<MaskedTextBox>(dialog, "txtPrintPageTo").Text = "3";
-                    Named<Button>(dialog, "btnPrint").PerformClick();
-                };
-                preview.Show();
-                timer.Start();
-                // the print button's first step: the dialog, then the settings the document is printed with
-                var settings = (PrinterSettings)typeof(FormReportPreviewPdf).GetMethod("GetPrinterSettings", Private).Invoke(preview, null);
+                });
 
                 Assert.Equal(Queue, settings.PrinterName);
                 Assert.Equal(PrintRange.SomePages, settings.PrintRange);
@@ -92,6 +111,12 @@ namespace JaldaLia.Tests.Printing
                 Assert.Equal(3, settings.ToPage);
                 // a contract (the file is no green card) is printed twice
                 Assert.Equal(2, settings.Copies);
+
+                // the PDF choice prints nothing: a copy of the document is saved where the user picks
+                string copy = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+                Assert.Null(Print(preview, dialog => Named<RadioButton>(dialog, "rbPDF").Checked = true, copy));
+                Assert.Equal(File.ReadAllBytes(path), File.ReadAllBytes(copy));
+                File.Delete(copy);
             }
         }
 

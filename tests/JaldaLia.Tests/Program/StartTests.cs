@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using JaldaLia.Common;
 using JaldaLia.Helpers;
 using Xunit;
 
@@ -18,11 +20,13 @@ namespace JaldaLia.Tests.Program
         public void StartWithoutRegistrationShowsTheRegistrationDialogAndEndsWhenItIsCancelled()
         {
             HelperVnpConfiguration.ClearConfiguration();
+            if (Directory.Exists(Constants.DirectoryTemp)) Directory.Delete(Constants.DirectoryTemp, true);
             var dialogs = new List<Form>();
             ProgramTests.CloseDialogs(() => { global::JaldaLia.Program.Main(); return 0; }, dialogs.Add);
 
             Assert.IsType<FormRegistrace>(dialogs.First());
             Assert.Empty(Application.OpenForms.OfType<FormHlavniNabidka>());
+            Assert.True(Directory.Exists(Constants.DirectoryTemp));
         }
     }
 

@@ -108,20 +108,41 @@ namespace JaldaLia.Tests.Screens
         }
 
         [Fact]
-        public void ContractListHoldsTheSavedContractAndReopensItInTheWizard()
+        public void ContractListHoldsTheSavedContractsAndReopensThemInTheWizard()
         {
-            string cislo = NewNumber();
+            string cislo = NewNumber(), motocykl = NewNumber();
             Smlouva(cislo);
+            // a motorcycle has no body type: the wizard stores none
+            EntitySMLOUVY smlouva = Smlouva(motocykl);
+            smlouva.KOD_DRUH_VOZIDLA = "MOT";
+            smlouva.VOZIDLO_PROVEDENI_KAROSERIE = null;
+            smlouva.VOZIDLO_TOVARNI_ZNACKA = "JAWA";
+            smlouva.VOZIDLO_TYP_MODEL = "350";
+            smlouva.VOZIDLO_ZDVIHOVY_OBJEM = 344;
+            smlouva.VOZIDLO_VYKON_KW = 13;
+            smlouva.VOZIDLO_HMOTNOST_KG = 150;
+            GlobalSettings.GetEntitiesModelInstance().SaveChanges();
 
-            Assert.Empty(OnScreen<FormSeznamSmluv>(list =>
+            void Reopen(string number, Action<FormPruvodce> check) => Assert.Empty(OnScreen<FormSeznamSmluv>(list =>
             {
-                Assert.Equal("Jan Novák", Select(list, "lvSmlouvy", cislo).SubItems[2].Text);
+                Assert.Equal("Jan Novák", Select(list, "lvSmlouvy", number).SubItems[2].Text);
                 Click(list, "btnPruvodce");
+                check(Visible<FormPruvodce>());
+            }, "btnSjednaneSmlouvy_Click"));
 
-                var wizard = Visible<FormPruvodce>();
+            Reopen(cislo, wizard =>
+            {
                 Assert.Equal("TMBJJ7NE8J0123456", Text(wizard, "txtVin"));
                 Assert.Equal("Novák", Text(wizard, "txtPojistnikPrijmeni"));
-            }, "btnSjednaneSmlouvy_Click"));
+            });
+            Reopen(motocykl, wizard =>
+            {
+                Assert.Equal("7703035551", Text(wizard, "txtRodneCislo"));
+                Assert.Equal("Jan Novák", Text(wizard, "txtPojistnikJmeno") + " " + Text(wizard, "txtPojistnikPrijmeni"));
+                Assert.Equal("Motocykly", Text(wizard, "cmbDruhVozidla"));
+                Assert.Equal("JAWA 350", Text(wizard, "txtVozidloZnacka") + " " + Text(wizard, "txtVozidloModel"));
+                Assert.Equal("344", Text(wizard, "txtObjemCCM"));
+            });
         }
 
         [Fact]
@@ -270,24 +291,46 @@ namespace JaldaLia.Tests.Screens
             Assert.Contains("Cislo smlouvy: " + cislo, Assert.Single(dialogs));
         }
 
-        [Fact]
-        public void SettingsShowTheRegistrationOnFileAndThePrintMode()
+        // The program's configuration as HelperConfiguration keeps it, here read from a copy of the program's own file (not the test host's).
+        private static HelperConfiguration Configuration(string file)
         {
+            var configuration = new HelperConfiguration(Constants.DataProtectionConfigurationProvider);
+            typeof(HelperConfiguration).GetField("_config", Private).SetValue(configuration,
+                System.Configuration.ConfigurationManager.OpenMappedExeConfiguration(new System.Configuration.ExeConfigurationFileMap { ExeConfigFilename = file }, System.Configuration.ConfigurationUserLevel.None));
+            return configuration;
+        }
+
+        [Fact]
+        public void SettingsShowTheRegistrationOnFileAndKeepAChangedPrintMode()
+        {
+            string file = Path.Combine(Path.GetTempPath(), NewNumber() + ".exe.config");
+            File.Copy("AutoVIP.exe.config", file);
             HelperVnpConfiguration.StoreConfiguration(new RegistrationVnp("88001", "4410", "S-4410", "7720", DateTime.Today, GlobalSettings.HDVolumeSerial));
             try
             {
                 Assert.Empty(OnScreen<FormNastaveni>(screen =>
                 {
+                    // shown anew, the screen reads the registration and the mode from that copy
+                    typeof(FormNastaveni).GetField("_configuration", Private).SetValue(screen, Configuration(file));
+                    screen.Hide();
+                    screen.Show();
                     string registrace = Named<Label>(screen, "lblRegistrace").Text;
                     Assert.StartsWith("Registrační číslo: -\n", registrace);
                     Assert.Contains("VNP evidenční číslo: 4410\nVNP číslo smlouvy: S-4410", registrace);
-                    // the print mode is kept in the running program's configuration file (here the test host's), so it is only read here
                     Assert.True(Named<RadioButton>(screen, "rbTiskPrimo").Checked);
+
+                    Named<RadioButton>(screen, "rbTiskPresPdf").Checked = true;
+                    typeof(FormBase).GetMethod("NavigateToMainMenu", Private).Invoke(screen, new object[] { screen, EventArgs.Empty });
+                    Visible<FormHlavniNabidka>();
                 }, "btnNastaveni_Click"));
+                // read afresh, as the next start reads it
+                Assert.Equal(EnumPrintMode.DirectThroughPDF, Configuration(file).PrintMode);
+                Assert.Equal("", Configuration(file).RegistracniCislo);
             }
             finally
             {
                 HelperVnpConfiguration.ClearConfiguration();
+                File.Delete(file);
             }
         }
     }
