@@ -69,7 +69,7 @@ namespace JaldaLia.Tests.ContractForm
             form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(b => b.Text == activeButton).PerformClick();
 
         // Runs a step while a timer on this thread answers each modal dialog it opens (by default it closes it); returns the dialogs.
-        private static List<Form> Answering(Action step, Action<Form> answer = null)
+        internal static List<Form> Answering(Action step, Action<Form> answer = null)
         {
             var seen = new List<Form>();
             using (var timer = new System.Windows.Forms.Timer { Interval = 150 })

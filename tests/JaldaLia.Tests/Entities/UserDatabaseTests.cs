@@ -14,18 +14,20 @@ namespace JaldaLia.Tests.Entities
 
         public void Dispose() { File.Delete(_file); }
 
-        // a context as ContextFactory makes one (out of any ambient transaction, as the program's connection strings),
-        // on a database that DbUpgrader has brought up to date
+        // out of any ambient transaction, as the program's connection strings
+        private string ConnectionString => "data source=" + _file + ";enlist=false";
+
+        // a context as ContextFactory makes one, on a database that DbUpgrader has brought up to date
         private EntitiesModel Context()
         {
-            EntitiesModel context = new EntitiesModel("data source=" + _file + ";enlist=false");
+            EntitiesModel context = new EntitiesModel(ConnectionString);
             DbUpgrader.EnsureDb(context, false);
             return context;
         }
 
-        private static List<string> Query(string file, string sql)
+        private List<string> Query(string sql)
         {
-            using (SQLiteConnection connection = new SQLiteConnection("data source=" + file + ";enlist=false"))
+            using (SQLiteConnection connection = new SQLiteConnection(ConnectionString))
             using (SQLiteCommand command = new SQLiteCommand(sql, connection.OpenAndReturn()))
             using (SQLiteDataReader reader = command.ExecuteReader())
             {
@@ -39,26 +41,26 @@ namespace JaldaLia.Tests.Entities
         public void EnsureDbCreatesTheTablesOnAnEmptyDatabaseAndASecondRunChangesNothing()
         {
             string tables = "SELECT name, sql FROM sqlite_master WHERE type = 'table' AND name <> 'sqlite_sequence' ORDER BY name";
-            DbUpgrader.EnsureDb(new EntitiesModel("data source=" + _file + ";enlist=false"), false);
-            List<string> first = Query(_file, tables);
-            DbUpgrader.EnsureDb(new EntitiesModel("data source=" + _file + ";enlist=false"), false);
+            DbUpgrader.EnsureDb(new EntitiesModel(ConnectionString), false);
+            List<string> first = Query(tables);
+            DbUpgrader.EnsureDb(new EntitiesModel(ConnectionString), false);
 
             Assert.Equal(new[] { "CISLA_SMLUV", "SMLOUVY", "VNP", "VNPAPI", "VNPAPI_ARCHIV", "VNP_ARCHIV", "VNP_POJISTENY", "ZADANKY" }, first.Select(t => t.Split(' ')[0]));
-            Assert.Equal(266, Query(_file, "PRAGMA table_info(SMLOUVY)").Count);
-            Assert.Equal(first, Query(_file, tables));
+            Assert.Equal(266, Query("PRAGMA table_info(SMLOUVY)").Count);
+            Assert.Equal(first, Query(tables));
         }
 
         [Fact]
         public void EnsureDbAddsMissingColumnsAndKeepsTheRows()
         {
-            Query(_file, "CREATE TABLE CISLA_SMLUV (PRIMO INTEGER PRIMARY KEY, CISLO_SMLOUVY TEXT)");
-            Query(_file, "INSERT INTO CISLA_SMLUV (CISLO_SMLOUVY) VALUES ('100')");
+            Query("CREATE TABLE CISLA_SMLUV (PRIMO INTEGER PRIMARY KEY, CISLO_SMLOUVY TEXT)");
+            Query("INSERT INTO CISLA_SMLUV (CISLO_SMLOUVY) VALUES ('100')");
 
             EntityCISLA_SMLUV row = Context().EntityCISLA_SMLUVs.Single();
 
             Assert.Equal("100", row.CISLO_SMLOUVY);
             Assert.Null(row.KOD_POJISTOVNY);
-            Assert.Equal(5, Query(_file, "PRAGMA table_info(CISLA_SMLUV)").Count);
+            Assert.Equal(5, Query("PRAGMA table_info(CISLA_SMLUV)").Count);
         }
 
         [Fact]

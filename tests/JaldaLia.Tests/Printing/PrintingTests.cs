@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using FastReport;
 using FastReport.Export.Pdf;
 using JaldaLia.Entities;
+using JaldaLia.Tests.ContractForm;
 using O2S.Components.PDFView4NET;
 using Xunit;
 
@@ -65,27 +66,19 @@ namespace JaldaLia.Tests.Printing
         // (if one opens) given saveAs; gives the settings the document is printed with.
         private static PrinterSettings Print(FormReportPreviewPdf preview, Action<Form> choose, string saveAs = null)
         {
-            var answered = new List<Form>();
-            using (var timer = new Timer { Interval = 100 })
+            PrinterSettings settings = null;
+            ContractFormTests.Answering(() => settings = (PrinterSettings)typeof(FormReportPreviewPdf).GetMethod("GetPrinterSettings", Private).Invoke(preview, null), dialog =>
             {
-                timer.Tick += (s, e) =>
+                if (dialog is FormPrinterSettingsPdf)
                 {
-                    var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !answered.Contains(f));
-                    if (dialog == null)
-                        return;
-                    answered.Add(dialog);
-                    if (dialog is FormPrinterSettingsPdf)
-                    {
-                        choose(dialog);
-                        Named<Button>(dialog, "btnPrint").PerformClick();
-                        return;
-                    }
-                    dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = saveAs;
-                    ((Button)dialog.AcceptButton).PerformClick();
-                };
-                timer.Start();
-                return (PrinterSettings)typeof(FormReportPreviewPdf).GetMethod("GetPrinterSettings", Private).Invoke(preview, null);
-            }
+                    choose(dialog);
+                    Named<Button>(dialog, "btnPrint").PerformClick();
+                    return;
+                }
+                dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = saveAs;
+                ((Button)dialog.AcceptButton).PerformClick();
+            });
+            return settings;
         }
 
         [Fact]
