@@ -121,15 +121,15 @@ namespace Cysarex.CarInsuranceApi.Client.Services.Calculation
 				switch (response.ResponseStatus)
 				{
 					case ResponseStatus.Completed:
-						result = this.GetComplatedCalculationResult(requestId, response, asyncHandle.WebRequest.RequestUri);
+						result = this.GetComplatedCalculationResult(requestId, response, (asyncHandle.WebRequest?.RequestUri ?? response.ResponseUri));
 						break;
 
 					case ResponseStatus.Error:
-						result = this.GetResponseStatusErrorResult(requestId, response, asyncHandle.WebRequest.RequestUri);
+						result = this.GetResponseStatusErrorResult(requestId, response, (asyncHandle.WebRequest?.RequestUri ?? response.ResponseUri));
 						break;
 
 					case ResponseStatus.TimedOut:
-						result = this.GetTimedOutCalculationResult(requestId, response, asyncHandle.WebRequest.RequestUri);
+						result = this.GetTimedOutCalculationResult(requestId, response, (asyncHandle.WebRequest?.RequestUri ?? response.ResponseUri));
 						break;
 
 					case ResponseStatus.Aborted:
