@@ -40,8 +40,8 @@ namespace JaldaLia
         /// </summary>
         private void BackupUserDatabase()
         {
-            // An immediate backup bypasses ShouldDoBackup, so it also skips that method's creation
-            // of the backup directory; the zip save relies on the directory already existing.
+            // An immediate backup bypasses ShouldDoBackup, so the backup directory is ensured
+            // again below before the zip is saved.
             if (!_immediateBackup)
             {
                 if (!ShouldDoBackup())
@@ -62,6 +62,8 @@ namespace JaldaLia
 
             try
             {
+                EnsureBackupDirectoryExists();
+
                 using (ZipFile zipFile = new ZipFile())
                 {
                     // An empty path inside the archive puts the database file at the zip root,
