@@ -132,13 +132,13 @@ namespace JaldaLia
             for (int i = 0; i < pagesCount; i++)
             {
                 FastReport.ReportPage page = report.PreparedPages.GetPage(i);
-                // The shift is added to both opposite margins, so the printable area narrows by
-                // twice the shift. Example: a 5 mm horizontal shift turns left 10 and right 10
-                // into left 15 and right 15.
+                // The shift is added to one margin and taken from the opposite one, so the
+                // printable area moves without changing size. Example: a 5 mm horizontal shift
+                // turns left 10 and right 10 into left 15 and right 5.
                 page.LeftMargin += Convert.ToSingle(nuPageHorizontalShift.Value);
-                page.RightMargin += Convert.ToSingle(nuPageHorizontalShift.Value);
+                page.RightMargin -= Convert.ToSingle(nuPageHorizontalShift.Value);
                 page.TopMargin += Convert.ToSingle(nuPageVerticalShift.Value);
-                page.BottomMargin += Convert.ToSingle(nuPageVerticalShift.Value);
+                page.BottomMargin -= Convert.ToSingle(nuPageVerticalShift.Value);
                 // Duplex is set on every prepared page as well as in the print settings.
                 page.Duplex = (cbDuplex.Checked) ? Duplex.Vertical : Duplex.Simplex;
 
