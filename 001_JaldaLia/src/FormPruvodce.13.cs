@@ -723,12 +723,12 @@ namespace JaldaLia
         }
 
         /// <summary>
-        /// CP
+        /// CPP
         /// </summary>
         private void zuCPP_ComboSelectedIndexChanged(object sender, EventArgs e)
         {
-            ApiReset(EnumPojistovna.CP, false);
-            DisplayResultsPojisteniZivelniUdalost(EnumPojistovna.CP, this.zuCPP.RocniPojistne);
+            ApiReset(EnumPojistovna.CPP, false);
+            DisplayResultsPojisteniZivelniUdalost(EnumPojistovna.CPP, this.zuCPP.RocniPojistne);
             ResetSummaryPanelsLocal();
         }
 
