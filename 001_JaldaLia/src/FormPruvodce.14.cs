@@ -151,8 +151,8 @@ namespace JaldaLia {
                     ShowErrorMessage("Rok udělení řidičského oprávnění není platný. Z rodného čísla pojistníka se nedá zjistit rok narození.");
                 }
                 else if (!string.IsNullOrEmpty(txtRokRidicskehoOpravneni.Text)) {
-                    // Convert.ToInt32 throws on text that is not a number.
-                    var rokOdeNaVyplnename = Convert.ToInt32(txtRokRidicskehoOpravneni.Text);
+                    // Text that is not a number becomes 0, so it is rejected below.
+                    var rokOdeNaVyplnename = SafeConverter.ToInt32(txtRokRidicskehoOpravneni.Text, 0);
                     var datumNarozeni = RodneCisloValidator.DatumNarozeni(rc);
 
                     var rokNarozeni = datumNarozeni.Year;
@@ -166,7 +166,7 @@ namespace JaldaLia {
                 }
             }
             else if (!string.IsNullOrEmpty(txtRokRidicskehoOpravneni.Text)) {
-                var rokOdeNaVyplnename = Convert.ToInt32(txtRokRidicskehoOpravneni.Text);
+                var rokOdeNaVyplnename = SafeConverter.ToInt32(txtRokRidicskehoOpravneni.Text, 0);
                 int rokNarozeni = dtpDatumNarozeniCizinec.Value.Year;
 
                 if (rokOdeNaVyplnename < rokNarozeni || rokOdeNaVyplnename - rokNarozeni < 18 || rokNarozeni == 1) {
@@ -313,14 +313,13 @@ namespace JaldaLia {
         /// <summary>
         /// Zeroes every premium total (annual amount and instalment) on each insurer's summary
         /// panel, so no figure from an earlier calculation stays visible after the export plate or
-        /// trade plate state changes. The loop stops at the first insurer with no panel, so
-        /// insurers later in the enum are then left as they were.
+        /// trade plate state changes. Insurers with no panel are skipped.
         /// </summary>
         private void ClearSumarVyvozniRZ() {
             foreach (EnumPojistovna pojistovna in Enum.GetValues(typeof(EnumPojistovna))) {
                 PanelSumar panelSumar = FindPanelSumar(pojistovna);
                 if (panelSumar == null) {
-                    return;
+                    continue;
                 }
 
                 panelSumar.POV.RocniCastka = 0;
