@@ -378,13 +378,13 @@ namespace JaldaLia
 					return false;
 				}
 
-				// The user confirms the non-standard length. Both answers return true; on No the
-				// focus is moved back to the VIN box.
+				// The user confirms the non-standard length. Yes returns true; on No the
+				// focus is moved back to the VIN box and false is returned.
 				var result = MessageBox.Show(this, Constants.ErrorMessageVINShorter17Characters, Constants.CaptionVINCheck, MessageBoxButtons.YesNo);
 				if (result == DialogResult.No)
 				{
 					txtVin.Focus();
-					return true;
+					return false;
 				}
 			}
 
