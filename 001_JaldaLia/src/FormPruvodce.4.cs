@@ -218,9 +218,8 @@ namespace JaldaLia
                     {
                         data.Update(Constants.LimitPlneniHlodavci, hlodavci.LimitPlneni);
                         data.Update(Constants.PopisSpoluucastHlodavci, hlodavci.Spoluucast);
-                        // The instalment here is read from SumarZivelnaUdalost, the same summary
-                        // entry used for natural events at line 176.
-                        data.Update(Constants.PojistneSplatkaHlodavci, sum.DOP.SumarZivelnaUdalost.Splatka);
+                        // The instalment here is read from the rodent cover's own summary entry.
+                        data.Update(Constants.PojistneSplatkaHlodavci, sum.DOP.SumarHlodavci.Splatka);
                         data.Update(Constants.PojistneRocniCastkaHlodavci, hlodavci.RocniPojistne);
                         data.Update(Constants.PojistneRocniCastkaBezSlevyHlodavci, hlodavci.RocniPojistneBezSlevy);
                     }
