@@ -251,7 +251,7 @@ namespace JaldaLia
             // The picker supplies the start date; the current hour is added so the start carries
             // today's hour, e.g. a start date picked at 14:35 becomes that date at 14:00. Minutes
             // and seconds are dropped.
-            bonusSearchCriteria.PocatekPojisteni = dtpDatumPocatekPojisteni.Value + new TimeSpan(0, DateTime.Now.TimeOfDay.Hours, 0, 0);
+            bonusSearchCriteria.PocatekPojisteni = dtpDatumPocatekPojisteni.Value.Date + new TimeSpan(0, DateTime.Now.TimeOfDay.Hours, 0, 0);
 
             // Only the first considered person whose type is M, F or O becomes the bonus partner;
             // later matches are ignored, and null or empty lists leave no partner.
