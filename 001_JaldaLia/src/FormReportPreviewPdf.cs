@@ -158,19 +158,32 @@ namespace JaldaLia
         /// <param name="destinationFilePath">Cilova cesta</param>
         private void CopyFileStreamToFile(string destinationFilePath)
         {
-            // FileMode.Create truncates an existing target.
-            using (var fileStreamWriter = new FileStream(destinationFilePath, FileMode.Create, FileAccess.Write))
+            try
             {
-                // Loading the preview already read the stream, so it must be rewound here; the
-                // stream therefore has to be seekable.
-                _fileStream.Seek(0, SeekOrigin.Begin);
-                var buffer = new byte[1024];
-
-                int readed = 0;
-                while ((readed = _fileStream.Read(buffer, 0, buffer.Length)) > 0)
+                // FileMode.Create truncates an existing target.
+                using (var fileStreamWriter = new FileStream(destinationFilePath, FileMode.Create, FileAccess.Write))
                 {
-                    fileStreamWriter.Write(buffer, 0, readed);
+                    // Loading the preview already read the stream, so it must be rewound here; the
+                    // stream therefore has to be seekable.
+                    _fileStream.Seek(0, SeekOrigin.Begin);
+                    var buffer = new byte[1024];
+
+                    int readed = 0;
+                    while ((readed = _fileStream.Read(buffer, 0, buffer.Length)) > 0)
+                    {
+                        fileStreamWriter.Write(buffer, 0, readed);
+                    }
                 }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this,
+                                string.Format(
+                                    "Dokument se nepodařilo uložit. \n\n{0}\n\n Pokud se bude problém opakovat, " +
+                                    "kontaktujte prosím Cysarex a.s.", ex.Message), "AutoVIP",
+                                MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                ConfigLogger.Instance.LogWarning(string.Format("Nepodařilo se uložit dokument do umístění '{0}'.", destinationFilePath));
+                HelperException.LogException(ex);
             }
         }
 
