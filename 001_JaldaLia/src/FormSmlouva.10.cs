@@ -388,9 +388,15 @@ namespace JaldaLia
                 txtVlastnikAdresaPSC.Text = psc.PSC;
                 Entity.VLASTNIK_ADRESA_CZECH_SECTOR = psc.CzechSector;
                 Entity.VLASTNIK_ADRESA_PSC_ROW_ID = psc.RowId;
-                // Setting Text in code does not raise Leave. The handler is called directly so the
-                // chosen city also reaches the holder when the holder mirrors the owner.
+                if (rbDrzitelStejnyJakoVlastnik.Checked)
+                {
+                    Entity.DRZITEL_ADRESA_CZECH_SECTOR = psc.CzechSector;
+                    Entity.DRZITEL_ADRESA_PSC_ROW_ID = psc.RowId;
+                }
+                // Setting Text in code does not raise Leave. The handlers are called directly so the
+                // chosen city and postcode also reach the holder when the holder mirrors the owner.
                 txtVlastnikAdresaMesto_Leave(txtVlastnikAdresaMesto, new EventArgs());
+                txtVlastnikAdresaPSC_Leave(txtVlastnikAdresaPSC, new EventArgs());
             });
             formHelper.Run();
         }
