@@ -229,7 +229,7 @@ namespace JaldaLia
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odpovednost_mesicu", _rozhodneDobyPov.GetFor(_pojistovna));
                 
                 int bonusMalusProc = Math.Abs(pw.ppCSOB.BonusMalus);
-                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odpovednost_tj_proc", string.Format("{0}", string.Empty));
+                this.SetReportObjectParameterValue(ref report, "smlCSOB_02_odpovednost_tj_proc", string.Format("{0}", bonusMalusProc));
 
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_standart", this.GetSpotMark(_params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Minimalni));
                 this.SetReportObjectParameterValue(ref report, "smlCSOB_02_dominant", this.GetSpotMark(_params.ParamLimitKodPOV == EnumPojistnyLimitPOV.Maximalni));
