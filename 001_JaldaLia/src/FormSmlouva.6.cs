@@ -25,7 +25,7 @@ namespace JaldaLia
                 // Picture2 is shown only when the selected insurer is the one compared here, and
                 // it is hidden for every other insurer. If the template has no object of that
                 // name, FindObject yields null and the template is left as it is.
-                if (o != null) o.Visible = _pojistovna == EnumPojistovna.UNIQA;
+                if (o != null) o.Visible = _pojistovna == EnumPojistovna.CPP;
             }
             catch (Exception ex)
             {
