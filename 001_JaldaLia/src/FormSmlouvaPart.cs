@@ -32,10 +32,6 @@ namespace JaldaLia
             // total.
             var e = 1d; //Individualni Koeficient
             var splatnost = _params.AsString(Constants.ParamSplatnostKod);
-            var pocetSplatek = GetPocetSplatek(splatnost);
-            // koefSplatka is still 1 here, so this always equals the number of instalments. The
-            // later reassignments of koefSplatka do not change it.
-            var koefSplatkaMax = pocetSplatek * koefSplatka;
             var typSplatnosti = GetSplatnost(splatnost);
             var uziti = GetUzitiVozidla(_params.ParamUzitiVozidlaKod);
             var mesicuBonusPov = _rozhodneDobyPov.GetFor(_pojistovna).Value;
@@ -173,10 +169,10 @@ namespace JaldaLia
                 var koefNajeto = GetKoeficientValue("najeto", koefPov);
                 e = GetKoeficientValue("slevacelkova", koefPov);
 
-                // Example: 6300 / 1.05 / 1 instalment / 1.0 = 6000. With 2 instalments the same
-                // inputs give 3000. These are doubles, so a zero coefficient yields Infinity or
-                // NaN rather than an exception.
-                povCelkem = _params.PojistneRocniCastkaPOV / koefSplatkaPov / koefSplatkaMax / e;
+                // Example: 6300 / 1.05 / 1.0 = 6000, whatever the number of instalments. These
+                // are doubles, so a zero coefficient yields Infinity or NaN rather than an
+                // exception.
+                povCelkem = _params.PojistneRocniCastkaPOV / koefSplatkaPov / e;
                 // Strips the usage and risk loadings to get the base premium for the bonus/malus
                 // line. Example: 6000 / 1.2 / 1.0 = 5000.
                 var prirazkleZaUziti = povCelkem / koefUziti / koefRiziko;
