@@ -224,7 +224,7 @@ namespace JaldaLia
             // dtpUvedeniDoProvozu
             // 
             this.dtpUvedeniDoProvozu.CustomFormat = "dd.MM.yyyy";
-            this.dtpUvedeniDoProvozu.DataBindings.Add(new Binding("Value", this.objectDataView, "DATUM_KONEC_POJISTENI", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.dtpUvedeniDoProvozu.DataBindings.Add(new Binding("Value", this.objectDataView, "VOZIDLO_DATUM_DO_PROVOZU", true, DataSourceUpdateMode.OnPropertyChanged));
             this.dtpUvedeniDoProvozu.Enabled = false;
             this.dtpUvedeniDoProvozu.Format = DateTimePickerFormat.Custom;
             this.dtpUvedeniDoProvozu.Location = new Point(10, 16);
@@ -465,7 +465,7 @@ namespace JaldaLia
             // dtpPocatekPojisteni
             // 
             this.dtpPocatekPojisteni.CustomFormat = "dd.MM.yyyy";
-            this.dtpPocatekPojisteni.DataBindings.Add(new Binding("Value", this.objectDataView, "DATUM_KONEC_POJISTENI", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.dtpPocatekPojisteni.DataBindings.Add(new Binding("Value", this.objectDataView, "DATUM_POCATEK_POJISTENI", true, DataSourceUpdateMode.OnPropertyChanged));
             this.dtpPocatekPojisteni.Enabled = false;
             this.dtpPocatekPojisteni.Format = DateTimePickerFormat.Custom;
             this.dtpPocatekPojisteni.Location = new Point(10, 16);
