@@ -83,14 +83,16 @@ namespace JaldaLia
                 return;
             }
 
+            btnTisk.Enabled = false;
             var greenCard = GetGreenCardDataFromApi();
 
             if (greenCard != null)
             {
-                // Enum.Parse throws ArgumentException when the service returns an insurer code
-                // that is not an exact enum member name, so an unknown or empty code aborts the
-                // lookup with an exception rather than a message.
-                var pojistovna = (EnumPojistovna)Enum.Parse(typeof(EnumPojistovna), greenCard.Pojistovna);
+                // The insurer code is matched to an enum member name ignoring case, and otherwise
+                // through the lookup table, which also accepts long forms and diacritic spellings.
+                EnumPojistovna pojistovna;
+                if (!Enum.TryParse(greenCard.Pojistovna, true, out pojistovna))
+                    pojistovna = GetPojistovnaFromZkratka(greenCard.Pojistovna);
 
                 if (pojistovna == EnumPojistovna.CSOB)
                 {
@@ -178,7 +180,7 @@ namespace JaldaLia
                 cmbDruhVozidla.SelectedValue = GetDruhVozidla();
 
                 // Printing is enabled only after a successful lookup. Every early return above
-                // leaves the button in whatever state it had before.
+                // leaves the button disabled.
                 btnTisk.Enabled = true;
                 return;
             }
