@@ -169,6 +169,7 @@ namespace JaldaLia
                 HelperException.LogException(ex);
 
                 _result = 0d;
+                _success = false;
             }
         }
 
@@ -187,7 +188,7 @@ namespace JaldaLia
                 {
                     CalculateResult();
 
-                    if (OnVerifyResult != null)
+                    if (_success && OnVerifyResult != null)
                     {
                         OnVerifyResult(ref _result, _pojistovna, _hashtable);
                     }
