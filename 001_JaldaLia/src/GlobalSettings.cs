@@ -150,7 +150,7 @@ namespace JaldaLia
         /// </summary>
         static public string GetLongDateTimeString()
         {
-            string datetimestring = DateTime.Now.ToString("yyyyMMddhhmmss");
+            string datetimestring = DateTime.Now.ToString("yyyyMMddHHmmss");
             return datetimestring;
         }
 
