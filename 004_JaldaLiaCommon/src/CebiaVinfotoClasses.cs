@@ -18,6 +18,14 @@ namespace JaldaLia.Common
 	/// </summary>
 	public static class HelperCebiaVinfotoPobocky
 	{
+		private class NetLower : SQLiteFunction
+		{
+			public override object Invoke(object[] args)
+			{
+				var s = args[0] as string;
+				return s != null ? (object)s.ToLower() : args[0];
+			}
+		}
 		public static IEnumerable<CebiaVinfotoPobocka> GetCebiaVinfotoPobocky(SQLiteConnection dbConnection, string searchText)
 		{
 			if (dbConnection == null)
@@ -27,6 +35,7 @@ namespace JaldaLia.Common
 
 			// Opens the connection if needed and leaves it open for the caller.
 			if (dbConnection.State != ConnectionState.Open) dbConnection.Open();
+			dbConnection.BindFunction(new SQLiteFunctionAttribute("NETLOWER", 1, FunctionType.Scalar), new NetLower());
 
 			// The search is lowercased and given a trailing %, so it is a case-insensitive prefix
 			// match. LIKE wildcards typed in the search text are not escaped. Empty or null text
@@ -37,7 +46,7 @@ namespace JaldaLia.Common
 			// Rows without SORT go last, after 999999.
 			cmd.CommandText =
 				@"SELECT ID, MESTO, FIRMA, ULICE, KONTAKT FROM CEBIA_VINFOTO_POBOCKY " +
-				@"WHERE LOWER(MESTO) LIKE ? OR LOWER(FIRMA) LIKE ? OR LOWER(ULICE) LIKE ? ORDER BY IFNULL(SORT,999999), MESTO, ULICE, FIRMA";
+				@"WHERE NETLOWER(MESTO) LIKE ? OR NETLOWER(FIRMA) LIKE ? OR NETLOWER(ULICE) LIKE ? ORDER BY IFNULL(SORT,999999), MESTO, ULICE, FIRMA";
 
 
 			cmd.Parameters.Add(new SQLiteParameter(DbType.String, pSearchTextValue));
