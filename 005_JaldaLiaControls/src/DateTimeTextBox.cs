@@ -150,7 +150,7 @@ namespace JaldaLia.Controls
             string val = this.Text;
             // Text keeps the mask literals, so splitting on them yields day, month and year parts.
             string[] dateElements = val.Split(new char[] {',', '.' } );           
-            if (dateElements.Length == 0 || string.IsNullOrEmpty(Text))
+            if (dateElements.Length < 3 || string.IsNullOrEmpty(Text))
                 return;
             // auto correct the year to 4 digits 
             if (dateElements[2].Length == 2)
