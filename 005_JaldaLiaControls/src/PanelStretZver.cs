@@ -146,6 +146,11 @@ namespace JaldaLia.Controls
             AdjustPanelForApiCalculation();
             DisplayPopisSpoluucasti();
 
+            if (_apiCapabilities.CalculatedThroughApi)
+            {
+                return;
+            }
+
             if (RocniPojistne == 0)
             {
                 // For this insurer, with both covers flagged and the standard liability limit, a
