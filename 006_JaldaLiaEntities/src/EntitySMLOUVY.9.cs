@@ -346,8 +346,17 @@ namespace JaldaLia.Entities
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGet_pRIMO(EntitySMLOUVY owner)
 		{
-			// This getter never asks the state manager. It returns the backing field even when the
-			// field has not been loaded, so no read of this field triggers a load.
+			if ((owner.OpenAccessEnhancedFlags > 0))
+			{
+				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
+				if ((stateManager != null))
+				{
+					// Slot 131, the same slot the setter uses.
+					int index = 131 + OpenAccessEnhancedInheritedFieldCount;
+					if (!stateManager.IsLoaded(owner, index))
+						return stateManager.GetField<int>(owner, index, owner._pRIMO);
+				}
+			}
 			return owner._pRIMO;
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
