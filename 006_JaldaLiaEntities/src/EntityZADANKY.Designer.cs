@@ -28,6 +28,18 @@ namespace JaldaLia.Entities
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		    public static Int32 OpenAccessEnhancedGet_pRIMO(EntityZADANKY owner)
 		    {
+                if (owner.OpenAccessEnhancedFlags > 0)
+                {
+                    Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager52 = owner.OpenAccessEnhancedStateManager;
+                    if (stateManager52 != null)
+                    {
+                        int openAccessEnhancedFieldIndex52 = 52 + OpenAccessEnhancedInheritedFieldCount;
+                        if (!stateManager52.IsLoaded(owner, openAccessEnhancedFieldIndex52))
+                        {
+                            return stateManager52.GetField<Int32>(owner, openAccessEnhancedFieldIndex52, owner._pRIMO);
+                        }
+                    }
+                }
 		        return owner._pRIMO;
 		    }
 
