@@ -31,9 +31,8 @@ namespace Cysarex.CarInsuranceApi.Client.Models.Calculation.Inputs
 				return true;
 			}
 
-			// PocetSkodPosledni3Roky and RawOutput are left out, so two periods that differ only
-			// in those fields count as equal.
-			return string.Equals(Poj, other.Poj) && RozhDoba == other.RozhDoba && Manualne == other.Manualne && MesicuPojisteni == other.MesicuPojisteni && PocetSkod == other.PocetSkod && DatumPosledniSkody == other.DatumPosledniSkody;
+			// RawOutput is left out, so two periods that differ only in that field count as equal.
+			return string.Equals(Poj, other.Poj) && RozhDoba == other.RozhDoba && Manualne == other.Manualne && MesicuPojisteni == other.MesicuPojisteni && PocetSkod == other.PocetSkod && PocetSkodPosledni3Roky == other.PocetSkodPosledni3Roky && DatumPosledniSkody == other.DatumPosledniSkody;
 		}
 
 		#endregion
