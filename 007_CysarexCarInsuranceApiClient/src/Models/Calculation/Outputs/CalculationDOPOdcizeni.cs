@@ -37,9 +37,9 @@ namespace Cysarex.CarInsuranceApi.Client.Models.Calculation.Outputs
         /// Builds a result carrying only the insurer code, with no price, so JeVypocteno on it is
         /// false.
         /// </summary>
-        public static CalculationDOPZivelniUdalosti Empty(string pojistovna)
+        public static CalculationDOPOdcizeni Empty(string pojistovna)
         {
-            return new CalculationDOPZivelniUdalosti {Poj = pojistovna};
+            return new CalculationDOPOdcizeni {Poj = pojistovna};
         }
     }
 }
