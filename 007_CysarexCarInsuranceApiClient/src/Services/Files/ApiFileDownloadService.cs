@@ -134,15 +134,23 @@ namespace Cysarex.CarInsuranceApi.Client.Services.Files
                     // other error statuses fall back to the status description.
                     if (statusCode == HttpStatusCode.BadRequest && statusCode.HasValue)
                     {
-                        // If the 400 body is not the expected JSON, the parse throws inside this
-                        // catch block and the exception leaves the callback without
-                        // finishedCallback being called.
-                        errorMessage = this.GetValidationErrors(errorResponse);
+                        // If the 400 body is not the expected JSON, the status description is
+                        // used instead.
+                        try
+                        {
+                            errorMessage = this.GetValidationErrors(errorResponse);
+                        }
+                        catch (Exception)
+                        {
+                            errorMessage = errorResponse.StatusDescription;
+                        }
                     }
                     else
                     {
                         errorMessage = errorResponse.StatusDescription;
                     }
+
+                    errorResponse.Close();
                 }
                 else
                 {
