@@ -140,14 +140,22 @@ namespace Cysarex.CarInsuranceApi.Client.Services.GreenCards
                     // green-card data; other statuses use the status description.
                     if (statusCode == HttpStatusCode.BadRequest && statusCode.HasValue)
                     {
-                        // A 400 body that is not the expected JSON throws from inside this catch,
-                        // so finishedCallback is not called for that request.
-                        errorMessage = this.GetValidationErrors(errorResponse);
+                        // A 400 body that is not the expected JSON falls back to the status description.
+                        try
+                        {
+                            errorMessage = this.GetValidationErrors(errorResponse);
+                        }
+                        catch (Exception)
+                        {
+                            errorMessage = errorResponse.StatusDescription;
+                        }
                     }
                     else
                     {
                         errorMessage = errorResponse.StatusDescription;
                     }
+
+                    errorResponse.Close();
                 }
                 else
                 {
