@@ -646,8 +646,6 @@ namespace JaldaLia
                 }
                 splatka = Math.Round(temp);
             }
-            // Hlodavci has no case here, so its amounts never reach the summary even though it has
-            // its own display wrapper.
             switch (pojisteni)
             {
                 case EnumDOP.AsistencniSluzba:
@@ -677,6 +675,10 @@ namespace JaldaLia
                 case EnumDOP.OdcizeniVozidla:
                     sum.DOP.SumarOdcizeniVozidla.Splatka = Convert.ToInt32(splatka);
                     sum.DOP.SumarOdcizeniVozidla.RocniCastka = Convert.ToInt32(rocne);
+                    break;
+                case EnumDOP.Hlodavci:
+                    sum.DOP.SumarHlodavci.Splatka = Convert.ToInt32(splatka);
+                    sum.DOP.SumarHlodavci.RocniCastka = Convert.ToInt32(rocne);
                     break;
             }
         }
