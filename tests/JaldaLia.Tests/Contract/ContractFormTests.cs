@@ -224,16 +224,19 @@ namespace JaldaLia.Tests.ContractForm
         {
             var form = OpenContract(EnumPojistovna.ALLIANZ, EnumPojisteni.Povinne, EnumPojisteni.Havarijni);
             Assert.Equal("majetek 35.mil.Kč, zdraví 35.mil.Kč", Named<Label>(form, "lblInfoPojistovnaLimity").Text);
-            string branch = null;
+            string branch = null, accented = null;
             Save(form, dialog =>
             {
-                Named<TextBox>(dialog, "txtHledat").Text = "brn";
                 var pobocky = Named<ListBox>(dialog, "lbPobocky");
+                Named<TextBox>(dialog, "txtHledat").Text = "čes";
+                accented = string.Join("; ", pobocky.Items.Cast<object>().Select(pobocky.GetItemText));
+                Named<TextBox>(dialog, "txtHledat").Text = "brn";
                 branch = pobocky.GetItemText(pobocky.Items[0]);
                 pobocky.SelectedIndex = 0;
                 Named<Button>(dialog, "btnPotvrdit").PerformClick();
             });
 
+            Assert.StartsWith("České Budějovice, ", accented);
             Assert.Equal("Brno, Krátká 2, Prohlídky vozidel Brno s.r.o. (500 000 002)", branch);
             var additional = AtServer(form.Entity.GUID)["Contract"]["AdditionalParams"];
             Assert.Equal("Brno", (string)additional["Cebia.Mesto"]);

@@ -272,6 +272,13 @@ namespace JaldaLia.Tests.Screens
             });
             new HelperSplashScreen().RunWorkerAction(save);
             string cislo = save.Result.GetResult<ContractSaveResult>().ContractNumber;
+            var csob = new ActionSaveContract(HelperCalcApiConfiguration.GetEnvironmentConfiguration(), HelperBackendApiConfiguration.GetApiConfiguration(), new Contract
+            {
+                Pojistovna = "CSOB", PocatekPojisteni = DateTime.Today, Flags = new ContractFlags { POV = true },
+                Pojistnik = new ContractParty { Identifikace = "7703035551", Jmeno = "Jan", Prijmeni = "Novák" },
+                Vozidlo = new ContractVehicle { SPZ = "4C" + spz.Substring(2), VIN = "TMBJJ7NE8J" + spz.Substring(2) + "01", Znacka = "ŠKODA", Model = "FABIA", Objem = 1198, Vykon = 55 },
+            });
+            new HelperSplashScreen().RunWorkerAction(csob);
 
             var dialogs = OnScreen<FormSeznamZadanek>(list =>
             {
@@ -285,10 +292,16 @@ namespace JaldaLia.Tests.Screens
                 Named<ComboBox>(form, "cmbDruhVozidla").SelectedValue = "A";
                 Click(form, "btnTisk");
 
+                // a ČSOB contract is refused, and the card of the contract before can no longer be printed
+                Named<MaskedTextBox>(form, "txtCisloSmlouvy").Text = csob.Result.GetResult<ContractSaveResult>().ContractNumber;
+                Click(form, "btnOveritCisloSmlouvy");
+                Assert.False(Named<Button>(form, "btnTisk").Enabled);
+
                 Click(form, "btnClose");
                 Assert.Same(list, Visible<FormSeznamZadanek>());
             }, "btnDokumenty_Click", "btnSeznamZadanek_Click");
-            Assert.Contains("Cislo smlouvy: " + cislo, Assert.Single(dialogs));
+            Assert.Contains("Cislo smlouvy: " + cislo, dialogs.First());
+            Assert.Equal("AutoVIP.NET: Tisk opravné zelené karty pro ČSOB není povolen!", dialogs.Last());
         }
 
         // The program's configuration as HelperConfiguration keeps it, here read from a copy of the program's own file (not the test host's).

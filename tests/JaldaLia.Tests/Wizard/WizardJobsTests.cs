@@ -15,6 +15,7 @@ using JaldaLia.Common;
 using JaldaLia.Common.Bonuses;
 using JaldaLia.Controls;
 using JaldaLia.Entities;
+using JaldaLia.Tests.ContractForm;
 using JaldaLia.Tests.Program;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
@@ -141,6 +142,8 @@ namespace JaldaLia.Tests.Wizard
                 var p = F<ObjectDictionary>(form, "_params");
                 Assert.Equal(new[] { Constants.ErrorMessageRodneCisloInvalid }, Dialogs(() => Enter(form, "txtRodneCislo", "7703035506", "txtRodneCislo_Validating")));
                 Assert.Equal(new[] { Constants.ErrorMessageInvalidVIN }, Dialogs(() => Enter(form, "txtVin", "TMBJJ7NE8J012345O", "txtVin_Leave")));
+                // a VIN of another length is kept only when the user confirms it
+                ContractFormTests.Answering(() => Enter(form, "txtVin", "TMBJJ7NE8J01234", "txtVin_Leave"), d => d.DialogResult = DialogResult.No);
                 Assert.Null(p.AsString(Constants.ParamRodneCislo) ?? p.AsString(Constants.ParamVin));
 
                 Assert.Empty(Dialogs(() => FillIn(form)));
@@ -154,6 +157,8 @@ namespace JaldaLia.Tests.Wizard
                 Assert.Equal(new[] { string.Format(Constants.ErrorMessageInvalidWeightRange, p.ParamVahaVozidlaMin, p.ParamVahaVozidlaMax) },
                     Dialogs(() => Enter(form, "txtVozidloHmotnost", "99999", "txtVozidloHmotnost_Leave")));
                 Assert.Equal(p.ParamVahaVozidlaMin, p.AsInteger(Constants.ParamVahaVozidla));
+                Assert.Equal(new[] { "Rok udělení řidičského oprávnění není platný. Pojistníkovi musí být v roce udělení alespoň 18 let." },
+                    Dialogs(() => Enter(form, "txtRokRidicskehoOpravneni", "abc", "txtRokRidicskehoOpravneni_Validating")));
 
                 // a company: its IČ is checked; a foreigner must be of age
                 F<ComboBox>(form, "cmbTypPojistnika").SelectedIndex = (int)EnumPojistnik.IC;
@@ -182,6 +187,12 @@ namespace JaldaLia.Tests.Wizard
                 Assert.Equal(Constants.TextKalkulovat, F<Label>(Hav(form, EnumPojistovna.CSOB), "lblRocniPojistne").Text);
                 Assert.Empty(Calculate(form));
                 Assert.True(AssertPanelsShowTheReply(form).HAV["CSOB"].RP < first.HAV["CSOB"].RP);
+
+                // a natural-disaster sum changed at ČPP resets ČPP's premiums and leaves ČP's
+                var zivel = F<PanelZivel>(form, "zuCPP").cmbPojistnaCastka;
+                zivel.SelectedIndex = 1 - zivel.SelectedIndex;
+                Assert.Equal(Constants.TextKalkulovat, F<Label>(Pov(form, EnumPojistovna.CPP), "lblRocniPojistne").Text);
+                Assert.True(Pov(form, EnumPojistovna.CP).RocniPojistne > 0);
 
                 // the stand-in refuses a HAV without an amount for every insurer: each panel offers the error
                 Enter(form, "txtPorizovaciCenaHAV", "0", "txtPojistnaCastkaHAV_Leave");
