@@ -6,7 +6,7 @@ namespace JaldaLia.Entities {
 	/// <summary>
 	/// The static accessors of slots 86 to 103 (PATH_TO_PDF_SMLOUVA to POJISTNIK_JMENO, getter) and 244 to 260
 	/// (VYBAVA_RADIO_CD to ZIVU_SPOLUUCAST), with the field types of EntitySMLOUVY.cs and the slots of the
-	/// registry in EntitySMLOUVY.18.cs.
+	/// registry in EntitySMLOUVY.FieldRegistry.cs.
 	/// </summary>
 	public partial class EntitySMLOUVY : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
 		/// <summary>
