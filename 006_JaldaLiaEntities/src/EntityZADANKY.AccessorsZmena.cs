@@ -9,7 +9,7 @@ namespace JaldaLia.Entities
 {
 		/// <summary>
 		/// The accessors of slots 69 (setter) to 75, with the field types of EntityZADANKY.cs and the slots of the
-		/// registry in EntityZADANKY.7.cs, and the state manager and field replacement members.
+		/// registry in EntityZADANKY.FieldRegistry.cs, and the state manager and field replacement members.
 		/// </summary>
 		public partial class EntityZADANKY : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 		{
