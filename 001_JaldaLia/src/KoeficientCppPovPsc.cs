@@ -25,7 +25,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return string.Format("POV_{0}", (EnumPojistovna)EnumPojistovna.CPP);
+            return string.Format("POV_{0}", EnumPojistovna.CPP);
         }
 
         public override string GetFromTableClause()

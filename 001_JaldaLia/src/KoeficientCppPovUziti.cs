@@ -11,7 +11,7 @@ namespace JaldaLia
 
         public override string GetSelectFieldsClause()
         {
-            return string.Format("KOEF_{0}", (EnumPojistovna)EnumPojistovna.CPP);
+            return string.Format("KOEF_{0}", EnumPojistovna.CPP);
         }
 
         public override string GetFromTableClause()
