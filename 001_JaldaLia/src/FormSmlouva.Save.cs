@@ -789,7 +789,7 @@ namespace JaldaLia
         {
             // While FormIsLoading is true, change and leave handlers do not write into Entity. The
             // finally block clears the flag even when initialization throws.
-            FormIsLoading = true; // Bug #14129
+            FormIsLoading = true;
             try
             {
                 InitializeForm();

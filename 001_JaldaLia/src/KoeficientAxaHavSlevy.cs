@@ -40,7 +40,6 @@ namespace JaldaLia
             helperSleva.Perform();
             double slevaCelkova = helperSleva.ResultAsDouble();
 
-            // Bug #1076
             HelperSleva helperSlevaContainsHavarijni = new HelperSleva(null, EnumPojistovna.AXA, EnumPojisteni.Havarijni, Constants.HodnotaSlevaHavarijni)
             {
                 Input = Input,
