@@ -106,8 +106,8 @@ namespace JaldaLia
                         HelperException.LogException(exc1, "ActionSendNezaslanePDFSmlouvyToCIS");
                     }
 
-                    // Success is this action's own flag, which is set to false in the constructor
-                    // and never changed here, so execution never gets past this check.
+                    // Success is the flag shared by every action, so it holds what the child action's
+                    // send set; a send that failed or threw leaves it false.
                     if (!Success)
                     {
                         continue;

@@ -88,8 +88,7 @@ namespace JaldaLia.Entities
 		/// <summary>
 		/// Builds a new live record from this archived one. Id is carried over unchanged, so the
 		/// result has the same key as the archived row. KonecPojisteni, StornovanoDne and
-		/// DatumStorna are not assigned, so those stay at whatever EntityVNPAPI initialises them
-		/// to.
+		/// DatumStorna are not carried over: the live record has no such fields.
 		/// </summary>
 		public EntityVNPAPI ToEntityVNPAPI()
 		{
