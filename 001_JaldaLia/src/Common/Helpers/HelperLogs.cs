@@ -44,8 +44,8 @@ namespace JaldaLia.Common.Helpers
                     MessageBox.Show(Constants.ErrorMessageNoFilesFound);
                     return false;
                 }
-                // hh is a 12 hour clock, so 01:00 and 13:00 give the same name; the existing file
-                // is deleted first.
+                // An archive made in the same second has the same name; the existing file is deleted
+                // first.
                 string archivName = string.Format("{0}\\log_archiv_{1}.zip", Common.Constants.DirectoryLogs, DateTime.Now.ToString("yyyyMMdd_HHmmss"));
                 if (File.Exists(archivName))
                     File.Delete(archivName);
