@@ -423,6 +423,20 @@ namespace JaldaLia
             MessageBox.Show(this, message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
+        /// <summary>
+        /// The record of the list's selected row; with no row selected the user is told so and null
+        /// comes back.
+        /// </summary>
+        protected T GetSelectedItem<T>(ListView list, string nothingSelectedMessage) where T : class
+        {
+            if (list.SelectedItems.Count == 0)
+            {
+                ShowInfoMessage(nothingSelectedMessage);
+                return null;
+            }
+            return (T)list.SelectedItems[0].Tag;
+        }
+
         protected bool CheckFileExistsWithMessage(string path)
         {
             if (File.Exists(path)) return true;

@@ -110,12 +110,7 @@ namespace JaldaLia
 
         private EntitySMLOUVY GetSelectedSmlouva()
         {
-            if (lvSmlouvy.SelectedItems.Count == 0)
-            {
-                ShowInfoMessage("Vyberte prosím smlouvu ze seznamu.");
-                return null;
-            }
-            return (EntitySMLOUVY)lvSmlouvy.SelectedItems[0].Tag;
+            return GetSelectedItem<EntitySMLOUVY>(lvSmlouvy, "Vyberte prosím smlouvu ze seznamu.");
         }
 
         /// <summary>

@@ -123,12 +123,7 @@ namespace JaldaLia
 
         private EntityVNPAPI GetSelectedVozidlo()
         {
-            if (lvVozidla.SelectedItems.Count == 0)
-            {
-                ShowInfoMessage("Vyberte prosím vozidlo ze seznamu.");
-                return null;
-            }
-            return (EntityVNPAPI)lvVozidla.SelectedItems[0].Tag;
+            return GetSelectedItem<EntityVNPAPI>(lvVozidla, "Vyberte prosím vozidlo ze seznamu.");
         }
 
         /// <summary>

@@ -126,16 +126,14 @@ namespace JaldaLia
         /// </summary>
         private void btnTiskZadanky_Click(object sender, EventArgs e)
         {
-            if (lvZadanky.SelectedItems.Count == 0)
-            {
-                ShowInfoMessage("Vyberte prosím žádanku ze seznamu.");
+            EntityZADANKY zadanka = GetSelectedItem<EntityZADANKY>(lvZadanky, "Vyberte prosím žádanku ze seznamu.");
+            if (zadanka == null)
                 return;
-            }
             string pathToPdf;
             using (var formReports = new FormReports())
             {
                 var report = formReports.rptZadanka;
-                pathToPdf = formReports.SetReportParamsZadanka(ref report, (EntityZADANKY)lvZadanky.SelectedItems[0].Tag);
+                pathToPdf = formReports.SetReportParamsZadanka(ref report, zadanka);
             }
             using (var previewForm = new FormReportPreviewPdf(pathToPdf))
                 previewForm.ShowDialog(this);
