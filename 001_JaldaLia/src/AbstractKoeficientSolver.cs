@@ -76,6 +76,15 @@ namespace JaldaLia
 			return StringValidator.IsPositiveNumber(_result);
 		}
 
+		/// <summary>
+		/// Doubles single quotes so a value can sit inside a quoted SQL literal. A null input stays
+		/// null.
+		/// </summary>
+		protected static string SqlText(string value)
+		{
+			return value?.Replace("'", "''");
+		}
+
 		protected bool VybranoPovinnePlusHavarijni(EnumPojistovna pojistovna)
 		{
 			// Both compulsory and accident cover must be selected with a non-zero annual premium

@@ -41,15 +41,6 @@ namespace JaldaLia
                        Constants.PolickoKod, SqlText(Input.AsString(Constants.ParamPorizovaciCenaKodHAV)));
         }
 
-        /// <summary>
-        /// Doubles single quotes so a code can sit inside a quoted SQL literal. A null input stays
-        /// null.
-        /// </summary>
-        static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         protected override bool GetSuccessStatus()
         {
             return IsPositiveNumber();

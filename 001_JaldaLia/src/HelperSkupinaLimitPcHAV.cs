@@ -24,13 +24,6 @@ namespace JaldaLia
 			_vozidloModel = vozidloModel;
 		}
 
-		private static string EscapeSqlValue(string value)
-		{
-			// Doubles single quotes so the values stay inside the SQL string literals; null passes
-			// through.
-			return value?.Replace("'", "''");
-		}
-
 		#region Overriding
 
 		public override bool CheckPrecondition()
@@ -51,19 +44,19 @@ namespace JaldaLia
 		public override string GetWhereClause()
 		{
 			StringBuilder whereClause = new StringBuilder();
-			whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoVozidlovaSkupina, EscapeSqlValue(_vozidloSkupina)));
+			whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoVozidlovaSkupina, SqlText(_vozidloSkupina)));
 
 			// Groups OBY and TRI are matched on group alone; others also need the make.
 			if (_vozidloSkupina != "OBY" && _vozidloSkupina != "TRI")
 			{
 				whereClause.Append(Constants.SQLAndSpace);
-				whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoPopis, EscapeSqlValue(_vozidloZnacka)));
+				whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoPopis, SqlText(_vozidloZnacka)));
 			}
 			// Only group OSO is narrowed further by model.
 			if (_vozidloSkupina == "OSO")
 			{
 				whereClause.Append(Constants.SQLAndSpace);
-				whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoModel, EscapeSqlValue(_vozidloModel)));
+				whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoModel, SqlText(_vozidloModel)));
 			}
 
 			return whereClause.ToString();

@@ -87,10 +87,6 @@ namespace JaldaLia
             return string.Format(Constants.SQLFormatEqualsString, Constants.PolickoKod, SqlText(_kod));
         }
 
-        static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
         public override void Perform()
         {
             if (_pojistovna == EnumPojistovna.CPP && _pojisteni == EnumPojisteni.Povinne &&

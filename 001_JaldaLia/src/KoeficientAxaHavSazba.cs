@@ -38,7 +38,7 @@ namespace JaldaLia
             if (druhVozidlaKod == "OSO")
             {
                 result.Append(Constants.SQLAndSpace);
-                result.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoModel, Input.AsString(Constants.ParamModelVozidla)?.Replace("'", "''")));
+                result.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoModel, SqlText(Input.AsString(Constants.ParamModelVozidla))));
             }
 
             return result.ToString();

@@ -65,7 +65,7 @@ namespace JaldaLia
             if ("OSO".Equals(typVozidla))
             {
                 clause.Append(Common.Constants.SQLAndSpace);
-                clause.Append(string.Format(Common.Constants.SQLFormatEqualsString, Common.Constants.PolickoModel, Input.AsString(Common.Constants.ParamModelVozidla)?.Replace("'", "''")));
+                clause.Append(string.Format(Common.Constants.SQLFormatEqualsString, Common.Constants.PolickoModel, SqlText(Input.AsString(Common.Constants.ParamModelVozidla))));
             }
 
             return clause.ToString();

@@ -48,7 +48,7 @@ namespace JaldaLia
             if (vzdov == "OSO")
             {
                 whereClause.Append(Constants.SQLAndSpace);
-                whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoModel, Input.AsString(Constants.ParamModelVozidla)?.Replace("'", "''")));
+                whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoModel, SqlText(Input.AsString(Constants.ParamModelVozidla))));
             }
             return whereClause.ToString();
         }

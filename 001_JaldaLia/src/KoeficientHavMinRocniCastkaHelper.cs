@@ -58,7 +58,7 @@ namespace JaldaLia
             if (druhVozidla == Constants.VozidlovaSkupinaOsobni)
             {
                 whereClause.Append(Constants.SQLAndSpace);
-                whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoModel, Input.AsString(Constants.ParamModelVozidla)?.Replace("'", "''")));
+                whereClause.Append(string.Format(Constants.SQLFormatEqualsString, Constants.PolickoModel, SqlText(Input.AsString(Constants.ParamModelVozidla))));
             }
 
             return whereClause.ToString();
