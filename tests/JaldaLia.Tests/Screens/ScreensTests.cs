@@ -263,22 +263,20 @@ namespace JaldaLia.Tests.Screens
         [Fact]
         public void GreenCardOfAContractCheckedAtTheApiIsPreviewedAndTheScreenReturnsToTheRequests()
         {
-            string spz = "3C" + NewNumber().Substring(0, 5);
-            var save = new ActionSaveContract(HelperCalcApiConfiguration.GetEnvironmentConfiguration(), HelperBackendApiConfiguration.GetApiConfiguration(), new Contract
+            string number = NewNumber().Substring(0, 5), spz = "3C" + number;
+            string Saved(string pojistovna, string rz, string vin)
             {
-                Pojistovna = "KOOPERATIVA", PocatekPojisteni = DateTime.Today, Flags = new ContractFlags { POV = true },
-                Pojistnik = new ContractParty { Identifikace = "7703035551", Jmeno = "Jan", Prijmeni = "Novák" },
-                Vozidlo = new ContractVehicle { SPZ = spz, VIN = "TMBJJ7NE8J" + spz.Substring(2) + "00", Znacka = "ŠKODA", Model = "FABIA", Objem = 1198, Vykon = 55 },
-            });
-            new HelperSplashScreen().RunWorkerAction(save);
-            string cislo = save.Result.GetResult<ContractSaveResult>().ContractNumber;
-            var csob = new ActionSaveContract(HelperCalcApiConfiguration.GetEnvironmentConfiguration(), HelperBackendApiConfiguration.GetApiConfiguration(), new Contract
-            {
-                Pojistovna = "CSOB", PocatekPojisteni = DateTime.Today, Flags = new ContractFlags { POV = true },
-                Pojistnik = new ContractParty { Identifikace = "7703035551", Jmeno = "Jan", Prijmeni = "Novák" },
-                Vozidlo = new ContractVehicle { SPZ = "4C" + spz.Substring(2), VIN = "TMBJJ7NE8J" + spz.Substring(2) + "01", Znacka = "ŠKODA", Model = "FABIA", Objem = 1198, Vykon = 55 },
-            });
-            new HelperSplashScreen().RunWorkerAction(csob);
+                var save = new ActionSaveContract(HelperCalcApiConfiguration.GetEnvironmentConfiguration(), HelperBackendApiConfiguration.GetApiConfiguration(), new Contract
+                {
+                    Pojistovna = pojistovna, PocatekPojisteni = DateTime.Today, Flags = new ContractFlags { POV = true },
+                    Pojistnik = new ContractParty { Identifikace = "7703035551", Jmeno = "Jan", Prijmeni = "Novák" },
+                    Vozidlo = new ContractVehicle { SPZ = rz, VIN = vin, Znacka = "ŠKODA", Model = "FABIA", Objem = 1198, Vykon = 55 },
+                });
+                new HelperSplashScreen().RunWorkerAction(save);
+                return save.Result.GetResult<ContractSaveResult>().ContractNumber;
+            }
+            string cislo = Saved("KOOPERATIVA", spz, "TMBJJ7NE8J" + number + "00");
+            string cisloCsob = Saved("CSOB", "4C" + number, "TMBJJ7NE8J" + number + "01");
 
             var dialogs = OnScreen<FormSeznamZadanek>(list =>
             {
@@ -293,7 +291,7 @@ namespace JaldaLia.Tests.Screens
                 Click(form, "btnTisk");
 
                 // a ČSOB contract is refused, and the card of the contract before can no longer be printed
-                Named<MaskedTextBox>(form, "txtCisloSmlouvy").Text = csob.Result.GetResult<ContractSaveResult>().ContractNumber;
+                Named<MaskedTextBox>(form, "txtCisloSmlouvy").Text = cisloCsob;
                 Click(form, "btnOveritCisloSmlouvy");
                 Assert.False(Named<Button>(form, "btnTisk").Enabled);
 
