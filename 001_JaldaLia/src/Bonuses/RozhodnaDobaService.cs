@@ -47,18 +47,19 @@ namespace JaldaLia.Bonuses
             // A non-empty insurer list means only those insurers are refreshed; a null or empty
             // list refreshes everything.
             bool isPartialRequest = criteria.Pojistovny != null && criteria.Pojistovny.Any();
-            if (!isPartialRequest)
-            {
-                // Full requests start from empty collections; partial requests keep entries for
-                // insurers not asked for.
-                rdcPov.Clear();
-                rdcHav.Clear();
-            }
 
             bool success = QueryAutoApi(criteria);
 
             if (success)
             {
+                if (!isPartialRequest)
+                {
+                    // Full requests start from empty collections; partial requests keep entries for
+                    // insurers not asked for.
+                    rdcPov.Clear();
+                    rdcHav.Clear();
+                }
+
                 // Collections are left untouched when the query fails or is cancelled.
                 UpdateRozhodnaDobaCollectionAfterRemoteQuery(rdcPov, rdcHav, criteria, isPartialRequest);
             }
@@ -254,16 +255,16 @@ namespace JaldaLia.Bonuses
                 }
                 else
                 {
-                    localRdcPov.SetFor(EnumPojistovna.CP, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOOPERATIVA));
-                    localRdcHav.SetFor(EnumPojistovna.CP, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOOPERATIVA));
+                    localRdcPov.SetFor(EnumPojistovna.CP, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CP));
+                    localRdcHav.SetFor(EnumPojistovna.CP, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CP));
 
                     localRdcPov.SetFor(EnumPojistovna.CPP, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CPP));
                     localRdcHav.SetFor(EnumPojistovna.CPP, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CPP));
                 }
                 if (!_remoteRdc.Contains(EnumPojistovna.CSOB))
                 {
-                    localRdcPov.SetFor(EnumPojistovna.CSOB, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOOPERATIVA));
-                    localRdcHav.SetFor(EnumPojistovna.CSOB, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.KOOPERATIVA));
+                    localRdcPov.SetFor(EnumPojistovna.CSOB, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CSOB));
+                    localRdcHav.SetFor(EnumPojistovna.CSOB, _remoteRdc.GetFor(EnumPojistovna.KOOPERATIVA), !HelperApiCapabilities.IsCalculatedThroughApi(EnumPojistovna.CSOB));
                 }
 
                 if (_remoteRdc.Contains(EnumPojistovna.KOOPERATIVA))

@@ -71,6 +71,12 @@ namespace JaldaLia.Tests.Program
                 // insurers without an answer of their own take the CSOB period
                 Assert.Equal(36, collection.GetFor(EnumPojistovna.AXA).Value);
             }
+
+            // a lookup the service refuses (no identification) keeps the periods found before
+            action = new ActionObtainRozhodnaDobaData(new ApiBonusSearchCriteria { PocatekPojisteni = DateTime.Today }, pov, hav);
+            CloseDialogs(() => { Run(action); return 0; });
+            Assert.False(action.QueryFinished);
+            Assert.Equal(36, pov.GetFor(EnumPojistovna.CSOB).Value);
         }
 
         [Fact]
