@@ -95,9 +95,7 @@ namespace JaldaLia
 
                 data.Update(Constants.PojistneSplatkaHAV, hav.Splatka);
                 data.Update(Constants.PojistneRocniCastkaHAV, hav.RocniPojistne);
-                // This writes the collision panel's bonus/malus under the compulsory-cover key.
-                // When both covers are flagged, it replaces the value stored at line 51.
-                data.Update(Constants.ParamBonusMalusPOV, hav.BonusMalus);
+                data.Update(Constants.ParamBonusMalusHAV, hav.BonusMalus);
                 HelperPopisProduktu helper = new HelperPopisProduktu(pojistovna, EnumPojisteni.Havarijni);
                 helper.Input = _params;
                 helper.Flags = _flags;

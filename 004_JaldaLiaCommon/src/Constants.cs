@@ -129,6 +129,7 @@ namespace JaldaLia.Common
 		public static string ParamVozidloNajetoKm = "ParamVozidloNajetoKm";
 		public static string ParamProduktPopisPOV = "ParamProduktPopisPOV";
 		public static string ParamBonusMalusPOV = "ParamBonusMalusPOV";
+		public static string ParamBonusMalusHAV = "ParamBonusMalusHAV";
 		public static string ParamBonusMalusDokladTypPOV = "ParamBonusMalusDokladTypPOV";
 		public static string ParamBonusMalusDokladTypHAV = "ParamBonusMalusDokladTypHAV";
         public static string ParamObjemMotoru = "ParamObjemCcm";

@@ -182,6 +182,12 @@ namespace JaldaLia.Tests.Wizard
                 var first = AssertPanelsShowTheReply(form);
                 Assert.True(Pov(form, EnumPojistovna.CSOB).RocniPojistne > 0 && F<Button>(form, "btnSmlouvaCSOB").Enabled);
 
+                // the offer's data keep each cover's bonus/malus under its own key
+                Pov(form, EnumPojistovna.CSOB).SetApiBonusMalusDiscount(10);
+                Hav(form, EnumPojistovna.CSOB).SetApiBonusMalusDiscount(-20);
+                var offer = (ObjectDictionary)Call(form, "CollectAndUpdateParamsData", EnumPojistovna.CSOB);
+                Assert.Equal(new[] { 10, -20 }, new[] { offer.AsInteger(Constants.ParamBonusMalusPOV), offer.AsInteger(Constants.ParamBonusMalusHAV) });
+
                 // a change resets the premiums; the next calculation shows its own
                 Enter(form, "txtPorizovaciCenaHAV", "400000", "txtPojistnaCastkaHAV_Leave");
                 Assert.Equal(Constants.TextKalkulovat, F<Label>(Hav(form, EnumPojistovna.CSOB), "lblRocniPojistne").Text);
