@@ -50,8 +50,8 @@ namespace JaldaLia.Common
         public const string DefaultSmlouvaEmail = "pojisteni@cysarex.example";
         public const string DefaultSmlouvaPhone = "+420 700000001";
 
-        public const string UpdateUrl = "http://autovip.cysarex.example/instalatory/update.xml";
-        public const string UpdateTestUrl = "http://autovip.cysarex.example/instalatory/test/update.xml";
+        public const string UpdateUrl = "https://autovip.cysarex.example/instalatory/update.xml";
+        public const string UpdateTestUrl = "https://autovip.cysarex.example/instalatory/test/update.xml";
 
         public const string DocumentsUrl = "http://cis3.cysarex.example/autovip";
 
