@@ -238,6 +238,7 @@ namespace JaldaLia
                     // A null path means the reports were not produced, so nothing is saved.
                     if (pathToPDF == null)
                     {
+                        _saveInProgress = false;
                         return;
                     }
                     // The green card is downloaded only when compulsory liability cover is part of
