@@ -193,6 +193,7 @@ namespace JaldaLia
                 Entity.DRZITEL_ADRESA_ULICE_CP = Entity.POJISTNIK_ADRESA_ULICE_CP;
                 Entity.DRZITEL_ADRESA_MESTO = Entity.POJISTNIK_ADRESA_MESTO;
                 Entity.DRZITEL_ADRESA_PSC = Entity.POJISTNIK_ADRESA_PSC;
+                Entity.DRZITEL_ADRESA_CZECH_SECTOR = Entity.POJISTNIK_ADRESA_CZECH_SECTOR;
                 Entity.DRZITEL_MOBIL_CC = Entity.POJISTNIK_MOBIL_CC;
                 Entity.DRZITEL_MOBIL = Entity.POJISTNIK_MOBIL;
                 Entity.DRZITEL_STATNI_PRISLUSNOST = Entity.POJISTNIK_STATNI_PRISLUSNOST;

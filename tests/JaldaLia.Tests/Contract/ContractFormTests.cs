@@ -304,6 +304,10 @@ namespace JaldaLia.Tests.ContractForm
             }
             Assert.Equal(new[] { "Jihomoravský", "Jihomoravský", "Jihomoravský" },
                 new[] { form.Entity.KORESP_ADRESA_CZECH_SECTOR, form.Entity.VLASTNIK_ADRESA_CZECH_SECTOR, form.Entity.DRZITEL_ADRESA_CZECH_SECTOR });
+
+            // the holder back as the policyholder takes the policyholder's address with its region
+            Named<RadioButton>(form, "rbDrzitelStejnyJakoPojistnik").Checked = true;
+            Assert.Equal(form.Entity.POJISTNIK_ADRESA_CZECH_SECTOR, form.Entity.DRZITEL_ADRESA_CZECH_SECTOR);
         }
 
         [Fact]
