@@ -553,7 +553,7 @@ namespace JaldaLia
                 else
                 {
                     SetComboIndexFromText(cmbPuvodVozidlaHAV, typVozidla);
-                    cmbVyrobceVozidlaHAV_SelectedIndexChanged(this, new EventArgs());
+                    cmbPuvodVozidlaHAV_Leave(this, new EventArgs());
                 }
             }
 
