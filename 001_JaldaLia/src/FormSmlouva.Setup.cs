@@ -316,26 +316,24 @@ namespace JaldaLia
                     SetControlMandatoryAndEnabled(txtPojistnikDIC, false, false);
 
                     SetControlMandatoryAndEnabled(txtVlastnikRodneCislo, false, false);
-                    SetControlMandatoryAndEnabled(txtVlastnikJmeno, false, false);
-                    SetControlMandatoryAndEnabled(txtVlastnikPrijmeni, false, false);
+                    SetControlMandatoryAndEnabled(txtVlastnikJmeno, true, false);
+                    SetControlMandatoryAndEnabled(txtVlastnikPrijmeni, true, false);
                     SetControlMandatoryAndEnabled(txtVlastnikTitul, false, false);
                     SetControlMandatoryAndEnabled(txtVlastnikStatniPrislusnost, false, false);
-                    // For a foreign policyholder the owner and holder fields mark the company data
-                    // as required, not the person data.
-                    SetControlMandatoryAndEnabled(txtVlastnikFirma, true, false);
-                    SetControlMandatoryAndEnabled(txtVlastnikIC, true, false);
-                    SetControlMandatoryAndEnabled(cmbVlastnikPravnickaOS, true, false);
-                    SetControlMandatoryAndEnabled(txtVlastnikDIC, true, false);
+                    SetControlMandatoryAndEnabled(txtVlastnikFirma, false, false);
+                    SetControlMandatoryAndEnabled(txtVlastnikIC, false, false);
+                    SetControlMandatoryAndEnabled(cmbVlastnikPravnickaOS, false, false);
+                    SetControlMandatoryAndEnabled(txtVlastnikDIC, false, false);
 
                     SetControlMandatoryAndEnabled(txtDrzitelRodneCislo, false, false);
-                    SetControlMandatoryAndEnabled(txtDrzitelJmeno, false, false);
-                    SetControlMandatoryAndEnabled(txtDrzitelPrijmeni, false, false);
+                    SetControlMandatoryAndEnabled(txtDrzitelJmeno, true, false);
+                    SetControlMandatoryAndEnabled(txtDrzitelPrijmeni, true, false);
                     SetControlMandatoryAndEnabled(txtDrzitelTitul, false, false);
                     SetControlMandatoryAndEnabled(txtDrzitelStatniPrislusnost, false, false);
-                    SetControlMandatoryAndEnabled(txtDrzitelFirma, true, false);
-                    SetControlMandatoryAndEnabled(txtDrzitelIC, true, false);
-                    SetControlMandatoryAndEnabled(cmbDrzitelPravnickaOS, true, false);
-                    SetControlMandatoryAndEnabled(txtDrzitelDIC, true, false);
+                    SetControlMandatoryAndEnabled(txtDrzitelFirma, false, false);
+                    SetControlMandatoryAndEnabled(txtDrzitelIC, false, false);
+                    SetControlMandatoryAndEnabled(cmbDrzitelPravnickaOS, false, false);
+                    SetControlMandatoryAndEnabled(txtDrzitelDIC, false, false);
 
                     SetControlsOpravnenaOsobnaMandatoryAndEnabled(false, false);
 
