@@ -221,7 +221,8 @@ namespace JaldaLia
                         Entity.DRZITEL_DATUM_NAROZENI_CIZINEC = Entity.POJISTNIK_DATUM_NAROZENI_CIZINEC;
                         break;
                 }
-                SetTypDrzitele(_params.ParamTypPojistnika);
+                // The person-type combo lists no CizinecIC; as in the setup, such a policyholder counts as IC.
+                SetTypDrzitele(_params.ParamTypPojistnika == EnumPojistnik.CizinecIC ? EnumPojistnik.IC : _params.ParamTypPojistnika);
                 // The VAT combo is mirrored by index, so the policyholder and holder combos must
                 // list the same items in the same order.
                 cmbDrzitelPlatceDPH.SelectedIndex = cmbPojistnikPlatceDPH.SelectedIndex;
@@ -595,7 +596,8 @@ namespace JaldaLia
                         Entity.VLASTNIK_DATUM_NAROZENI_CIZINEC = Entity.POJISTNIK_DATUM_NAROZENI_CIZINEC;
                         break;
                 }
-                SetTypVlastnika(_params.ParamTypPojistnika);
+                // The person-type combo lists no CizinecIC; as in the setup, such a policyholder counts as IC.
+                SetTypVlastnika(_params.ParamTypPojistnika == EnumPojistnik.CizinecIC ? EnumPojistnik.IC : _params.ParamTypPojistnika);
                 cmbVlastnikPlatceDPH.SelectedIndex = cmbPojistnikPlatceDPH.SelectedIndex;
                 OnControlDataRefresh(sender, e);
             }
