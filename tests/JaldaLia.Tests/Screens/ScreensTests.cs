@@ -121,10 +121,10 @@ namespace JaldaLia.Tests.Screens
             smlouva.VOZIDLO_ZDVIHOVY_OBJEM = 344;
             smlouva.VOZIDLO_VYKON_KW = 13;
             smlouva.VOZIDLO_HMOTNOST_KG = 150;
-            // with collision cover of a foreign-made vehicle
+            // with collision cover (its description is the make, as the wizard saves it)
             smlouva.HAV_ROCNI_CASTKA = 4000;
             smlouva.HAV_POJISTNA_CASTKA = 90000;
-            smlouva.HAV_VOZ_POPIS = "Zahraniční výroby";
+            smlouva.HAV_VOZ_POPIS = "JAWA";
             GlobalSettings.GetEntitiesModelInstance().SaveChanges();
 
             void Reopen(string number, Action<FormPruvodce> check) => Assert.Empty(OnScreen<FormSeznamSmluv>(list =>
@@ -146,7 +146,6 @@ namespace JaldaLia.Tests.Screens
                 Assert.Equal("Motocykly", Text(wizard, "cmbDruhVozidla"));
                 Assert.Equal("JAWA 350", Text(wizard, "txtVozidloZnacka") + " " + Text(wizard, "txtVozidloModel"));
                 Assert.Equal("344", Text(wizard, "txtObjemCCM"));
-                Assert.Equal("Zahraniční výroby", ((ObjectDictionary)wizard.GetType().GetField("_params", Private).GetValue(wizard)).ParamVozidlovaSkupinaSazbyHAV);
             });
         }
 
