@@ -50,6 +50,7 @@ namespace JaldaLia
                 cbVybavaHandsFree.Checked ||
                 cbVybavaImmobilizer.Checked ||
                 cbVybavaKlimatizaceAutomaticka.Checked ||
+                cbVybavaKlimatizaceManualni.Checked ||
                 cbVybavaLPG.Checked ||
                 cbVybavaMechanickeZabezpeceniRadiciPaky.Checked ||
                 cbVybavaMlhovky.Checked ||

@@ -224,6 +224,10 @@ namespace JaldaLia.Tests.ContractForm
         {
             var form = OpenContract(EnumPojistovna.ALLIANZ, EnumPojisteni.Povinne, EnumPojisteni.Havarijni);
             Assert.Equal("majetek 35.mil.Kč, zdraví 35.mil.Kč", Named<Label>(form, "lblInfoPojistovnaLimity").Text);
+            // equipment answered yes with only the manual air conditioning ticked counts as chosen
+            Named<RadioButton>(form, "rbVybavaAno").Checked = true;
+            OnItsTab(Named<CheckBox>(form, "cbVybavaKlimatizaceManualni")).Checked = true;
+            Assert.True((bool)typeof(FormSmlouva).GetMethod("CheckIfAnythingIsSelectedOnVybava", Private).Invoke(form, null));
             string branch = null, accented = null;
             Save(form, dialog =>
             {
