@@ -257,10 +257,9 @@ namespace JaldaLia
                 }
                 else if (!String.IsNullOrEmpty(entity.POJISTNIK_IC))
                 {
-                    // save as organization
-                    cmbTypPojistnika.SelectedIndex = 1;
-                    // A CIZINEC_IC of null counts as false, so the ordinary organization variant
-                    // is used.
+                    // save as organization; a CIZINEC_IC of null counts as false, so the ordinary
+                    // organization variant is used.
+                    cmbTypPojistnika.SelectedIndex = entity.CIZINEC_IC == true ? 3 : 1;
                     SetupEntryIC(false, entity.CIZINEC_IC == true ? EnumPojistnik.CizinecIC : EnumPojistnik.IC);
 
                     // set params

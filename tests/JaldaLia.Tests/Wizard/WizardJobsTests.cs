@@ -382,6 +382,19 @@ namespace JaldaLia.Tests.Wizard
                 Assert.Equal(new object[] { Rc, "60200", 1600, "NM" }, new object[] { p.AsString(Constants.ParamRodneCislo), p.AsString(Constants.ParamPsc), p.ParamObjemMotoru, p.AsString(Constants.ParamPalivoKod) });
                 back();
 
+                // a foreign company's saved contract keeps its type and its foreign company number
+                form = (FormPruvodce)pool.GetFormByType(typeof(FormPruvodce), true);
+                form.SetDetachedEntity(new EntitySMLOUVY
+                {
+                    KOD_POJISTOVNY = "CSOB", POJISTNIK_IC = "DE811907980", CIZINEC_IC = true, POJISTNIK_NAZEV_FIRMY = "Auto GmbH", POJISTNIK_ADRESA_PSC_ROW_ID = 3, SPLATNOST = "ročně",
+                    VOZIDLO_VIN = Vin, KOD_DRUH_VOZIDLA = "OSO", UZITI_VOZIDLA = "Osobní účely", VOZIDLO_SPZ = "1AB2345", VOZIDLO_TP_SERIE = "UA", VOZIDLO_TP_CISLO = "123456",
+                    VOZIDLO_TOVARNI_ZNACKA = "FORD", VOZIDLO_TYP_MODEL = "FOCUS", VOZIDLO_HMOTNOST_KG = 1300,
+                });
+                Assert.Empty(Dialogs(form.Show));
+                Assert.Equal(new[] { "Cizinec IČ", "DE811907980" }, new[] { "cmbTypPojistnika", "txtIC" }.Select(text));
+                Assert.Equal("DE811907980", F<ObjectDictionary>(form, "_params").AsString(Constants.ParamIC));
+                back();
+
                 // a vehicle on the lot (VNP)
                 form = (FormPruvodce)pool.GetFormByType(typeof(FormPruvodce), true);
                 form.PuvodDatVNP = true;
