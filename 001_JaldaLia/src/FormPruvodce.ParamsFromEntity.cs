@@ -432,6 +432,11 @@ namespace JaldaLia
                         cmbPripojnaVozidlaPOV.SelectedValue = entity.POV_VOZ_KAT;
                         cmbPripojnaVozidla_SelectionChangeCommitted(this, new EventArgs());
                         break;
+                    case "TRI":
+                        cmbTrikolkyPOV.Visible = true;
+                        cmbTrikolkyPOV.SelectedValue = entity.POV_VOZ_KAT;
+                        cmbTrikolkyPOV_SelectedIndexChanged(this, new EventArgs());
+                        break;
                 }
                 // zabezpeceni hav
                 SetComboIndexFromText(cmbZabezpeceniHAV, entity.HAV_ZABEZPECENI);
@@ -439,7 +444,7 @@ namespace JaldaLia
 
                 // znacka vozidla + model
                 bool isKnownVyrobce = HelperZnackaModel.IsKnownZnacka(GetReferenceDbConnection(), entity.VOZIDLO_TOVARNI_ZNACKA);
-                if (isKnownVyrobce)
+                if (isKnownVyrobce && ShouldZnackaAndModelDropdownBeVisible())
                 {
                     // known znacka and model
                     bool isKnownModel = HelperZnackaModel.IsKnownModel(GetReferenceDbConnection(), entity.VOZIDLO_TOVARNI_ZNACKA, entity.VOZIDLO_TYP_MODEL);

@@ -125,6 +125,18 @@ namespace JaldaLia.Tests.Screens
             smlouva.HAV_ROCNI_CASTKA = 4000;
             smlouva.HAV_POJISTNA_CASTKA = 90000;
             smlouva.HAV_VOZ_POPIS = "JAWA";
+            // a truck over 3.5 t of a make the car list knows, and a tricycle over 400 kg
+            string nakladni = NewNumber(), trikolka = NewNumber();
+            foreach (var (cisloSmlouvy, druh, kategorie, znacka, model, hmotnost) in new[] { (nakladni, "NAK", "NAK02", "FORD", "F-MAX", 18000), (trikolka, "TRI", "TRI02", "PIAGGIO", "MP3", 500) })
+            {
+                smlouva = Smlouva(cisloSmlouvy);
+                smlouva.KOD_DRUH_VOZIDLA = druh;
+                smlouva.POV_VOZ_KAT = kategorie;
+                smlouva.VOZIDLO_PROVEDENI_KAROSERIE = null;
+                smlouva.VOZIDLO_TOVARNI_ZNACKA = znacka;
+                smlouva.VOZIDLO_TYP_MODEL = model;
+                smlouva.VOZIDLO_HMOTNOST_KG = hmotnost;
+            }
             GlobalSettings.GetEntitiesModelInstance().SaveChanges();
 
             void Reopen(string number, Action<FormPruvodce> check) => Assert.Empty(OnScreen<FormSeznamSmluv>(list =>
@@ -147,6 +159,8 @@ namespace JaldaLia.Tests.Screens
                 Assert.Equal("JAWA 350", Text(wizard, "txtVozidloZnacka") + " " + Text(wizard, "txtVozidloModel"));
                 Assert.Equal("344", Text(wizard, "txtObjemCCM"));
             });
+            Reopen(nakladni, wizard => Assert.Equal("FORD F-MAX", Text(wizard, "txtVozidloZnacka") + " " + Text(wizard, "txtVozidloModel")));
+            Reopen(trikolka, wizard => Assert.Equal("500", Text(wizard, "txtVozidloHmotnost")));
         }
 
         [Fact]
