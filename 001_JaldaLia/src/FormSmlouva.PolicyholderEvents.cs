@@ -607,7 +607,7 @@ namespace JaldaLia
         {
             SetControlsEnabledDrzitel(rbDrzitelNovy.Checked);
             SetPojistnikVztahKVozidluMandatory();
-            Entity.DRZITEL_STEJNY_JAKO_VLASTNIK = !rbDrzitelNovy.Checked;
+            Entity.DRZITEL_STEJNY_JAKO_VLASTNIK = rbDrzitelStejnyJakoVlastnik.Checked;
             Entity.DRZITEL_ODLISNY_OD_POJISTNIKA = rbDrzitelNovy.Checked || (rbDrzitelStejnyJakoVlastnik.Checked && rbVlastnikNovy.Checked);
             // Choosing a new holder clears all holder inputs, so no data copied from another party
             // remains.

@@ -170,6 +170,10 @@ namespace JaldaLia.Tests.ContractForm
             Named<ComboBox>(form, "cmbVlastnikCizinecIcRc").SelectedIndex = (int)EnumPojistnik.IC;
             Assert.True(Named<Control>(form, "txtVlastnikIC").Enabled);
             Assert.False(Named<Control>(form, "txtVlastnikRodneCislo").Enabled);
+            // a holder entered anew and then made the policyholder again is not the same as this new owner
+            Named<RadioButton>(form, "rbDrzitelNovy").Checked = true;
+            Named<RadioButton>(form, "rbDrzitelStejnyJakoPojistnik").Checked = true;
+            Assert.Equal(false, form.Entity.DRZITEL_STEJNY_JAKO_VLASTNIK);
             // the owner back as the policyholder takes the policyholder's VAT choice
             Named<RadioButton>(form, "rbVlastnikStejnyJakoPojistnik").Checked = true;
             Assert.Equal("ANO", Named<ComboBox>(form, "cmbVlastnikPlatceDPH").Text);
