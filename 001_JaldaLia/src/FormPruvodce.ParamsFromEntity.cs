@@ -257,9 +257,10 @@ namespace JaldaLia
                 }
                 else if (!String.IsNullOrEmpty(entity.POJISTNIK_IC))
                 {
-                    // save as organization; a CIZINEC_IC of null counts as false, so the ordinary
-                    // organization variant is used.
+                    // save as organization
                     cmbTypPojistnika.SelectedIndex = entity.CIZINEC_IC == true ? 3 : 1;
+                    // A CIZINEC_IC of null counts as false, so the ordinary organization variant
+                    // is used.
                     SetupEntryIC(false, entity.CIZINEC_IC == true ? EnumPojistnik.CizinecIC : EnumPojistnik.IC);
 
                     // set params
