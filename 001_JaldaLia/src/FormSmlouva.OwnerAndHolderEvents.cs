@@ -684,9 +684,13 @@ namespace JaldaLia
             return (EnumPojistnik)cmbVlastnikCizinecIcRc.SelectedIndex;
         }
 
+        /// <summary>
+        /// The owner and holder type combos list no CizinecIC; as in the setup, that type is shown
+        /// as IC.
+        /// </summary>
         private void SetTypVlastnika(EnumPojistnik typ)
         {
-            cmbVlastnikCizinecIcRc.SelectedIndex = (int)typ;
+            cmbVlastnikCizinecIcRc.SelectedIndex = (int)(typ == EnumPojistnik.CizinecIC ? EnumPojistnik.IC : typ);
         }
 
         private EnumPojistnik GetTypDrzitele()
@@ -698,7 +702,7 @@ namespace JaldaLia
 
         private void SetTypDrzitele(EnumPojistnik typ)
         {
-            cmbDrzitelCizinecRc.SelectedIndex = (int)typ;
+            cmbDrzitelCizinecRc.SelectedIndex = (int)(typ == EnumPojistnik.CizinecIC ? EnumPojistnik.IC : typ);
         }
 
         private void SetCsobPojistnyZajemVisibility()

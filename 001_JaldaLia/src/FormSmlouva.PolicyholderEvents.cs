@@ -221,8 +221,7 @@ namespace JaldaLia
                         Entity.DRZITEL_DATUM_NAROZENI_CIZINEC = Entity.POJISTNIK_DATUM_NAROZENI_CIZINEC;
                         break;
                 }
-                // The person-type combo lists no CizinecIC; as in the setup, such a policyholder counts as IC.
-                SetTypDrzitele(_params.ParamTypPojistnika == EnumPojistnik.CizinecIC ? EnumPojistnik.IC : _params.ParamTypPojistnika);
+                SetTypDrzitele(_params.ParamTypPojistnika);
                 // The VAT combo is mirrored by index, so the policyholder and holder combos must
                 // list the same items in the same order.
                 cmbDrzitelPlatceDPH.SelectedIndex = cmbPojistnikPlatceDPH.SelectedIndex;
@@ -596,8 +595,7 @@ namespace JaldaLia
                         Entity.VLASTNIK_DATUM_NAROZENI_CIZINEC = Entity.POJISTNIK_DATUM_NAROZENI_CIZINEC;
                         break;
                 }
-                // The person-type combo lists no CizinecIC; as in the setup, such a policyholder counts as IC.
-                SetTypVlastnika(_params.ParamTypPojistnika == EnumPojistnik.CizinecIC ? EnumPojistnik.IC : _params.ParamTypPojistnika);
+                SetTypVlastnika(_params.ParamTypPojistnika);
                 cmbVlastnikPlatceDPH.SelectedIndex = cmbPojistnikPlatceDPH.SelectedIndex;
                 OnControlDataRefresh(sender, e);
             }
