@@ -258,10 +258,11 @@ namespace JaldaLia
                 else if (!String.IsNullOrEmpty(entity.POJISTNIK_IC))
                 {
                     // save as organization
-                    cmbTypPojistnika.SelectedIndex = entity.CIZINEC_IC == true ? 3 : 1;
                     // A CIZINEC_IC of null counts as false, so the ordinary organization variant
                     // is used.
-                    SetupEntryIC(false, entity.CIZINEC_IC == true ? EnumPojistnik.CizinecIC : EnumPojistnik.IC);
+                    var typOrganizace = entity.CIZINEC_IC == true ? EnumPojistnik.CizinecIC : EnumPojistnik.IC;
+                    cmbTypPojistnika.SelectedIndex = (int)typOrganizace;
+                    SetupEntryIC(false, typOrganizace);
 
                     // set params
                     txtIC.Text = entity.POJISTNIK_IC;
